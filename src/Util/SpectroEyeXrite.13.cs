@@ -1,0 +1,11 @@
+using ZalviBex.Util;
+
+namespace ZalviBex.Util
+{
+    /// <summary>
+    /// Declares no members, so it holds no state and no behaviour.
+    /// </summary>
+    class SpectroEyeXrite
+    {
+    }
+}
