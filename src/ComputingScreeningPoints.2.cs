@@ -1,6 +1,5 @@
 using MySql.Data.MySqlClient;
 using NPOI.HSSF.Util;
-using ZalviBex.Computing;
 using ZalviBex.dataBean;
 using ZalviBex.Formula;
 using ZalviBex.Util;

@@ -1,4 +1,3 @@
-using Chemistry.ZalviBex;
 using System;
 using System.Collections.Generic;
 

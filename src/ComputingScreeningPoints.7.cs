@@ -1,5 +1,4 @@
 using ZalviBex.dataBean;
-using ZalviBex.Distance;
 using ZalviBex.Formula;
 using System;
 using System.Collections.Generic;

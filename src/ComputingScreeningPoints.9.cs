@@ -5,9 +5,6 @@ using System.Windows.Forms;
 using ZalviBex.dataBean;
 using ZalviBex.Util;
 using ZalviBex.Formula;
-using ZalviBex.Domain.Modle;
-using ZalviBex.Domain;
-using ZalviBex.Data;
 
 /// <summary>
 /// 类用途:反配色数据计算 筛点计算类(不是生产类-挑点计算)

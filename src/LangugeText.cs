@@ -1,4 +1,3 @@
-using ZalviBex.MyHelper;
 using System;
 using System.Linq;
 

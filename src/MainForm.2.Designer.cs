@@ -5,7 +5,6 @@ namespace ZalviBex
 		/// <summary>
 		/// Required designer variable.
 		/// </summary>
-		private System.ComponentModel.IContainer components = null;
 
 		#region Windows Form Designer generated code
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using CircleProjects;
-using StaticMethod;
 using ZalviBex.dataBean;
 using ZalviBex.Util;
 using ZalviBex.Formula;

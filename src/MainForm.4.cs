@@ -1,7 +1,5 @@
-using ZalviBex.CircleProjects;
 using ZalviBex.dataBean;
 using ZalviBex.Formula;
-using ZalviBex.lanuageconfig;
 using ZalviBex.Util;
 using System;
 using System.Collections.Generic;
@@ -12,9 +10,7 @@ using MySql.Data.MySqlClient;
 using NPOI.SS.UserModel;
 using NPOI.HSSF.UserModel;
 using NPOI.XSSF.UserModel;
-using ZalviBex.dialog;
 using Microsoft.VisualBasic;
-using ZalviBex.customView;
 using System.Linq;
 
 namespace ZalviBex

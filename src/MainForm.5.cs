@@ -1,15 +1,7 @@
 using MySql.Data.MySqlClient;
-using ZalviBex.Dao;
-using ZalviBex.Dao.DaoImpl;
-using ZalviBex.Dao.DaoModels;
 using ZalviBex.dataBean;
-using ZalviBex.Facade;
-using ZalviBex.Facade.FacadeImpl;
 using ZalviBex.Formula;
 using ZalviBex.OperationForm;
-using ZalviBex.OperationForm2440p;
-using ZalviBex.Service;
-using ZalviBex.Service.ServiceImpl;
 using ZalviBex.Util;
 using DorroVio.Util;
 using System;

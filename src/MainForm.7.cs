@@ -6,13 +6,9 @@ using ZalviBex.Formula;
 using ZalviBex.Util;
 using MySql.Data.MySqlClient;
 using System.Collections.Generic;
-using ZalviBex.InstrumentsCusor;
 using NPOI.SS.UserModel;
-using QRCodeTools;
 using MySqlBackup;
 using System.Management;
-using Sinognosis.Ccx;
-using utility;
 
 namespace ZalviBex
 {

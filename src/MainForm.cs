@@ -7,24 +7,17 @@ using System.Drawing;
 using ZalviBex.Formula;
 using ZalviBex.OperationForm;
 using System.Data.OleDb;
-using ZalviBex.Login;
 using System.Net.Sockets;
 using ZalviBex;
 using Microsoft.VisualBasic;
-using com.paend.hardwareIO;
 using ZalviBex.dataBean;
-using ZalviBex.TeachconWIFI;
-using com.zalvibex.Colorphone;
-using ZalviBex.ControlExtends;
 using MySql.Data.MySqlClient;
-using ZalviBex.LogDir;
 using System.Drawing.Imaging;
 
 namespace ZalviBex
 {
     public partial class MainForm : Form
     {
-        private System.ComponentModel.IContainer components = null;
         public Dictionary<string, double> reference_Base = new Dictionary<string, double>();
         public Dictionary<string, string> referenceValue = new Dictionary<string, string>();
         public Dictionary<string, object> sampleDicReadStrValue = new Dictionary<string, object>();

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using ZalviBex.Formula;
 using Microsoft.VisualBasic;
 using static ZalviBex.Formula.DataFormat;
-using ZalviBex.Data_Accept;
 
 namespace ZalviBex
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using ZalviBex.dataBean;
 using ZalviBex.Util;
-using ZalviBex.Operation;
 using System.Data;
 using System.Data.OleDb;
 using System.Windows.Forms;

@@ -1,8 +1,4 @@
-using Microsoft.Office.Interop.Excel;
 using ZalviBex.dataBean;
-using ZalviBex.FileOperate;
-using ZalviBex.Report;
-using ZalviBex.Report.Excel;
 using System.Collections.Generic;
 using NPOI.SS.UserModel;
 using NPOI.XSSF.UserModel;

@@ -1,10 +1,8 @@
 using MySql.Data.MySqlClient;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using Microsoft.Office.Interop.Excel;
 using ZalviBex.dataBean;
 using ZalviBex.Properties;
-using ZalviBex.Tools;
 using ZalviBex.Util;
 
 namespace ZalviBex.Formula

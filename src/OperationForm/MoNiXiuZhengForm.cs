@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 using ZalviBex.dataBean;
 using ZalviBex.Formula;
-using ZalviBex.Language;
 using ZalviBex.Util;
 using CircleProjects;
 

@@ -7,7 +7,7 @@ namespace ZalviBex.Util
     /// Holds no fields; the only member builds its whole table from literals, so any instance gives
     /// the same result. The class has no access modifier, so it is internal to its assembly.
     /// </summary>
-    class SpectroEyeXrite
+    partial class SpectroEyeXrite
     {
         /// <summary>
         /// Returns a four-level lookup read as table[k1][k2][k3][k4]. Every key is an Int32 holding

@@ -8,7 +8,7 @@ namespace ZalviBex.Util
     /// table[k1][k2][k3][k4]. Many inner dictionaries exist but are empty. A present branch is
     /// therefore no promise that a value exists below it.
     /// </summary>
-    class SpectroEyeXrite
+    partial class SpectroEyeXrite
     {
         /// <summary>
         /// Character codes of '0' to '9' and 'A' to 'F', in digit order. Every row built by

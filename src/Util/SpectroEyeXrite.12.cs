@@ -8,7 +8,7 @@ namespace ZalviBex.Util
     /// (97-102) are never keys, so a code has to be upper-cased before lookup. The class holds no
     /// state, so any instance returns the same table.
     /// </summary>
-    class SpectroEyeXrite
+    partial class SpectroEyeXrite
     {
 
 		/// <summary>

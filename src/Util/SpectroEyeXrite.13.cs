@@ -5,7 +5,7 @@ namespace ZalviBex.Util
     /// <summary>
     /// Declares no members, so it holds no state and no behaviour.
     /// </summary>
-    class SpectroEyeXrite
+    partial class SpectroEyeXrite
     {
     }
 }

@@ -6,7 +6,7 @@ namespace ZalviBex.Util
     /// Holds one fixed table of float factors. The class has no fields, so every instance returns
     /// an equal table and the method has no side effects.
     /// </summary>
-    class SpectroEyeXrite
+    partial class SpectroEyeXrite
     {
         /// <summary>
         /// Builds and returns a new four-level lookup table on every call, so a caller may change

@@ -8,7 +8,7 @@ namespace ZalviBex.Util
     /// Has no fields or state. Any instance returns an identical, freshly built table, so the
     /// choice of instance does not matter to the result.
     /// </summary>
-    class SpectroEyeXrite
+    partial class SpectroEyeXrite
     {
         /// <summary>
         /// Builds the lookup table and returns it. A four-character code c1 c2 c3 c4 is read as

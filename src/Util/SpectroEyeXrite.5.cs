@@ -9,7 +9,7 @@ namespace ZalviBex.Util
     /// and the lowercase letters 97–102 never appear, so callers must pass uppercase digits or
     /// convert them first.
     /// </summary>
-    class SpectroEyeXrite
+    partial class SpectroEyeXrite
     {
         /// <summary>
         /// Builds and returns a four-level lookup keyed by the first, second, third and fourth

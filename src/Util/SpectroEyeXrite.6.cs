@@ -5,7 +5,7 @@ namespace ZalviBex.Util
     /// class keeps no state, so every call returns its own independent table and separate calls
     /// never share a dictionary.
     /// </summary>
-    class SpectroEyeXrite
+    partial class SpectroEyeXrite
     {
         /// <summary>
         /// Builds and returns a four-level table, read as table[c1][c2][c3][c4]. Every key at every

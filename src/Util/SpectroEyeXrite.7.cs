@@ -10,7 +10,7 @@ namespace ZalviBex.Util
     /// 65–70 for 'A'–'F'. A char argument converts implicitly to int, so a caller can index with
     /// character literals, for example table['F']['0']['8']['0'].
     /// </summary>
-    internal class SpectroEyeXrite
+    internal partial class SpectroEyeXrite
     {
 
         /// <summary>

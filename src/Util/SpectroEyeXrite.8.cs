@@ -7,7 +7,7 @@ namespace ZalviBex.Util{
     /// below ships as part of the program. The class has no fields. Any instance therefore returns
     /// an identical tree, and instances can be created or shared freely.
     /// </summary>
-    class SpectroEyeXrite{
+    partial class SpectroEyeXrite{
 		/// <summary>
 		/// Builds a four-level lookup tree. At every level the keys are the character codes of
 		/// upper-case hexadecimal digits: 48 to 57 for '0' to '9', and 65 to 70 for 'A' to 'F'. A

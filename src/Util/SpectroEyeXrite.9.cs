@@ -6,7 +6,7 @@ namespace ZalviBex.Util;
 /// Holds one fixed calibration table and nothing else. The class keeps no state, so every call to
 /// getC3_65 rebuilds the whole table from the literals below.
 /// </summary>
-internal class SpectroEyeXrite
+internal partial class SpectroEyeXrite
 {
   /// <summary>
   /// Returns a four-level map from the character codes of four hexadecimal digits to a conversion

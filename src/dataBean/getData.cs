@@ -1,6 +1,5 @@
 using MySql.Data.MySqlClient;
 using ZalviBex.Formula;
-using ZalviBex.logic;
 using ZalviBex.Util;
 using System;
 using System.Collections.Generic;

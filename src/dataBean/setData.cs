@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Management;
 using MySql.Data.MySqlClient;
 using ZalviBex.Util;
-using ZalviBex.Color;
 using ZalviBex.dataBean;
 
 namespace ZalviBex.dataBean
