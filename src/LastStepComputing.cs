@@ -1663,7 +1663,7 @@ namespace ZalviBex
                         Dictionary<string, double> computingOnlyLAB = new ComputingFormula().ComputingFormulaOnlyLAB(p_screeningSample, curItem, 0,0, i, isCan);
                         //--
                         //验证是否可以跳过
-                        double passOnAmendWayDT_One = PublicInfo.formatToCheckIsCanPassOnAmendWayDT(computingOnlyLAB);
+                        Dictionary<String, Object> passOnAmendWayDT_One = PublicInfo.formatToCheckIsCanPassOnAmendWayDT(computingOnlyLAB);
                         // The estimate is skipped when isCanPassOnAmendWayDTTwoMinOne(estimate
                         // value, sample) holds. The later tests call the same helper with other
                         // argument orders, so the argument order carries the meaning.
@@ -1772,7 +1772,7 @@ namespace ZalviBex
                         Dictionary<string, double> computingOnlyLAB = new ComputingFormula().ComputingFormulaOnlyLAB(p_screeningSample, curItem, 1,0, i, isCan);
                         //--
                         //验证是否可以跳过
-                        double passOnAmendWayDT_One = PublicInfo.formatToCheckIsCanPassOnAmendWayDT(computingOnlyLAB);
+                        Dictionary<String, Object> passOnAmendWayDT_One = PublicInfo.formatToCheckIsCanPassOnAmendWayDT(computingOnlyLAB);
                         // Same skip test as the L pass, with the argument order kept.
                         if (PublicInfo.isCanPassOnAmendWayDTTwoMinOne(passOnAmendWayDT_One, p_screeningSample))
                         {
@@ -1874,7 +1874,7 @@ namespace ZalviBex
                         Dictionary<string, double> computingOnlyLAB = new ComputingFormula().ComputingFormulaOnlyLAB(p_screeningSample, curItem, 2,0, i, isCan);
                         //--
                         //验证是否可以跳过
-                        double passOnAmendWayDT_One = PublicInfo.formatToCheckIsCanPassOnAmendWayDT(computingOnlyLAB);
+                        Dictionary<String, Object> passOnAmendWayDT_One = PublicInfo.formatToCheckIsCanPassOnAmendWayDT(computingOnlyLAB);
                         // Same skip test as the L pass, with the argument order kept.
                         if (PublicInfo.isCanPassOnAmendWayDTTwoMinOne(passOnAmendWayDT_One, p_screeningSample))
                         {

@@ -1,3 +1,4 @@
+using CircleProjects;
 using ZalviBex.dataBean;
 using ZalviBex.Formula;
 using ZalviBex.Util;
