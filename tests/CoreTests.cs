@@ -1,0 +1,129 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using CircleProjects;
+using Xunit;
+using ZalviBex.dataBean;
+using ZalviBex.Formula;
+using ZalviBex.model;
+using ZalviBex.Util;
+
+namespace ZalviBex.Tests
+{
+    public class CoreTests
+    {
+        private static Dictionary<int, double> Flat(double value)
+        {
+            Dictionary<int, double> dic = DataFormat.getEmptyRemissionDictionary();
+            foreach (int nm in dic.Keys.ToList()) dic[nm] = value;
+            return dic;
+        }
+
+        [Fact]
+        public void InstrumentTextGivesCIELABAgainstTheTableWhite()
+        {
+            // 36 readings 380..730 nm as the instrument sends them: 400..700 are white, the rest is not.
+            string text = "0.2\n0.2\n" + string.Join("\n", Enumerable.Repeat("1", 31)) + "\n0.3\n0.3\n0.3";
+            string rstr = DataFormat.parse36NumStrTo31NumStr(text.Replace('\n', '\t'));
+            ColorLABBean white = new IlluminantObserverTECHKON().computingLAB(IlluminantObserverTECHKON.ILLUMINANTD50, IlluminantObserverTECHKON.OBSERVER2, DataFormat.parseInstrumentsRemissionStrToDictionary(rstr));
+            Assert.Equal(new[] { 100.0, 0.0, 0.0 }, new[] { white.GetL(), white.GetA(), white.GetB() });
+
+            ColorLABBean grey = new IlluminantObserverTECHKON().computingLAB("D65", "10", Flat(0.5));
+            Assert.Equal(76.07, grey.GetL(), 2);
+            Assert.Equal(0.0, grey.GetC(), 2);
+
+            // A saturated red reflector (only 600..700 nm) is red: a and b clearly positive.
+            Dictionary<int, double> red = DataFormat.getEmptyRemissionDictionary();
+            for (int nm = 600; nm <= 700; nm += 10) red[nm] = 0.9;
+            ColorLABBean r = new IlluminantObserverTECHKON().computingLAB("D50", "2", red);
+            Assert.True(r.GetA() > 40 && r.GetB() > 20 && r.GetH() < 90, r.GetL() + " " + r.GetA() + " " + r.GetB());
+        }
+
+        [Fact]
+        public void RemissionTextAndBlobsRoundTrip()
+        {
+            Dictionary<int, double> rem = Flat(0.25);
+            rem[550] = 0.8123;
+            // Tab text as written by parseRemissionDicToStr; '|' text with a 32nd field as the substrate import has.
+            Assert.Equal(rem, DataFormat.parseInstrumentsRemissionStrToDictionary(DataFormat.parseRemissionDicToStr(rem)));
+            Dictionary<int, double> piped = DataFormat.parseInstrumentsRemissionStrToDictionary(string.Join("|", rem.Values) + "|0.0");
+            Assert.Equal(ColorLABBean.REMISSION_COUNT, piped.Count);
+
+            Assert.Equal(rem, DataFormat.parseByteArrayToRemission(DataFormat.parseRemissionToByteArray(rem)));
+            // Empty cells (DBNull, the byte[0] written for "no curve", the zero placeholder) are empty curves.
+            Assert.True(DataFormat.checkIsEmptyRemissionDic(DataFormat.parseByteArrayToRemission(DBNull.Value)));
+            Assert.True(DataFormat.checkIsEmptyRemissionDic(DataFormat.parseByteArrayToRemission(new byte[0])));
+            Assert.True(DataFormat.checkIsEmptyRemissionDic(DataFormat.getEmptyRemissionDictionary()));
+            Assert.False(DataFormat.checkIsEmptyRemissionDic(rem));
+        }
+
+        [Fact]
+        public void SaveObjectComesBackWithItsTypes()
+        {
+            KeyValueBean kv = new KeyValueBean();
+            kv.add("ID", 3);
+            Dictionary<int, object> save = new Dictionary<int, object>();
+            save[1] = new ColorLABBean(50, 10, -5, "2", "D50", Flat(0.4));
+            save[2] = new List<KeyValueBean> { kv };
+            save[3] = DataFormat.getEmptyLABCH();
+
+            Dictionary<int, object> back = DataFormat.parseOlESaveObjectToDictionaryInt_Object(DataFormat.parseObjectToByteArray(save));
+            ColorLABBean lab = (ColorLABBean)back[1];
+            Assert.Equal(-5, lab.GetB());
+            Assert.Equal(0.4, lab.GetRemission()[700]);
+            Assert.Equal(3, ((List<KeyValueBean>)back[2])[0].getValueByKey("ID"));
+            Assert.Equal(0, ((Dictionary<string, double>)back[3])["H"]);
+            Assert.Empty(DataFormat.parseOlESaveObjectToDictionaryInt_Object(DBNull.Value));
+        }
+
+        [Fact]
+        public void LineToLineFeetAreOnTheInfiniteLines()
+        {
+            Pvector P(double L, double a, double b) { Pvector p = new Pvector(); p.SetL(L); p.SetA(a); p.SetB(b); return p; }
+            ComputeCenterHelper helper = new ComputeCenterHelper();
+            // Line A runs along a at L=0, b=2; line B along b at L=10, a=3; the feet lie outside both segments.
+            Pvector[] feet = helper.GetLineLineMinDistancePoints(P(0, 0, 2), P(0, 1, 2), P(10, 3, 5), P(10, 3, 6));
+            Assert.Equal(new[] { 0.0, 3, 2 }, new[] { feet[0].GetL(), feet[0].GetA(), feet[0].GetB() });
+            Assert.Equal(new[] { 10.0, 3, 2 }, new[] { feet[1].GetL(), feet[1].GetA(), feet[1].GetB() });
+            Assert.Equal(10, helper.GetLineLineDistance(P(0, 0, 2), P(0, 1, 2), P(10, 3, 5), P(10, 3, 6)), 9);
+            // Parallel lines still give their distance.
+            Assert.Equal(5, helper.GetLineLineDistance(P(0, 0, 0), P(0, 1, 0), P(0, 0, 5), P(0, 2, 5)), 9);
+        }
+
+        [Fact]
+        public void SwatchColoursStayInByteRange()
+        {
+            Assert.Equal(new[] { 255, 255, 255 }, CIEEvaluator.lABtoRGB(100, 0, 0));
+            Assert.Equal(new[] { 0, 0, 0 }, CIEEvaluator.lABtoRGB(0, 0, 0));
+            int[] outOfGamut = CIEEvaluator.lABtoRGB(60, 120, -120);
+            Assert.All(outOfGamut, c => Assert.InRange(c, 0, 255));
+            int[] red = CIEEvaluator.lABtoRGB(50, 60, 40);
+            Assert.True(red[0] > red[1] && red[0] > red[2]);
+        }
+
+        [Fact]
+        public void ColorDiffChartsAreTheBoxSizeEvenPastFullScale()
+        {
+            ColorDiff.showMaxValue = 1;
+            ColorDiff.defferL = 30;
+            ColorDiff.defferA = -30;
+            ColorDiff.defferB = 30;
+            Bitmap round = new ColorDiff().DrawingImg_round(165);
+            Bitmap bar = new ColorDiff().DrawingImg_rectangular(null, 34, 329);
+            Assert.Equal(new Size(330, 330), round.Size);
+            Assert.Equal(new Size(34, 329), bar.Size);
+        }
+
+        [Fact]
+        public void StoredTypeNumbersAreDistinctPerGroup()
+        {
+            int[] points = { TypeStatus.PointType_InkNewPoint, TypeStatus.PointType_TwoPointComp, TypeStatus.PointType_PeiFangXiuZheng, TypeStatus.PointType_InkRunDiCaiPoint, TypeStatus.PointType_TuiSuang, TypeStatus.PointType_TwoPointComp_InkStoreLoadComp, TypeStatus.PointType_XiuZhengYangPingDian, TypeStatus.PonitType_emptyNullPoint };
+            int[] orders = { TypeStatus.FormulaList_OrderBy_ChengBen, TypeStatus.FormulaList_OrderBy_MinJDC, TypeStatus.FormulaList_OrderBy_InkOriginalCount, TypeStatus.FormulaList_OrderBy_PiPeiLv, TypeStatus.FormulaList_orderByJDCForShow, TypeStatus.FormulaList_PeiFangYouHua };
+            int[] choices = { TypeStatus.SystemInfo_FormulaChoose_LAB, TypeStatus.SystemInfo_FormulaChoose_C, TypeStatus.SystemInfo_FormulaChoose_Remission31 };
+            Assert.All(new[] { points, orders, choices }, g => Assert.Equal(g.Length, g.Distinct().Count()));
+            // searchData.DataType defaults to 0 for ordinary saved searches.
+            Assert.NotEqual(0, TypeStatus.SearchDataType_ShouDongLuRu);
+        }
+    }
+}
