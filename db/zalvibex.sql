@@ -121,6 +121,24 @@ CREATE TABLE brand (
   Remark4 VARCHAR(255) NULL, Remark5 VARCHAR(255) NULL
 );
 
+-- Ink library upload (InkSet/InkStoreDao): target libraries and the uploaded mixtures.
+CREATE TABLE ink_library (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  lname VARCHAR(255) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE ink_data (
+  ID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  name VARCHAR(255) NULL,
+  Ink1 INT NOT NULL DEFAULT 0, Ink2 INT NOT NULL DEFAULT 0, Ink3 INT NOT NULL DEFAULT 0, Ink4 INT NOT NULL DEFAULT 0,
+  Num1 DOUBLE NOT NULL DEFAULT 0, Num2 DOUBLE NOT NULL DEFAULT 0, Num3 DOUBLE NOT NULL DEFAULT 0, Num4 DOUBLE NOT NULL DEFAULT 0,
+  TransparentNum DOUBLE NOT NULL DEFAULT 0,
+  L DOUBLE NOT NULL DEFAULT 0, A DOUBLE NOT NULL DEFAULT 0, B DOUBLE NOT NULL DEFAULT 0,
+  Price DOUBLE NOT NULL DEFAULT 0,
+  by_library INT NOT NULL DEFAULT 0,
+  KEY ink_data_by_library (by_library)
+);
+
 -- Assessment texts of a sample by the signs of dL, da, db ('>0', '<0', '0') and hue quadrant.
 CREATE TABLE preferences (
   ID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
