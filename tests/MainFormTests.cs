@@ -1,0 +1,93 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ZalviBex.Tests
+{
+    [Collection("MainWindow")]
+    public class MainFormTests
+    {
+        static T Get<T>(MainForm form, string name)
+        {
+            return (T)typeof(MainForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        static void Call(MainForm form, string handler)
+        {
+            typeof(MainForm).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        static string Spectrum(string value)
+        {
+            return string.Join("\t", Enumerable.Repeat(value, 31));
+        }
+
+        [Fact]
+        public void StandardReadByHandIsUndone()
+        {
+            MainForm form = new MainForm();
+            Assert.Same(form, PublicInfo.mainForm);
+            Assert.False(Get<ToolStripButton>(form, "toolStripButtonCeXiao").Available);
+            Assert.True(Get<ToolStripLabel>(form, "toolStripButtonCeXiao_hui").Available);
+
+            form.isUserInputLAB = true;
+            form.lastReadData_Sample1_reference2 = 2;
+            Get<TextBox>(form, "stande_l_textBox").Text = "52.5";
+            Get<TextBox>(form, "stande_a_textBox").Text = "-3";
+            Get<TextBox>(form, "stande_b_textBox").Text = "10";
+            form.processReferenceMeasurement();
+            Assert.Equal(52.5, form.reference_Base["L"], 2);
+            Assert.True(Get<ToolStripButton>(form, "toolStripButtonCeXiao").Available);
+
+            Call(form, "toolStripButtonCeXiao_Click");
+            Assert.Empty(form.referenceValue);
+            Assert.Equal("", Get<TextBox>(form, "stande_l_textBox").Text);
+            Assert.False(Get<ToolStripButton>(form, "toolStripButtonCeXiao").Available);
+        }
+
+        [Fact]
+        public void SpecularSwitchPicksTheMatchingSpectrum()
+        {
+            MainForm form = new MainForm();
+            CheckBox include = Get<CheckBox>(form, "checkBoxInclude");
+            include.Checked = true;
+            form.referenceValue["ReferenceLab"] = "50\t0\t0";
+            form.referenceValue["ReferenceCMYK"] = "0\t0\t0\t0";
+            form.referenceValue["ReferenceLChab"] = "0\t0\t0";
+            form.referenceValue["IncludeRemission"] = Spectrum("0.5");
+            form.referenceValue["ExcludeRemission"] = Spectrum("0.4");
+            form.referenceValue["ReferenceRemission"] = Spectrum("0.5");
+
+            include.Checked = false;
+            Assert.Equal(Spectrum("0.4"), form.referenceValue["ReferenceRemission"]);
+            string excludedLab = form.referenceValue["ReferenceLab"];
+            Assert.NotEqual("50\t0\t0", excludedLab);
+
+            include.Checked = true;
+            Assert.Equal(Spectrum("0.5"), form.referenceValue["ReferenceRemission"]);
+            Assert.NotEqual(excludedLab, form.referenceValue["ReferenceLab"]);
+
+            // A reading without the excluded copy keeps the spectrum it has.
+            form.referenceValue["ExcludeRemission"] = PublicInfo.emptyRemissionStr31;
+            include.Checked = false;
+            Assert.Equal(Spectrum("0.5"), form.referenceValue["ReferenceRemission"]);
+        }
+
+        [Fact]
+        public void AmountBoxTakesNumbersAndPutsBackTheRest()
+        {
+            MainForm form = new MainForm();
+            TextBox amount = Get<TextBox>(form, "textBox_peifangliang");
+            amount.Text = "250";
+            Call(form, "textBox_peifangliang_Leave");
+            Assert.Equal(250, PublicInfo.yupeiliang);
+
+            amount.Text = "25o";
+            Call(form, "textBox_peifangliang_Leave");
+            Assert.Equal("250.00", amount.Text);
+            Assert.Equal(250, form.getMainFormPeifangliang());
+        }
+    }
+}
