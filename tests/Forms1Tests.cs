@@ -1,0 +1,97 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using MySql.Data.MySqlClient;
+using Xunit;
+using ZalviBex.dataBean;
+using ZalviBex.Formula;
+using ZalviBex.InkSet;
+using ZalviBex.OperationForm;
+using ZalviBex.Util;
+
+namespace ZalviBex.Tests
+{
+    public class Forms1Tests
+    {
+        [Fact]
+        public void NewInkSavedInTheInkLibraryIsReadBackAsABaseInk()
+        {
+            const int dataBase = 987654;
+            Dictionary<int, double> remission = DataFormat.getEmptyRemissionDictionary();
+            foreach (int nm in remission.Keys.ToList()) remission[nm] = nm < 550 ? 0.2 : 0.7;
+            try
+            {
+                InkStoreDao dao = new InkStoreDao();
+                dao.loadInkStore(dataBase, 0);
+                InkStoreDao.setRemission(dao.addInk(dataBase, 0, "T-Orange"), 2, remission);
+                dao.updateData();
+                // An old-ink row of the same database stays out of the ink library.
+                dao.loadInkStore(dataBase, 1);
+                dao.addInk(dataBase, 1, "T-Old");
+                dao.updateData();
+
+                KeyValueBean ink = getData.getInkOriginalByDataBaseIDOnlyForInkStoreSet(dataBase, true).Single();
+                Assert.Equal("T-Orange", ink.ToString());
+                Assert.Equal(remission, DataFormat.parseByteArrayToRemission(ink.getValueByKey("Remission2")));
+                Assert.True(DataFormat.checkIsEmptyRemissionDic(DataFormat.parseByteArrayToRemission(ink.getValueByKey("Remission1"))));
+            }
+            finally
+            {
+                MySqlCommand cmd = new MySqlCommand("delete from ink_store where InkID=@id", SQLManage.getConnection());
+                cmd.Parameters.AddWithValue("@id", dataBase);
+                cmd.ExecuteNonQuery();
+                SQLManage.closeDB();
+            }
+        }
+
+        [Fact]
+        public void XlsExportIsReadBackByTheImport()
+        {
+            DataTable inks = new DataTable();
+            inks.Columns.Add("编号");
+            inks.Columns.Add("名称");
+            inks.Rows.Add("1", "黄");
+            inks.Rows.Add("2", "");
+            DataTable second = inks.Copy();
+            second.Rows[1][1] = "红";
+            string dir = Path.Combine(Path.GetTempPath(), "forms1xls");
+            string file = Path.Combine(dir, "ink.xls");
+            frmPantoneSetList.ExportMoreSheets(new List<DataTable> { inks, second }, null, new List<string> { "1", "2" }, file, false, true);
+
+            List<DataTable> back = frmPantoneSetList.ImportMoreSheets(file);
+            Assert.Equal(2, back.Count);
+            // Row 0 is the header the import's callers skip; cells come back as text in Column1...
+            Assert.Equal(new object[] { "编号", "名称" }, back[0].Rows[0].ItemArray);
+            Assert.Equal(new object[] { "1", "黄" }, back[0].Rows[1].ItemArray);
+            Assert.Equal("", back[0].Rows[2]["Column2"] + "");
+            Assert.Equal("红", back[1].Rows[2][1]);
+
+            // With titles the title row comes first; a Windows path lands in the same folder here.
+            string winPath = "C:" + dir.Replace('/', '\\') + "\\log.xls";
+            frmPantoneSetList.ExportMoreSheets(new List<DataTable> { inks }, new List<string> { "记录" }, new List<string> { "s" }, winPath, true, true);
+            DataTable log = frmPantoneSetList.ImportMoreSheets(Path.Combine(dir, "log.xls"))[0];
+            Assert.Equal("记录", log.Rows[0][0]);
+            Assert.Equal("名称", log.Rows[1][1]);
+        }
+
+        [Fact]
+        public void BatchGivesEachInkItsShareOfTheWeight()
+        {
+            PublicInfo.listTmpOpenShouDongShuRuPeiFangRows = new List<Dictionary<string, object>>
+            {
+                new Dictionary<string, object> { { "Name", "A" }, { "HL", "62.5" } },
+                new Dictionary<string, object> { { "Name", "B" }, { "HL", "37.5" } },
+            };
+            using (PiLiangFormula form = new PiLiangFormula(true))
+            {
+                form.textBoxWeight.Text = "2.4";
+                form.compute();
+                Assert.Equal(1.5, form.dataGridView1.Rows[0].Cells["SL"].Value);
+                Assert.Equal(0.9, form.dataGridView1.Rows[1].Cells["SL"].Value);
+                Assert.Equal("B", form.dataGridView1.Rows[1].Cells["YMName"].Value);
+            }
+        }
+    }
+}
