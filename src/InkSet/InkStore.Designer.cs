@@ -16,7 +16,7 @@ namespace ZalviBex.InkSet
         private ToolStripButton toolStripButtonSave;
         private ToolStripButton toolStripButtonMeasure;
         private ToolStripButton toolStripButtonAutoSave;
-        internal DataGridView dataGridViewInk;
+        private DataGridView dataGridViewInk;
 
         protected override void Dispose(bool disposing)
         {
