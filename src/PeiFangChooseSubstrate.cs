@@ -12,7 +12,7 @@ namespace ZalviBex
     /// from the substrate library), then goes on with the computation as the main window does
     /// without this choice.
     /// </summary>
-    public partial class PeiFangChooseSubstrate : Form
+    public partial class PeiFangChooseSubstrate : Form, IInstrumentReadingForm
     {
         private ColorLABBean measured = null;
 
@@ -46,7 +46,7 @@ namespace ZalviBex
         /// <summary>
         /// A reading (tab-separated L a b, and the 31 remission values) of the substrate.
         /// </summary>
-        public void setInstrumentsReadData(string labTab, string remissionTab)
+        public void xriteInstruReadToOtherForm(string labTab, string remissionTab)
         {
             InkStore.endMeasure(this);
             measured = new IlluminantObserverTECHKON().computingLAB(getData.getCurrentIlluminant(), getData.getCurrentObserver(), DataFormat.parseInstrumentsRemissionStrToDictionary(remissionTab));

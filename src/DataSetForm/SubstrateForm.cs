@@ -13,7 +13,7 @@ namespace ZalviBex.DataSetForm
     /// The substrate library of the current instrument: add, delete, name, measure and save
     /// substrates through SubstrateDao.
     /// </summary>
-    public partial class SubstrateForm : Form
+    public partial class SubstrateForm : Form, IInstrumentReadingForm
     {
         private SubstrateDao dao = new SubstrateDao();
 
@@ -81,7 +81,7 @@ namespace ZalviBex.DataSetForm
         /// <summary>
         /// A reading (tab-separated L a b, and the 31 remission values) for the current row.
         /// </summary>
-        public void setInstrumentsReadData(string labTab, string remissionTab)
+        public void xriteInstruReadToOtherForm(string labTab, string remissionTab)
         {
             InkStore.endMeasure(this);
             if (dataGridView1.CurrentRow == null) return;

@@ -13,7 +13,7 @@ namespace ZalviBex.InkSet
     /// (0 ink library, 1 old inks, 2 gradient rows, 3 film rows), their remission per film slot,
     /// added, edited, deleted and measured here.
     /// </summary>
-    public partial class InkStore : Form
+    public partial class InkStore : Form, IInstrumentReadingForm
     {
         private readonly int type;
         private readonly InkStoreDao dao = new InkStoreDao();
@@ -300,7 +300,7 @@ namespace ZalviBex.InkSet
         /// A reading (tab-separated L a b, and the 31 remission values) for the current row's
         /// film slot.
         /// </summary>
-        public void setInstrumentsReadData(string labTab, string remissionTab)
+        public void xriteInstruReadToOtherForm(string labTab, string remissionTab)
         {
             endMeasure(this);
             if (dataGridViewInk.CurrentRow == null) return;
