@@ -1,0 +1,142 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using ZalviBex;
+using ZalviBex.dataBean;
+using ZalviBex.OperationForm;
+using ZalviBex.SystemSet;
+using ZalviBex.userControl;
+
+namespace ZalviBex.Tests
+{
+    public class Forms2Tests
+    {
+        static T Field<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(name);
+        }
+
+        static IEnumerable<signText> Fields(Control c) =>
+            c.Controls.Cast<Control>().SelectMany(x => x is signText s ? new[] { s } : Fields(x));
+
+        static string Read(int key)
+        {
+            InitData.initSystemSetData();
+            return getData.getSystemSetDataByKeyNum(key);
+        }
+
+        static MainForm mainForm;
+        static MainForm Main()
+        {
+            if (mainForm == null)
+            {
+                InitData.initAllStaticData();
+                mainForm = new MainForm();
+            }
+            return mainForm;
+        }
+
+        [Fact]
+        public void SettingsSavedByEachWindowAreWhatGetDataReadsBack()
+        {
+            // The factor lookup asks the account database with the main window's user name.
+            Main();
+            int[] keys = { SystemSetDataProperty.SystemInfo_PortName, SystemSetDataProperty.SystemInfo_PortSpeed,
+                SystemSetDataProperty.PeiLiaoJiSet_PortName, SystemSetDataProperty.PeiLiaoJiSet_PortSpeed,
+                SystemSetDataProperty.txbAmendTPL, SystemSetDataProperty.SystemInfoBase_checkBoxUseDefaultSunHao,
+                SystemSetDataProperty.YZ_PEIFANG_T2, SystemSetDataProperty.YZ_RESULT_TC, SystemSetDataProperty.MainForm_tbPeiFangMaoZhong };
+            Dictionary<int, string> before = keys.ToDictionary(k => k, k => getData.getSystemSetDataByKeyNum(k));
+            try
+            {
+                var com = new frmEquipmentCOM();
+                Field<ComboBox>(com, "comboBoxPortName").Text = "/dev/ttyS7";
+                Field<TextBox>(com, "textBoxPortSpeed").Text = "abc";
+                Assert.False(com.save());
+                Field<TextBox>(com, "textBoxPortSpeed").Text = "8192";
+                Assert.True(com.save());
+                Assert.Equal("/dev/ttyS7", Read(SystemSetDataProperty.SystemInfo_PortName));
+                Assert.Equal("8192", Read(SystemSetDataProperty.SystemInfo_PortSpeed));
+
+                var signal = new frmSignalSetting();
+                Field<ComboBox>(signal, "comboBoxPortName").Text = "/dev/ttyS8";
+                Field<TextBox>(signal, "textBoxPortSpeed").Text = "19200";
+                Assert.True(signal.save());
+                Assert.Equal("/dev/ttyS8", Read(SystemSetDataProperty.PeiLiaoJiSet_PortName));
+                Assert.Equal("/dev/ttyS7", Read(SystemSetDataProperty.SystemInfo_PortName));
+
+                var xz = new frmXiuZhenSetting();
+                Fields(xz).First(f => f.getJTFName() == SystemSetDataProperty.txbAmendTPL + "").setJTFValue("12.5");
+                Field<CheckBox>(xz, "checkBoxUseDefaultSunHao").Checked = true;
+                Assert.True(xz.save());
+                Assert.Equal("12.5", Read(SystemSetDataProperty.txbAmendTPL));
+                Assert.True(bool.Parse(Read(SystemSetDataProperty.SystemInfoBase_checkBoxUseDefaultSunHao)));
+
+                // The factor tables must come back through the computation's own lookup.
+                var yz = new frmYinziParamSet();
+                Fields(yz).First(f => f.getJTFName() == "≤-40").setJTFValue("4.5");
+                Fields(yz).First(f => f.getJTFName() == ">=30，<40").setJTFValue("1.25");
+                Assert.True(yz.save());
+                InitData.initSystemSetData();
+                var csp = new ComputingScreeningPoints();
+                Assert.Equal(4.5, csp.getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_T2, "≤-40|"));
+                Assert.Equal(2.5, csp.getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_T2, "＞-40，≤-30|"));
+                Assert.Equal(1.25, csp.getTheYinZiValueByRand(SystemSetDataProperty.YZ_RESULT_TC, ">=30，<40"));
+
+                var pz = new PiZhongChuangKou();
+                Field<TextBox>(pz, "textBoxPiZhong").Text = "-1";
+                Assert.False(pz.save());
+                Field<TextBox>(pz, "textBoxPiZhong").Text = "35.5";
+                Assert.True(pz.save());
+                Assert.Equal("35.5", Read(SystemSetDataProperty.MainForm_tbPeiFangMaoZhong));
+            }
+            finally
+            {
+                SystemSetDataProperty.saveData(before);
+            }
+        }
+
+        [Fact]
+        public void LanguageSwitchReTextsTheMainWindow()
+        {
+            MainForm mf = Main();
+            string before = getData.getSystemSetDataByKeyNum(SystemSetDataProperty.MainForm_Language);
+            try
+            {
+                var lang = new frmLanguageSetting();
+                ComboBox box = Field<ComboBox>(lang, "comboBoxLanguage");
+                box.SelectedItem = box.Items.Cast<object>().First(o => o.ToString() == "English");
+                Assert.True(lang.save());
+                Assert.Equal(getData.Language_English + "", Read(SystemSetDataProperty.MainForm_Language));
+                Assert.Equal("File", Field<ToolStripMenuItem>(mf, "fielToolStripMenuItem").Text);
+            }
+            finally
+            {
+                SystemSetDataProperty.saveData(new Dictionary<int, string> { { SystemSetDataProperty.MainForm_Language, before } });
+                LangugeText.reSetLanguage();
+            }
+            Assert.Equal("文件", Field<ToolStripMenuItem>(mf, "fielToolStripMenuItem").Text);
+        }
+
+        [Fact]
+        public void ReadingTypedByTheVendorProgramBecomesTheReference()
+        {
+            MainForm mf = Main();
+            var read = new exactRead { currentReadType = exactRead.READTYPE_REFRENCE };
+            Assert.False(read.read("50 50 50"));
+            // Lab first, then 31 reflectance values in percent.
+            string text = "55.1\t3.2\t-4.0\r\n" + string.Join("\r\n", Enumerable.Repeat("50.00", 30)) + "\r\n60";
+            Assert.True(read.read(text));
+            string[] remission = mf.referenceValue["ReferenceRemission"].Split('\t');
+            Assert.Equal(0.5, double.Parse(remission[0]), 6);
+            Assert.Equal(0.6, double.Parse(remission[30]), 6);
+        }
+    }
+}
