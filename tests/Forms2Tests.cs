@@ -12,6 +12,7 @@ using ZalviBex.userControl;
 
 namespace ZalviBex.Tests
 {
+    [Collection("MainWindow")]
     public class Forms2Tests
     {
         static T Field<T>(object o, string name)
@@ -33,15 +34,15 @@ namespace ZalviBex.Tests
             return getData.getSystemSetDataByKeyNum(key);
         }
 
-        static MainForm mainForm;
+        static bool started;
         static MainForm Main()
         {
-            if (mainForm == null)
+            if (!started)
             {
                 InitData.initAllStaticData();
-                mainForm = new MainForm();
+                started = true;
             }
-            return mainForm;
+            return new MainForm();
         }
 
         [Fact]
