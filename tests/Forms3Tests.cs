@@ -1,0 +1,84 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using ZalviBex.dataBean;
+using ZalviBex.OperationForm;
+
+namespace ZalviBex.Tests
+{
+    public class Forms3Tests
+    {
+        private static string text(Control parent, string name)
+        {
+            return parent.Controls.Find(name, true)[0].Text;
+        }
+
+        [Fact]
+        public void PastedSpectrumBecomesTheStandardsLab()
+        {
+            MainForm main = new MainForm();
+            ShouDongShuRuGuangPu paste = new ShouDongShuRuGuangPu { isRefeenceData = true };
+            // A flat 50 % in percent, split by tabs, a line end and spaces: a neutral grey, L* 76.07.
+            paste.Controls["textBoxRemission"].Text = String.Join("\t", Enumerable.Repeat("50", 16)) + "\r\n" + String.Join(" ", Enumerable.Repeat("50", 15));
+            paste.Show();
+            ((Button)paste.Controls["buttonOK"]).PerformClick();
+
+            Assert.Equal(76.07, double.Parse(text(main, "stande_l_textBox")), 2);
+            Assert.Equal(0, double.Parse(text(main, "stande_a_textBox")), 2);
+            Assert.Equal(0, double.Parse(text(main, "stande_b_textBox")), 2);
+        }
+
+        /// <summary>Black pixels in the first row of the printed formula grid's first column.</summary>
+        private static int darkPixelsInFirstFormulaCell(MainForm main)
+        {
+            PrintPageForm layout = new PrintPageForm();
+            DataGridView grid = layout.dataGridView_formulaInfo;
+            // The page image is drawn at (0, 20).
+            Rectangle cell = new Rectangle(grid.Left + 3, 20 + grid.Top + grid.ColumnHeadersHeight + 3, grid.Columns[0].Width - 6, grid.RowTemplate.Height - 6);
+            layout.Dispose();
+
+            Bitmap page = new Bitmap(900, 1250);
+            using (Graphics g = Graphics.FromImage(page))
+            {
+                g.Clear(Color.White);
+                MethodInfo printPage = typeof(MainForm).GetMethod("printDocument_mian_PrintPage", BindingFlags.Instance | BindingFlags.NonPublic);
+                printPage.Invoke(main, new object[] { null, new PrintPageEventArgs(g, Rectangle.Empty, Rectangle.Empty, null) });
+            }
+            int dark = 0;
+            for (int x = cell.Left; x < cell.Right; x++)
+            {
+                for (int y = cell.Top; y < cell.Bottom; y++)
+                {
+                    Color c = page.GetPixel(x, y);
+                    if (c.R < 80 && c.G < 80 && c.B < 80) dark++;
+                }
+            }
+            return dark;
+        }
+
+        [Fact]
+        public void ReportPageIsFilledFromTheCurrentFormula()
+        {
+            MainForm main = new MainForm();
+            string printFormula = getData.getSystemSetDataByKeyNum(SystemSetDataProperty.Set_ckbIsPrintFormula);
+            SystemSetDataProperty.saveData(new Dictionary<int, string> { { SystemSetDataProperty.Set_ckbIsPrintFormula, "1" } });
+            try
+            {
+                main.dataGridView_formulaInfo.Rows.Clear();
+                Assert.Equal(0, darkPixelsInFirstFormulaCell(main));
+
+                main.dataGridView_formulaInfo.Rows.Add("WWWWWWWW", "1", "100", "1000", "0", "0", "0");
+                Assert.True(darkPixelsInFirstFormulaCell(main) > 0);
+            }
+            finally
+            {
+                SystemSetDataProperty.saveData(new Dictionary<int, string> { { SystemSetDataProperty.Set_ckbIsPrintFormula, printFormula } });
+            }
+        }
+    }
+}
