@@ -81,7 +81,7 @@ namespace ZalviBex.OperationForm
             // GuangPuView
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(566, 390);
             this.Controls.Add(this.label27);
             this.Controls.Add(this.label26);

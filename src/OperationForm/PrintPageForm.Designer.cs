@@ -41,8 +41,8 @@ namespace ZalviBex.OperationForm
             this.label4 = new System.Windows.Forms.Label();
             this.sample_b_textBox = new System.Windows.Forms.TextBox();
             this.density_sample_color = new System.Windows.Forms.Label();
-            this.comboBoxIlluminant = new System.Windows.Forms.ComboBox();
-            this.comboBoxObserver = new System.Windows.Forms.ComboBox();
+            this.comboBoxIlluminant = new System.Windows.Forms.Label();
+            this.comboBoxObserver = new System.Windows.Forms.Label();
             this.checkBoxInclude = new System.Windows.Forms.CheckBox();
             this.LbSetInfo = new System.Windows.Forms.Label();
             this.resultTextBox = new System.Windows.Forms.TextBox();
@@ -127,6 +127,7 @@ namespace ZalviBex.OperationForm
             this.customerTextBox.Name = "customerTextBox";
             this.customerTextBox.Size = new System.Drawing.Size(240, 30);
             this.customerTextBox.TabIndex = 2;
+            this.customerTextBox.TabStop = false;
             // 
             // labelbianhao
             // 
@@ -145,6 +146,7 @@ namespace ZalviBex.OperationForm
             this.bianTongTextBox.Name = "bianTongTextBox";
             this.bianTongTextBox.Size = new System.Drawing.Size(260, 30);
             this.bianTongTextBox.TabIndex = 4;
+            this.bianTongTextBox.TabStop = false;
             // 
             // labelzhuangsehao
             // 
@@ -163,6 +165,7 @@ namespace ZalviBex.OperationForm
             this.specifyColorTextBox.Name = "specifyColorTextBox";
             this.specifyColorTextBox.Size = new System.Drawing.Size(240, 30);
             this.specifyColorTextBox.TabIndex = 6;
+            this.specifyColorTextBox.TabStop = false;
             // 
             // label10
             // 
@@ -181,6 +184,7 @@ namespace ZalviBex.OperationForm
             this.dateTextBox.Name = "dateTextBox";
             this.dateTextBox.Size = new System.Drawing.Size(260, 30);
             this.dateTextBox.TabIndex = 8;
+            this.dateTextBox.TabStop = false;
             // 
             // tbCustomeRemark
             // 
@@ -189,6 +193,7 @@ namespace ZalviBex.OperationForm
             this.tbCustomeRemark.Name = "tbCustomeRemark";
             this.tbCustomeRemark.Size = new System.Drawing.Size(640, 30);
             this.tbCustomeRemark.TabIndex = 9;
+            this.tbCustomeRemark.TabStop = false;
             // 
             // label5
             // 
@@ -217,6 +222,7 @@ namespace ZalviBex.OperationForm
             this.stande_l_textBox.Name = "stande_l_textBox";
             this.stande_l_textBox.Size = new System.Drawing.Size(90, 30);
             this.stande_l_textBox.TabIndex = 12;
+            this.stande_l_textBox.TabStop = false;
             // 
             // label7
             // 
@@ -235,6 +241,7 @@ namespace ZalviBex.OperationForm
             this.stande_a_textBox.Name = "stande_a_textBox";
             this.stande_a_textBox.Size = new System.Drawing.Size(90, 30);
             this.stande_a_textBox.TabIndex = 14;
+            this.stande_a_textBox.TabStop = false;
             // 
             // label8
             // 
@@ -253,6 +260,7 @@ namespace ZalviBex.OperationForm
             this.stande_b_textBox.Name = "stande_b_textBox";
             this.stande_b_textBox.Size = new System.Drawing.Size(90, 30);
             this.stande_b_textBox.TabIndex = 16;
+            this.stande_b_textBox.TabStop = false;
             // 
             // density_standard_color
             // 
@@ -291,6 +299,7 @@ namespace ZalviBex.OperationForm
             this.sample_l_textBox.Name = "sample_l_textBox";
             this.sample_l_textBox.Size = new System.Drawing.Size(90, 30);
             this.sample_l_textBox.TabIndex = 20;
+            this.sample_l_textBox.TabStop = false;
             // 
             // label3
             // 
@@ -309,6 +318,7 @@ namespace ZalviBex.OperationForm
             this.sample_a_textBox.Name = "sample_a_textBox";
             this.sample_a_textBox.Size = new System.Drawing.Size(90, 30);
             this.sample_a_textBox.TabIndex = 22;
+            this.sample_a_textBox.TabStop = false;
             // 
             // label4
             // 
@@ -327,6 +337,7 @@ namespace ZalviBex.OperationForm
             this.sample_b_textBox.Name = "sample_b_textBox";
             this.sample_b_textBox.Size = new System.Drawing.Size(90, 30);
             this.sample_b_textBox.TabIndex = 24;
+            this.sample_b_textBox.TabStop = false;
             // 
             // density_sample_color
             // 
@@ -340,19 +351,25 @@ namespace ZalviBex.OperationForm
             // 
             // comboBoxIlluminant
             // 
+            this.comboBoxIlluminant.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.comboBoxIlluminant.Font = new System.Drawing.Font("宋体", 15F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.comboBoxIlluminant.Location = new System.Drawing.Point(20, 244);
             this.comboBoxIlluminant.Name = "comboBoxIlluminant";
             this.comboBoxIlluminant.Size = new System.Drawing.Size(80, 28);
             this.comboBoxIlluminant.TabIndex = 26;
+            this.comboBoxIlluminant.Text = "";
+            this.comboBoxIlluminant.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // comboBoxObserver
             // 
+            this.comboBoxObserver.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.comboBoxObserver.Font = new System.Drawing.Font("宋体", 15F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.comboBoxObserver.Location = new System.Drawing.Point(110, 244);
             this.comboBoxObserver.Name = "comboBoxObserver";
             this.comboBoxObserver.Size = new System.Drawing.Size(60, 28);
             this.comboBoxObserver.TabIndex = 27;
+            this.comboBoxObserver.Text = "";
+            this.comboBoxObserver.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // checkBoxInclude
             // 
@@ -362,6 +379,7 @@ namespace ZalviBex.OperationForm
             this.checkBoxInclude.Name = "checkBoxInclude";
             this.checkBoxInclude.Size = new System.Drawing.Size(160, 24);
             this.checkBoxInclude.TabIndex = 28;
+            this.checkBoxInclude.TabStop = false;
             this.checkBoxInclude.Text = "包含镜面反射";
             this.checkBoxInclude.UseVisualStyleBackColor = true;
             // 
@@ -382,6 +400,7 @@ namespace ZalviBex.OperationForm
             this.resultTextBox.Name = "resultTextBox";
             this.resultTextBox.Size = new System.Drawing.Size(120, 30);
             this.resultTextBox.TabIndex = 30;
+            this.resultTextBox.TabStop = false;
             this.resultTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // lbdteResultNum
@@ -401,6 +420,7 @@ namespace ZalviBex.OperationForm
             this.tbDTENUm.Name = "tbDTENUm";
             this.tbDTENUm.Size = new System.Drawing.Size(110, 28);
             this.tbDTENUm.TabIndex = 32;
+            this.tbDTENUm.TabStop = false;
             // 
             // lbTongSeYiPu1
             // 
@@ -419,6 +439,7 @@ namespace ZalviBex.OperationForm
             this.textBoxTongSeYiPu1.Name = "textBoxTongSeYiPu1";
             this.textBoxTongSeYiPu1.Size = new System.Drawing.Size(55, 26);
             this.textBoxTongSeYiPu1.TabIndex = 34;
+            this.textBoxTongSeYiPu1.TabStop = false;
             // 
             // lbTongSeYiPu2
             // 
@@ -437,6 +458,7 @@ namespace ZalviBex.OperationForm
             this.textBoxTongSeYiPu2.Name = "textBoxTongSeYiPu2";
             this.textBoxTongSeYiPu2.Size = new System.Drawing.Size(55, 26);
             this.textBoxTongSeYiPu2.TabIndex = 36;
+            this.textBoxTongSeYiPu2.TabStop = false;
             // 
             // lbTongSeYiPu3
             // 
@@ -455,6 +477,7 @@ namespace ZalviBex.OperationForm
             this.textBoxTongSeYiPu3.Name = "textBoxTongSeYiPu3";
             this.textBoxTongSeYiPu3.Size = new System.Drawing.Size(55, 26);
             this.textBoxTongSeYiPu3.TabIndex = 38;
+            this.textBoxTongSeYiPu3.TabStop = false;
             // 
             // lbTongSeYiPu4
             // 
@@ -473,6 +496,7 @@ namespace ZalviBex.OperationForm
             this.textBoxTongSeYiPu4.Name = "textBoxTongSeYiPu4";
             this.textBoxTongSeYiPu4.Size = new System.Drawing.Size(55, 26);
             this.textBoxTongSeYiPu4.TabIndex = 40;
+            this.textBoxTongSeYiPu4.TabStop = false;
             // 
             // label14
             // 
@@ -583,6 +607,8 @@ namespace ZalviBex.OperationForm
             this.reference,
             this.sample,
             this.diffvalue});
+            this.dataGridView_sechabiao.DefaultCellStyle.SelectionBackColor = System.Drawing.SystemColors.Window;
+            this.dataGridView_sechabiao.DefaultCellStyle.SelectionForeColor = System.Drawing.SystemColors.ControlText;
             this.dataGridView_sechabiao.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.dataGridView_sechabiao.Location = new System.Drawing.Point(440, 340);
             this.dataGridView_sechabiao.Name = "dataGridView_sechabiao";
@@ -592,6 +618,7 @@ namespace ZalviBex.OperationForm
             this.dataGridView_sechabiao.ScrollBars = System.Windows.Forms.ScrollBars.None;
             this.dataGridView_sechabiao.Size = new System.Drawing.Size(330, 272);
             this.dataGridView_sechabiao.TabIndex = 51;
+            this.dataGridView_sechabiao.TabStop = false;
             // 
             // reference
             // 
@@ -696,6 +723,8 @@ namespace ZalviBex.OperationForm
             this.mreference,
             this.msample,
             this.mdiffvalue});
+            this.dataGridView_midubiao.DefaultCellStyle.SelectionBackColor = System.Drawing.SystemColors.Window;
+            this.dataGridView_midubiao.DefaultCellStyle.SelectionForeColor = System.Drawing.SystemColors.ControlText;
             this.dataGridView_midubiao.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.dataGridView_midubiao.Location = new System.Drawing.Point(440, 668);
             this.dataGridView_midubiao.Name = "dataGridView_midubiao";
@@ -705,6 +734,7 @@ namespace ZalviBex.OperationForm
             this.dataGridView_midubiao.ScrollBars = System.Windows.Forms.ScrollBars.None;
             this.dataGridView_midubiao.Size = new System.Drawing.Size(330, 130);
             this.dataGridView_midubiao.TabIndex = 59;
+            this.dataGridView_midubiao.TabStop = false;
             // 
             // mreference
             // 
@@ -745,6 +775,8 @@ namespace ZalviBex.OperationForm
             this.YML,
             this.CB,
             this.ZML});
+            this.dataGridView_formulaInfo.DefaultCellStyle.SelectionBackColor = System.Drawing.SystemColors.Window;
+            this.dataGridView_formulaInfo.DefaultCellStyle.SelectionForeColor = System.Drawing.SystemColors.ControlText;
             this.dataGridView_formulaInfo.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.dataGridView_formulaInfo.Location = new System.Drawing.Point(20, 916);
             this.dataGridView_formulaInfo.Name = "dataGridView_formulaInfo";
@@ -754,6 +786,7 @@ namespace ZalviBex.OperationForm
             this.dataGridView_formulaInfo.ScrollBars = System.Windows.Forms.ScrollBars.None;
             this.dataGridView_formulaInfo.Size = new System.Drawing.Size(750, 150);
             this.dataGridView_formulaInfo.TabIndex = 60;
+            this.dataGridView_formulaInfo.TabStop = false;
             // 
             // YMName
             // 
@@ -831,11 +864,12 @@ namespace ZalviBex.OperationForm
             this.tb_sd_mainformRemark.Name = "tb_sd_mainformRemark";
             this.tb_sd_mainformRemark.Size = new System.Drawing.Size(680, 28);
             this.tb_sd_mainformRemark.TabIndex = 62;
+            this.tb_sd_mainformRemark.TabStop = false;
             // 
             // PrintPageForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(790, 1120);
             this.Controls.Add(this.tb_sd_mainformRemark);
@@ -945,8 +979,8 @@ namespace ZalviBex.OperationForm
         public System.Windows.Forms.Label label4;
         public System.Windows.Forms.TextBox sample_b_textBox;
         public System.Windows.Forms.Label density_sample_color;
-        public System.Windows.Forms.ComboBox comboBoxIlluminant;
-        public System.Windows.Forms.ComboBox comboBoxObserver;
+        public System.Windows.Forms.Label comboBoxIlluminant;
+        public System.Windows.Forms.Label comboBoxObserver;
         public System.Windows.Forms.CheckBox checkBoxInclude;
         public System.Windows.Forms.Label LbSetInfo;
         public System.Windows.Forms.TextBox resultTextBox;
