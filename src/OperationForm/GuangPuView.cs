@@ -14,7 +14,7 @@ namespace ZalviBex.OperationForm
     public partial class GuangPuView : Form
     {
         /// <param name="remission">400 to 700 nm in 10 nm steps; an empty one draws the frame only.</param>
-        /// <param name="title">put before the caption; every caller passes "".</param>
+        /// <param name="title">put before the caption ("标准", "样品" or "").</param>
         public GuangPuView(Dictionary<int, double> remission, string title)
             : this(null, toRemissionStr(remission), title)
         {
@@ -29,7 +29,8 @@ namespace ZalviBex.OperationForm
             Fslbc fslbc = new Fslbc();
             if (referenceStr != null)
             {
-                pictureBox_fsl.Image = fslbc.DrawingImg_Reference_lines(referenceStr, Color.Red, pictureBox_fsl.Width, pictureBox_fsl.Height);
+                // Stores the reference the curve below is drawn over.
+                fslbc.DrawingImg_Reference_lines(referenceStr, Color.Red, pictureBox_fsl.Width, pictureBox_fsl.Height);
             }
             // An empty curve string draws nothing: the frame alone is shown.
             pictureBox_fsl.Image = fslbc.DrawingImg_Sample_lines(curveStr, Color.Blue, 0, pictureBox_fsl.Width, pictureBox_fsl.Height)
