@@ -7,7 +7,6 @@ using ZalviBex.Util;
 using MySql.Data.MySqlClient;
 using System.Collections.Generic;
 using NPOI.SS.UserModel;
-using MySqlBackup;
 using System.Management;
 
 namespace ZalviBex

@@ -11,7 +11,6 @@ using System.Drawing.Printing;
 using MySql.Data.MySqlClient;
 using NPOI.HSSF.UserModel;
 using System.Management;
-using MySqlBackup;
 using System.Text.RegularExpressions;
 using ZalviBex;
 using ZalviBex.Formula;
