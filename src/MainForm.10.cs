@@ -196,11 +196,25 @@ namespace ZalviBex
 
         #region 配料机
 
+        /// <summary>
+        /// The dispenser's switch and port (输料>通讯设置) are read at start; the port opens when
+        /// the dispenser is switched on.
+        /// </summary>
         public void initPeiLiaoShuChu()
         {
             try
             {
                 ToolStripMItemPeiLiaoJIEnable.CheckState = getData.getSystemSetDataByKeyNum(SystemSetDataProperty.PeiLiaoJiSet_isUse).Equals("1") ? CheckState.Checked : CheckState.Unchecked;
+                string portName = getData.getSystemSetDataByKeyNum(SystemSetDataProperty.PeiLiaoJiSet_PortName).Trim();
+                int speed;
+                if (portName.Length > 0)
+                {
+                    sportForPeiLiaoShuChu.PortName = portName;
+                }
+                if (int.TryParse(getData.getSystemSetDataByKeyNum(SystemSetDataProperty.PeiLiaoJiSet_PortSpeed), out speed) && speed > 0)
+                {
+                    sportForPeiLiaoShuChu.BaudRate = speed;
+                }
                 if (ToolStripMItemPeiLiaoJIEnable.CheckState == CheckState.Checked && !sportForPeiLiaoShuChu.IsOpen)
                 {
                     sportForPeiLiaoShuChu.Open();

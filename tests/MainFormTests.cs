@@ -3,6 +3,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using ZalviBex.dataBean;
 
 namespace ZalviBex.Tests
 {
@@ -11,12 +12,18 @@ namespace ZalviBex.Tests
     {
         static T Get<T>(MainForm form, string name)
         {
-            return (T)typeof(MainForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            return (T)typeof(MainForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
         }
 
         static void Call(MainForm form, string handler)
         {
             typeof(MainForm).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        static MainForm Open()
+        {
+            InitData.initAllStaticData();
+            return new MainForm();
         }
 
         static string Spectrum(string value)
@@ -27,7 +34,7 @@ namespace ZalviBex.Tests
         [Fact]
         public void StandardReadByHandIsUndone()
         {
-            MainForm form = new MainForm();
+            MainForm form = Open();
             Assert.Same(form, PublicInfo.mainForm);
             Assert.False(Get<ToolStripButton>(form, "toolStripButtonCeXiao").Available);
             Assert.True(Get<ToolStripLabel>(form, "toolStripButtonCeXiao_hui").Available);
@@ -50,7 +57,7 @@ namespace ZalviBex.Tests
         [Fact]
         public void SpecularSwitchPicksTheMatchingSpectrum()
         {
-            MainForm form = new MainForm();
+            MainForm form = Open();
             CheckBox include = Get<CheckBox>(form, "checkBoxInclude");
             include.Checked = true;
             form.referenceValue["ReferenceLab"] = "50\t0\t0";
@@ -78,7 +85,7 @@ namespace ZalviBex.Tests
         [Fact]
         public void AmountBoxTakesNumbersAndPutsBackTheRest()
         {
-            MainForm form = new MainForm();
+            MainForm form = Open();
             TextBox amount = Get<TextBox>(form, "textBox_peifangliang");
             amount.Text = "250";
             Call(form, "textBox_peifangliang_Leave");
