@@ -557,8 +557,15 @@ namespace ZalviBex
             }
         }
 
+        /// <summary>
+        /// The tare box is kept in the setting the constructor fills it from.
+        /// </summary>
         private void tbPeiFangMaoZhong_TextChanged(object sender, EventArgs e)
         {
+            if (tbPeiFangMaoZhong.Text.Trim() == getData.getSystemSetDataByKeyNum(SystemSetDataProperty.MainForm_tbPeiFangMaoZhong))
+            {
+                return;
+            }
             Dictionary<int, string> data = new Dictionary<int, string>();
             data[SystemSetDataProperty.MainForm_tbPeiFangMaoZhong] = tbPeiFangMaoZhong.Text.Trim();
             SystemSetDataProperty.saveData(data);
