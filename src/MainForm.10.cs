@@ -48,7 +48,7 @@ namespace ZalviBex
         /// The included or excluded copy kept with a reading, when it holds a spectrum; otherwise
         /// the active one.
         /// </summary>
-        private static string chooseRemission(IDictionary<string, object> read, string copyKey, string activeKey)
+        private static string chooseRemission<T>(IDictionary<string, T> read, string copyKey, string activeKey)
         {
             if (read.ContainsKey(copyKey) && !isEmptyRemissionStr(read[copyKey]))
             {
@@ -68,12 +68,7 @@ namespace ZalviBex
         /// </summary>
         public string getForPeiFangOrXiuZhengReferenceRemissionStr()
         {
-            Dictionary<string, object> read = new Dictionary<string, object>();
-            foreach (KeyValuePair<string, string> kv in referenceValue)
-            {
-                read[kv.Key] = kv.Value;
-            }
-            return chooseRemission(read, includeOrExcludeKey(!getData.cretaeDataBaseIsUseSPEX(PublicInfo.currentCompFormulaDataBaseID)), "ReferenceRemission");
+            return chooseRemission(referenceValue, includeOrExcludeKey(!getData.cretaeDataBaseIsUseSPEX(PublicInfo.currentCompFormulaDataBaseID)), "ReferenceRemission");
         }
 
         /// <summary>
