@@ -83,6 +83,27 @@ namespace ZalviBex.Tests
         }
 
         [Fact]
+        public void InkLibraryPasswordChangesOnlyWithTheOldOne()
+        {
+            InitData.initAllStaticData();
+            string stored = getData.getSystemSetDataByKeyNum(SystemSetDataProperty.ManagePWD_pwd);
+            try
+            {
+                SystemSetDataProperty.saveData(new System.Collections.Generic.Dictionary<int, string> { { SystemSetDataProperty.ManagePWD_pwd, ManagePWD.Encrypt("old1") } });
+                var window = new managePassword.frmPassWordUpdate();
+                Assert.Equal(LangugeText.PeiFangViewRemissionPicture_Tip3, window.updatePassWord("old1", "new2", "new3", true));
+                Assert.Equal(LangugeText.PeiFangViewRemissionPicture_Tip6, window.updatePassWord("old9", "new2", "new2", true));
+                Assert.Equal(LangugeText.PeiFangViewRemissionPicture_Tip4, window.updatePassWord("old1", "new2", "new2", true));
+                Assert.True(ManagePWD.checkPWD("new2"));
+                Assert.False(ManagePWD.checkPWD("old1"));
+            }
+            finally
+            {
+                SystemSetDataProperty.saveData(new System.Collections.Generic.Dictionary<int, string> { { SystemSetDataProperty.ManagePWD_pwd, stored } });
+            }
+        }
+
+        [Fact]
         public void AmountBoxTakesNumbersAndPutsBackTheRest()
         {
             MainForm form = Open();
