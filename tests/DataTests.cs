@@ -14,6 +14,7 @@ namespace ZalviBex.Tests
     /// The databases as db/setup.sh loads them: the start's reads, the settings round trip and a
     /// saved formula reopened from table searchData.
     /// </summary>
+    [Collection("MainWindow")]
     public class DataTests
     {
         private static void exec(string sql, params object[] pairs)
@@ -93,10 +94,12 @@ namespace ZalviBex.Tests
             snapshot[SearchDataProperty.sd_currentCompFormulaDataBaseID] = 1;
             exec("insert into searchData(customerID,customerTextBox,specifyColorTextBox,bianTongTextBox,SaveObject) values('0','Customer X','RED-185','N-7',@o)",
                 "@o", DataFormat.parseObjectToByteArray(snapshot));
+            exec("insert into searchData(customerID,customerTextBox,specifyColorTextBox,bianTongTextBox) values('0','Customer Y','BLUE-7','N-8')");
             try
             {
                 using (SearchData search = new SearchData())
                 {
+                    search.Show();
                     DataGridView grid = (DataGridView)search.Controls.Find("dataGridView_searchData", true)[0];
                     search.Controls.Find("textBox_colorCode", true)[0].Text = "185";
                     ((Button)search.Controls.Find("button_search", true)[0]).PerformClick();
@@ -111,7 +114,7 @@ namespace ZalviBex.Tests
             }
             finally
             {
-                exec("delete from searchData where specifyColorTextBox='RED-185'");
+                exec("delete from searchData where specifyColorTextBox in ('RED-185','BLUE-7')");
                 main.Dispose();
             }
         }
