@@ -115,7 +115,6 @@ namespace ZalviBex.Tests
             finally
             {
                 exec("delete from searchData where specifyColorTextBox in ('RED-185','BLUE-7')");
-                main.Dispose();
             }
         }
     }
