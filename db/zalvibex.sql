@@ -250,6 +250,8 @@ INSERT INTO key_value(KeyNum,KeyValue) VALUES
 (98,'0'), -- YZ_RESULT_TCH
 (99,'0'), -- YZ_RESULT2_TC
 (100,'0'), -- YZ_RESULT2_TCH
+(101,'COM5'), -- PeiLiaoJiSet_PortName
+(102,'9600'), -- PeiLiaoJiSet_PortSpeed
 (200,''),
 (201,''),
 (202,''),

@@ -201,6 +201,13 @@ namespace ZalviBex
             try
             {
                 ToolStripMItemPeiLiaoJIEnable.CheckState = getData.getSystemSetDataByKeyNum(SystemSetDataProperty.PeiLiaoJiSet_isUse).Equals("1") ? CheckState.Checked : CheckState.Unchecked;
+                // Port and baud rate from 输料>通讯设置 (frmSignalSetting); they cannot change on an open port.
+                if (sportForPeiLiaoShuChu.IsOpen)
+                {
+                    sportForPeiLiaoShuChu.Close();
+                }
+                sportForPeiLiaoShuChu.PortName = getData.getSystemSetDataByKeyNum(SystemSetDataProperty.PeiLiaoJiSet_PortName);
+                sportForPeiLiaoShuChu.BaudRate = int.Parse(getData.getSystemSetDataByKeyNum(SystemSetDataProperty.PeiLiaoJiSet_PortSpeed));
                 if (ToolStripMItemPeiLiaoJIEnable.CheckState == CheckState.Checked && !sportForPeiLiaoShuChu.IsOpen)
                 {
                     sportForPeiLiaoShuChu.Open();

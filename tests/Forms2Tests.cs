@@ -111,19 +111,21 @@ namespace ZalviBex.Tests
             string before = getData.getSystemSetDataByKeyNum(SystemSetDataProperty.MainForm_Language);
             try
             {
-                var lang = new frmLanguageSetting();
-                ComboBox box = Field<ComboBox>(lang, "comboBoxLanguage");
-                box.SelectedItem = box.Items.Cast<object>().First(o => o.ToString() == "English");
-                Assert.True(lang.save());
-                Assert.Equal(getData.Language_English + "", Read(SystemSetDataProperty.MainForm_Language));
-                Assert.Equal("File", Field<ToolStripMenuItem>(mf, "fielToolStripMenuItem").Text);
+                foreach (var chosen in new[] { new { id = getData.Language_English, menu = "File" }, new { id = getData.Language_SampleCN, menu = "文件" } })
+                {
+                    var lang = new frmLanguageSetting();
+                    ComboBox box = Field<ComboBox>(lang, "comboBoxLanguage");
+                    box.SelectedItem = box.Items.Cast<KeyValueBean>().First(o => (int)o.getValueByKey("ID") == chosen.id);
+                    Assert.True(lang.save());
+                    Assert.Equal(chosen.id + "", Read(SystemSetDataProperty.MainForm_Language));
+                    Assert.Equal(chosen.menu, Field<ToolStripMenuItem>(mf, "fielToolStripMenuItem").Text);
+                }
             }
             finally
             {
                 SystemSetDataProperty.saveData(new Dictionary<int, string> { { SystemSetDataProperty.MainForm_Language, before } });
                 LangugeText.reSetLanguage();
             }
-            Assert.Equal("文件", Field<ToolStripMenuItem>(mf, "fielToolStripMenuItem").Text);
         }
 
         [Fact]

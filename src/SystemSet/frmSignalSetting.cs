@@ -1,12 +1,11 @@
-using System.Windows.Forms;
 using ZalviBex.dataBean;
 
 namespace ZalviBex.SystemSet
 {
     /// <summary>
     /// 通讯设置 of the dispensing machine (配料机): its serial port and baud rate, stored as
-    /// PeiLiaoJiSet_PortName and PeiLiaoJiSet_PortSpeed. The main window opens that port at start
-    /// (initPeiLiaoShuChu).
+    /// PeiLiaoJiSet_PortName and PeiLiaoJiSet_PortSpeed, which the main window's initPeiLiaoShuChu
+    /// applies to its dispenser port.
     /// </summary>
     public partial class frmSignalSetting : frmEquipmentCOM
     {
@@ -16,11 +15,14 @@ namespace ZalviBex.SystemSet
         }
 
         /// <summary>
-        /// The dispenser port is opened when the program starts.
+        /// Reopens the dispenser port with the new settings.
         /// </summary>
         protected override void applyPort()
         {
-            MessageBox.Show(LangugeText.otherForm_str214);
+            if (PublicInfo.mainForm != null)
+            {
+                PublicInfo.mainForm.initPeiLiaoShuChu();
+            }
         }
     }
 }

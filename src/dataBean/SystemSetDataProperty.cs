@@ -67,6 +67,9 @@ namespace ZalviBex.dataBean
         public const int rdYPGP_TYPE = 45;
         public const int SystemInfo2_ViewComputeStep = 46;
         public const int PeiLiaoJiSet_isUse = 47;
+        /// <summary>Serial port and baud rate of the dispensing machine (frmSignalSetting).</summary>
+        public const int PeiLiaoJiSet_PortName = 101;
+        public const int PeiLiaoJiSet_PortSpeed = 102;
         /// <summary>First of 30 consecutive keys (+0 … +29), one per dispensing-machine rule.</summary>
         public const int PeiLiaoJiSet_Rule_start = 200;
 
