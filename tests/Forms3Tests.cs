@@ -11,8 +11,14 @@ using ZalviBex.OperationForm;
 
 namespace ZalviBex.Tests
 {
+    [Collection("MainWindow")]
     public class Forms3Tests
     {
+        public Forms3Tests()
+        {
+            InitData.initAllStaticData();
+        }
+
         private static string text(Control parent, string name)
         {
             return parent.Controls.Find(name, true)[0].Text;
