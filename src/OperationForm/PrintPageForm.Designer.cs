@@ -706,11 +706,12 @@ namespace ZalviBex.OperationForm
             // 
             this.label18.AutoSize = true;
             this.label18.Font = new System.Drawing.Font("宋体", 15F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label18.Location = new System.Drawing.Point(440, 644);
+            this.label18.Location = new System.Drawing.Point(409, 634);
             this.label18.Name = "label18";
             this.label18.Size = new System.Drawing.Size(79, 20);
             this.label18.TabIndex = 58;
             this.label18.Text = " 密度表";
+            this.label18.Visible = false;
             // 
             // dataGridView_midubiao
             // 

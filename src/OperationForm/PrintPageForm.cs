@@ -6,6 +6,9 @@ namespace ZalviBex.OperationForm
     /// <summary>
     /// 报表打印: the report page. MainForm's PrintPage handler fills these controls from the main
     /// window, shows the form, draws it onto the page with DrawToBitmap and closes it.
+    /// That handler draws pcbfslt and label18 once more over the page, 31 px right and 10 px
+    /// lower than where the page puts them; label18 (the density table's caption) is therefore
+    /// hidden on the form and placed so that this second drawing lands above the table.
     /// </summary>
     public partial class PrintPageForm : Form
     {
