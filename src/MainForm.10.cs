@@ -192,7 +192,7 @@ namespace ZalviBex
         #region 配料机
 
         /// <summary>
-        /// The dispenser's switch and port (输料>通讯设置) are read at start; the port opens when
+        /// The dispenser's switch and port are read at start and when 输料>通讯设置 saves; the port opens when
         /// the dispenser is switched on.
         /// </summary>
         public void initPeiLiaoShuChu()
@@ -200,16 +200,13 @@ namespace ZalviBex
             try
             {
                 ToolStripMItemPeiLiaoJIEnable.CheckState = getData.getSystemSetDataByKeyNum(SystemSetDataProperty.PeiLiaoJiSet_isUse).Equals("1") ? CheckState.Checked : CheckState.Unchecked;
-                string portName = getData.getSystemSetDataByKeyNum(SystemSetDataProperty.PeiLiaoJiSet_PortName).Trim();
-                int speed;
-                if (portName.Length > 0)
+                // Port and baud rate from 输料>通讯设置 (frmSignalSetting); they cannot change on an open port.
+                if (sportForPeiLiaoShuChu.IsOpen)
                 {
-                    sportForPeiLiaoShuChu.PortName = portName;
+                    sportForPeiLiaoShuChu.Close();
                 }
-                if (int.TryParse(getData.getSystemSetDataByKeyNum(SystemSetDataProperty.PeiLiaoJiSet_PortSpeed), out speed) && speed > 0)
-                {
-                    sportForPeiLiaoShuChu.BaudRate = speed;
-                }
+                sportForPeiLiaoShuChu.PortName = getData.getSystemSetDataByKeyNum(SystemSetDataProperty.PeiLiaoJiSet_PortName);
+                sportForPeiLiaoShuChu.BaudRate = int.Parse(getData.getSystemSetDataByKeyNum(SystemSetDataProperty.PeiLiaoJiSet_PortSpeed));
                 if (ToolStripMItemPeiLiaoJIEnable.CheckState == CheckState.Checked && !sportForPeiLiaoShuChu.IsOpen)
                 {
                     sportForPeiLiaoShuChu.Open();
