@@ -192,8 +192,8 @@ namespace ZalviBex
         #region 配料机
 
         /// <summary>
-        /// The dispenser's switch and port are read at start and when 输料>通讯设置 saves; the port opens when
-        /// the dispenser is switched on.
+        /// The dispenser's switch and port are read at start and again when 输料>通讯设置 saves;
+        /// the port opens when the dispenser is switched on.
         /// </summary>
         public void initPeiLiaoShuChu()
         {
