@@ -616,6 +616,8 @@ namespace ZalviBex
         /// <param name="e"></param>
         private void timerListenXriteInstrument_Tick(object sender, EventArgs e)
         {
+            // Mono raises no DataReceived on a serial port, so what has arrived is handed on here.
+            if (Type.GetType("Mono.Runtime") != null && serialPortInstrument.IsOpen && serialPortInstrument.BytesToRead > 0) serialPortInstrument_DataReceived(serialPortInstrument, null);
             // Serial data is handed to the UI thread through this flag. Clearing it first means
             // each reading is processed only once.
             if (isFindInsData && PublicInfo.isActiveedFirstTime)

@@ -11,7 +11,7 @@ namespace ZalviBex.Util
     class XriteInstrument
     {
         /// <summary>
-        /// Only a SpectroEye selection triggers a reading; for any other device this does nothing.
+        /// Sends the measure commands of the selected device (SpectroEye, Xrite530 or Xrite6264).
         /// </summary>
         public void instrumentToReadData()
         {
@@ -20,6 +20,16 @@ namespace ZalviBex.Util
             {
                 SpectroEyeOperate spectroEyeOperate = new SpectroEyeOperate();
                 spectroEyeOperate.instrumentToReadData();
+            }
+            else if (dataBean.getData.getCurrentInstantments() == dataBean.getData.ReadMode_Instruments_Xrite530)
+            {
+                Xrite530 xrite530 = new Xrite530();
+                xrite530.instrumentToReadData();
+            }
+            else if (dataBean.getData.getCurrentInstantments() == dataBean.getData.ReadMode_Instruments_Xrite6264)
+            {
+                Xrite6264 xrite6264 = new Xrite6264();
+                xrite6264.instrumentToReadData();
             }
         }
 
