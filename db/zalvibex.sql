@@ -197,8 +197,6 @@ INSERT INTO key_value(KeyNum,KeyValue) VALUES
 (45,'0'), -- rdYPGP_TYPE
 (46,'False'), -- SystemInfo2_ViewComputeStep
 (47,'0'), -- PeiLiaoJiSet_isUse
-(101,'COM5'), -- PeiLiaoJiSet_PortName
-(102,'9600'), -- PeiLiaoJiSet_PortSpeed
 (48,'2'), -- SystemInfo_PeiFangPaiLi
 (49,'1'), -- SystemInfo_FormulaChooseID
 (50,'1'), -- SystemInfo_SeCaiGongSiID
