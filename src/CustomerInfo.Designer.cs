@@ -92,6 +92,7 @@ namespace ZalviBex
             this.Controls.Add(this.dataGridView1);
             this.Controls.Add(this.toolStrip1);
             this.Name = "CustomerInfo";
+            this.Load += new System.EventHandler(this.CustomerInfo_Load);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();

@@ -27,6 +27,10 @@ namespace ZalviBex
             toolStripButtonSave.Text = LangugeText.InkOriginal_saveButton;
             choose.HeaderText = LangugeText.otherForm_str30;
             choose.Text = LangugeText.otherForm_str31;
+        }
+
+        private void CustomerInfo_Load(object sender, EventArgs e)
+        {
             loadData();
         }
 

@@ -20,6 +20,10 @@ namespace ZalviBex.DataSetForm
             toolStripButtonAdd.Text = LangugeText.RefillingCapacityUnit_addButton;
             toolStripButtonDelete.Text = LangugeText.RefillingCapacityUnit_deleteButton;
             toolStripButtonSave.Text = LangugeText.RefillingCapacityUnit_saveButton;
+        }
+
+        private void RefillingCapacityUnitForm_Load(object sender, EventArgs e)
+        {
             dao.setDataGridView(dataGridView1, bindingNavigator1);
         }
 

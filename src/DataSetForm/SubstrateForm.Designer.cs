@@ -12,6 +12,7 @@ namespace ZalviBex.DataSetForm
         private ToolStripButton toolStripButtonSave;
         private ToolStripButton toolStripButtonMeasure;
         private DataGridView dataGridView1;
+        private DataGridViewImageColumn Remission;
 
         protected override void Dispose(bool disposing)
         {
@@ -31,6 +32,7 @@ namespace ZalviBex.DataSetForm
             this.toolStripButtonSave = new System.Windows.Forms.ToolStripButton();
             this.toolStripButtonMeasure = new System.Windows.Forms.ToolStripButton();
             this.dataGridView1 = new System.Windows.Forms.DataGridView();
+            this.Remission = new System.Windows.Forms.DataGridViewImageColumn();
             ((System.ComponentModel.ISupportInitialize)(this.bindingNavigator1)).BeginInit();
             this.bindingNavigator1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
@@ -83,6 +85,8 @@ namespace ZalviBex.DataSetForm
             // dataGridView1
             // 
             this.dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.Remission});
             this.dataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dataGridView1.Location = new System.Drawing.Point(0, 28);
             this.dataGridView1.MultiSelect = false;
@@ -92,6 +96,12 @@ namespace ZalviBex.DataSetForm
             this.dataGridView1.Size = new System.Drawing.Size(640, 400);
             this.dataGridView1.TabIndex = 1;
             // 
+            // Remission
+            // 
+            this.Remission.DataPropertyName = "Remission";
+            this.Remission.Name = "Remission";
+            this.Remission.Visible = false;
+            // 
             // SubstrateForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
@@ -100,6 +110,7 @@ namespace ZalviBex.DataSetForm
             this.Controls.Add(this.dataGridView1);
             this.Controls.Add(this.bindingNavigator1);
             this.Name = "SubstrateForm";
+            this.Load += new System.EventHandler(this.SubstrateForm_Load);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.SubstrateForm_FormClosed);
             ((System.ComponentModel.ISupportInitialize)(this.bindingNavigator1)).EndInit();

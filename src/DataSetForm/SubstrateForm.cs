@@ -28,6 +28,10 @@ namespace ZalviBex.DataSetForm
             toolStripButtonDelete.Text = LangugeText.Substrate_deleteButton;
             toolStripButtonSave.Text = LangugeText.Substrate_saveButton;
             toolStripButtonMeasure.Text = LangugeText.Substrate_measureButton;
+        }
+
+        private void SubstrateForm_Load(object sender, EventArgs e)
+        {
             dao.setDataGridView(dataGridView1, bindingNavigator1);
         }
 
@@ -87,13 +91,13 @@ namespace ZalviBex.DataSetForm
             if (dataGridView1.CurrentRow == null) return;
             Dictionary<int, double> remission = DataFormat.parseInstrumentsRemissionStrToDictionary(remissionTab);
             ColorLABBean lab = new IlluminantObserverTECHKON().computingLAB(getData.getCurrentIlluminant(), getData.getCurrentObserver(), remission);
-            DataGridViewRow row = dataGridView1.CurrentRow;
-            row.Cells["Remission"].Value = DataFormat.parseRemissionToByteArray(remission);
-            row.Cells["L"].Value = lab.GetL();
-            row.Cells["A"].Value = lab.GetA();
-            row.Cells["B"].Value = lab.GetB();
-            row.Cells["C"].Value = lab.GetC();
-            row.Cells["H"].Value = lab.GetH();
+            DataRow row = ((DataRowView)dataGridView1.CurrentRow.DataBoundItem).Row;
+            row["Remission"] = DataFormat.parseRemissionToByteArray(remission);
+            row["L"] = lab.GetL();
+            row["A"] = lab.GetA();
+            row["B"] = lab.GetB();
+            row["C"] = lab.GetC();
+            row["H"] = lab.GetH();
         }
 
         private void SubstrateForm_FormClosed(object sender, FormClosedEventArgs e)

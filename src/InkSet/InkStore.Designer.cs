@@ -118,6 +118,7 @@ namespace ZalviBex.InkSet
             this.dataGridViewInk.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridViewInk.Size = new System.Drawing.Size(1100, 572);
             this.dataGridViewInk.TabIndex = 1;
+            this.dataGridViewInk.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dataGridViewInk_CellFormatting);
             this.dataGridViewInk.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dataGridViewInk_DataError);
             // 
             // InkStore

@@ -13,6 +13,7 @@ namespace ZalviBex.OperationForm
         private ToolStripButton toolStripButtonExport;
         private ToolStripButton toolStripButtonDelete;
         private DataGridView dataGridView1;
+        private DataGridViewImageColumn Remission;
 
         protected override void Dispose(bool disposing)
         {
@@ -33,6 +34,7 @@ namespace ZalviBex.OperationForm
             this.toolStripButtonExport = new System.Windows.Forms.ToolStripButton();
             this.toolStripButtonDelete = new System.Windows.Forms.ToolStripButton();
             this.dataGridView1 = new System.Windows.Forms.DataGridView();
+            this.Remission = new System.Windows.Forms.DataGridViewImageColumn();
             ((System.ComponentModel.ISupportInitialize)(this.bindingNavigator1)).BeginInit();
             this.bindingNavigator1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
@@ -94,6 +96,8 @@ namespace ZalviBex.OperationForm
             // 
             this.dataGridView1.AllowUserToAddRows = false;
             this.dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.Remission});
             this.dataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dataGridView1.Location = new System.Drawing.Point(0, 28);
             this.dataGridView1.MultiSelect = false;
@@ -104,6 +108,12 @@ namespace ZalviBex.OperationForm
             this.dataGridView1.Size = new System.Drawing.Size(760, 520);
             this.dataGridView1.TabIndex = 1;
             // 
+            // Remission
+            // 
+            this.Remission.DataPropertyName = "Remission";
+            this.Remission.Name = "Remission";
+            this.Remission.Visible = false;
+            // 
             // frmPantoneSetList
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
@@ -112,6 +122,7 @@ namespace ZalviBex.OperationForm
             this.Controls.Add(this.dataGridView1);
             this.Controls.Add(this.bindingNavigator1);
             this.Name = "frmPantoneSetList";
+            this.Load += new System.EventHandler(this.frmPantoneSetList_Load);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "PANTONE";
             ((System.ComponentModel.ISupportInitialize)(this.bindingNavigator1)).EndInit();

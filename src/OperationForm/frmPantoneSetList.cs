@@ -25,6 +25,10 @@ namespace ZalviBex.OperationForm
             InitializeComponent();
             toolStripButtonSearch.Text = LangugeText.otherForm_str21;
             toolStripButtonDelete.Text = LangugeText.Substrate_deleteButton;
+        }
+
+        private void frmPantoneSetList_Load(object sender, EventArgs e)
+        {
             loadData();
         }
 
