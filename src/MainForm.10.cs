@@ -48,7 +48,7 @@ namespace ZalviBex
         /// The included or excluded copy kept with a reading, when it holds a spectrum; otherwise
         /// the active one.
         /// </summary>
-        private static string chooseRemission(IDictionary<string, object> read, string copyKey, string activeKey)
+        private static string chooseRemission<T>(IDictionary<string, T> read, string copyKey, string activeKey)
         {
             if (read.ContainsKey(copyKey) && !isEmptyRemissionStr(read[copyKey]))
             {
@@ -68,12 +68,7 @@ namespace ZalviBex
         /// </summary>
         public string getForPeiFangOrXiuZhengReferenceRemissionStr()
         {
-            Dictionary<string, object> read = new Dictionary<string, object>();
-            foreach (KeyValuePair<string, string> kv in referenceValue)
-            {
-                read[kv.Key] = kv.Value;
-            }
-            return chooseRemission(read, includeOrExcludeKey(!getData.cretaeDataBaseIsUseSPEX(PublicInfo.currentCompFormulaDataBaseID)), "ReferenceRemission");
+            return chooseRemission(referenceValue, includeOrExcludeKey(!getData.cretaeDataBaseIsUseSPEX(PublicInfo.currentCompFormulaDataBaseID)), "ReferenceRemission");
         }
 
         /// <summary>
@@ -196,11 +191,22 @@ namespace ZalviBex
 
         #region 配料机
 
+        /// <summary>
+        /// The dispenser's switch and port are read at start and again when 输料>通讯设置 saves;
+        /// the port opens when the dispenser is switched on.
+        /// </summary>
         public void initPeiLiaoShuChu()
         {
             try
             {
                 ToolStripMItemPeiLiaoJIEnable.CheckState = getData.getSystemSetDataByKeyNum(SystemSetDataProperty.PeiLiaoJiSet_isUse).Equals("1") ? CheckState.Checked : CheckState.Unchecked;
+                // Port and baud rate from 输料>通讯设置 (frmSignalSetting); they cannot change on an open port.
+                if (sportForPeiLiaoShuChu.IsOpen)
+                {
+                    sportForPeiLiaoShuChu.Close();
+                }
+                sportForPeiLiaoShuChu.PortName = getData.getSystemSetDataByKeyNum(SystemSetDataProperty.PeiLiaoJiSet_PortName);
+                sportForPeiLiaoShuChu.BaudRate = int.Parse(getData.getSystemSetDataByKeyNum(SystemSetDataProperty.PeiLiaoJiSet_PortSpeed));
                 if (ToolStripMItemPeiLiaoJIEnable.CheckState == CheckState.Checked && !sportForPeiLiaoShuChu.IsOpen)
                 {
                     sportForPeiLiaoShuChu.Open();
@@ -543,8 +549,15 @@ namespace ZalviBex
             }
         }
 
+        /// <summary>
+        /// The tare box is kept in the setting the constructor fills it from.
+        /// </summary>
         private void tbPeiFangMaoZhong_TextChanged(object sender, EventArgs e)
         {
+            if (tbPeiFangMaoZhong.Text.Trim() == getData.getSystemSetDataByKeyNum(SystemSetDataProperty.MainForm_tbPeiFangMaoZhong))
+            {
+                return;
+            }
             Dictionary<int, string> data = new Dictionary<int, string>();
             data[SystemSetDataProperty.MainForm_tbPeiFangMaoZhong] = tbPeiFangMaoZhong.Text.Trim();
             SystemSetDataProperty.saveData(data);
