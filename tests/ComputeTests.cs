@@ -1,12 +1,150 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using MySql.Data.MySqlClient;
 using Xunit;
 using ZalviBex;
+using ZalviBex.dataBean;
+using ZalviBex.Formula;
 using ZalviBex.Util;
 
+/// <summary>
+/// Formula computing and amending through the main window, on the base inks of the shipped
+/// database (db/setup.sh), and the decoding of an instrument reading.
+/// </summary>
+[Collection("MainWindow")]
 public class ComputeTests
 {
+    const int Cyan = 1, Extender = 5;
+
+    static MainForm Open()
+    {
+        PublicInfo.viewSize_Current = PublicInfo.viewSize_1920X1080;
+        InitData.initAllStaticData();
+        MainForm form = new MainForm();
+        form.currentUserName = "demo";
+        // The formula is shown at once instead of in the chooser window.
+        InitData.systemSetData[SystemSetDataProperty.SystemInfo_PeiFangLieBiao] = "False";
+        return form;
+    }
+
+    // An instrument reading of the mean of two inks' prints at film weight zml, as text.
+    static void Read(MainForm form, bool asStandard, int zml, int ink1, int ink2)
+    {
+        Func<int, Dictionary<int, double>> print = id => (Dictionary<int, double>)InitData.InkStore_zmlID_List[zml].First(p => p["ID"] + "" == id + "")["Remission"];
+        Dictionary<int, double> remission = print(ink1).ToDictionary(kv => kv.Key, kv => (kv.Value + print(ink2)[kv.Key]) / 2);
+        string text = DataFormat.parseRemissionDicToStr(remission);
+        ColorLABBean lab = new IlluminantObserverTECHKON().computingLAB(getData.getCurrentIlluminant(), getData.getCurrentObserver(), remission);
+        string labText = lab.GetL() + "\t" + lab.GetA() + "\t" + lab.GetB();
+        if (asStandard)
+            form.processReferenceMeasurement_ShouDongShuRuGuangPuRemission(labText, text, text, text);
+        else
+            form.processSampleMeasurement_ShouDongShuRuGuangPuRemission(labText, text, text, text);
+    }
+
+    // Runs a step and closes each message box it opens; returns how many it opened.
+    static int Run(Action step)
+    {
+        int shown = 0;
+        Timer closer = new Timer { Interval = 100 };
+        closer.Tick += (s, e) =>
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+            {
+                shown++;
+                f.Close();
+            }
+        };
+        closer.Start();
+        try { step(); } finally { closer.Stop(); }
+        return shown;
+    }
+
+    static void Compute(MainForm form)
+    {
+        typeof(MainForm).GetMethod("button_peifang_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+    }
+
+    static Dictionary<double, double> Shares(Dictionary<string, object> formula)
+    {
+        return ((List<Dictionary<string, double>>)formula["ListNameIDNum"]).ToDictionary(d => d["NameID"], d => d["Num"]);
+    }
+
+    static int Credit(string set = null)
+    {
+        MySqlCommand cmd = new MySqlCommand(set ?? "select nb from client where code='demo'", SQLManage.getConnection2());
+        object nb = set == null ? cmd.ExecuteScalar() : cmd.ExecuteNonQuery();
+        SQLManage.closeDB2();
+        return Convert.ToInt32(nb);
+    }
+
+    [Fact]
+    public void ComputingFindsTheInkOfAStandardPrintedWithIt()
+    {
+        MainForm form = Open();
+        Read(form, true, 1, Cyan, Cyan);
+        Assert.Equal(0, Run(() => Compute(form)));
+
+        Assert.True(PublicInfo.computingFormulaSeccu);
+        Assert.Equal(new Dictionary<double, double> { { Cyan, 1 } }, Shares(PublicInfo.CurrentShowFormulat));
+        List<Dictionary<string, object>> rows = (List<Dictionary<string, object>>)PublicInfo.samples_data_list[PublicInfo.currentSampleIndex][PublicInfo.sample_data_key_SampleCompData];
+        Assert.Equal("Cyan", rows.Single()["Name"]);
+        Assert.Equal(PublicInfo.yupeiliang, (double)rows.Single()["SL"], 6);
+    }
+
+    [Fact]
+    public void AmendingATooStrongPrintThinsTheInkWithExtender()
+    {
+        MainForm form = Open();
+        Read(form, true, 1, Cyan, Cyan);
+        Run(() => Compute(form));
+        // The print came out as the heavier film weight would.
+        Read(form, false, 2, Cyan, Cyan);
+        Assert.Equal(0, Run(() => form.button_xiuzheng_Click(null, EventArgs.Empty)));
+
+        Assert.True(PublicInfo.isAmendmentSuccese);
+        Dictionary<double, double> shares = Shares(PublicInfo.CurrentShowFormulat);
+        Assert.Equal(new[] { (double)Cyan, Extender }, shares.Keys.OrderBy(k => k));
+        Assert.InRange(shares[Extender], 0.1, 0.9);
+    }
+
+    [Fact]
+    public void StandardOutOfReachOfTheMeasuredInksGivesNoFormula()
+    {
+        MainForm form = Open();
+        // Only single inks are measured, and two single inks are not blended.
+        Read(form, true, 1, Cyan, 3);
+        Assert.Equal(1, Run(() => Compute(form)));
+        Assert.False(PublicInfo.computingFormulaSeccu);
+        Assert.Empty(PublicInfo.formulat_list_HeGe);
+    }
+
+    [Fact]
+    public void ComputingByLabChecksAndUsesTheAccountCredit()
+    {
+        MainForm form = Open();
+        Read(form, true, 1, Cyan, Cyan);
+        try
+        {
+            Credit("update client set nb=0 where code='demo'");
+            List<Dictionary<string, object>> refused = null;
+            Assert.Equal(1, Run(() => refused = new ComputingScreeningPoints().ComputeByConduitByLch(null)));
+            Assert.Null(refused);
+
+            Credit("update client set nb=1 where code='demo'");
+            List<Dictionary<string, object>> points = null;
+            Assert.Equal(0, Run(() => points = new ComputingScreeningPoints().ComputeByConduitByLch(null)));
+            Assert.NotNull(points);
+            Assert.Equal(0, Credit());
+        }
+        finally
+        {
+            Credit("update client set nb=0 where code='demo'");
+        }
+    }
+
     // 36 readings (380..730 nm), each a reflectance n/16384 sent as its float's four bytes, low
     // byte first, one hex character a byte-pair half; their third characters pick all 16 tables.
     [Fact]

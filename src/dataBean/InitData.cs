@@ -116,6 +116,9 @@ namespace ZalviBex.dataBean
             // initInkOriginal reads, and it rewrites key_value entries that initSystemSetData then
             // loads.
             initSystemSetData();
+
+            // The ink points every computation starts from (InkStore_zmlID_List).
+            iniInkStoreData();
         }
 
         /// <summary>
