@@ -114,6 +114,13 @@ CREATE TABLE caitong (
   RemissionStr TEXT NULL
 );
 
+-- The colour book the upgrade step copies into caitong (BaseCaiTong.runInitCaitong); shipped empty.
+CREATE TABLE pantone (
+  ID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  Code VARCHAR(100) NULL,
+  RemissionStr TEXT NULL
+);
+
 CREATE TABLE brand (
   ID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   Name VARCHAR(255) NOT NULL DEFAULT '',
