@@ -36,29 +36,17 @@ namespace ZalviBex.DataSetForm
         {
             DataRow row = table.NewRow();
             row["Name"] = "";
-            table.Rows.Add(row);
-            dataGridView1.CurrentCell = dataGridView1.Rows[dataGridView1.Rows.Count - 1].Cells["Name"];
+            GridRows.addRow(dataGridView1, table, row);
         }
 
         private void toolStripButtonDelete_Click(object sender, EventArgs e)
         {
-            if (dataGridView1.CurrentRow != null && ShowMessage.isSureToDo(LangugeText.otherForm_str32))
-            {
-                ((DataRowView)dataGridView1.CurrentRow.DataBoundItem).Row.Delete();
-            }
+            GridRows.deleteCurrentRow(dataGridView1);
         }
 
         private void toolStripButtonSave_Click(object sender, EventArgs e)
         {
-            dataGridView1.EndEdit();
-            foreach (DataRow row in table.Rows)
-            {
-                if (row.RowState != DataRowState.Deleted && (row["Name"] + "").Trim().Equals(""))
-                {
-                    MessageBox.Show(LangugeText.RefillingCapacityUnit_emptySave);
-                    return;
-                }
-            }
+            if (GridRows.hasEmptyName(dataGridView1, table, LangugeText.RefillingCapacityUnit_emptySave)) return;
             dao.updateData();
             dao.setDataGridView(dataGridView1, bindingNavigator1);
         }

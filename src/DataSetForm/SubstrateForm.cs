@@ -47,29 +47,17 @@ namespace ZalviBex.DataSetForm
             row["Remission"] = new byte[0];
             row["InstrumentsID"] = int.Parse(getData.getSystemSetDataByKeyNum(SystemSetDataProperty.SystemInfo_comboBoxInstrumentsIDDBuse));
             row["Remark1"] = "0";
-            table.Rows.Add(row);
-            dataGridView1.CurrentCell = dataGridView1.Rows[dataGridView1.Rows.Count - 1].Cells["Name"];
+            GridRows.addRow(dataGridView1, table, row);
         }
 
         private void toolStripButtonDelete_Click(object sender, EventArgs e)
         {
-            if (dataGridView1.CurrentRow != null && ShowMessage.isSureToDo(LangugeText.otherForm_str32))
-            {
-                ((DataRowView)dataGridView1.CurrentRow.DataBoundItem).Row.Delete();
-            }
+            GridRows.deleteCurrentRow(dataGridView1);
         }
 
         private void toolStripButtonSave_Click(object sender, EventArgs e)
         {
-            dataGridView1.EndEdit();
-            foreach (DataRow row in table.Rows)
-            {
-                if (row.RowState != DataRowState.Deleted && (row["Name"] + "").Trim().Equals(""))
-                {
-                    MessageBox.Show(LangugeText.Substrate_emptySave);
-                    return;
-                }
-            }
+            if (GridRows.hasEmptyName(dataGridView1, table, LangugeText.Substrate_emptySave)) return;
             dao.updateData();
             dao.setDataGridView(dataGridView1, bindingNavigator1);
         }

@@ -217,11 +217,7 @@ namespace ZalviBex.InkSet
 
         private void toolStripButtonDelete_Click(object sender, EventArgs e)
         {
-            if (dataGridViewInk.CurrentRow == null) return;
-            if (ShowMessage.isSureToDo(LangugeText.otherForm_str32))
-            {
-                ((DataRowView)dataGridViewInk.CurrentRow.DataBoundItem).Row.Delete();
-            }
+            GridRows.deleteCurrentRow(dataGridViewInk);
         }
 
         private void toolStripButtonSave_Click(object sender, EventArgs e)
@@ -237,15 +233,7 @@ namespace ZalviBex.InkSet
         /// </summary>
         internal bool saveData()
         {
-            dataGridViewInk.EndEdit();
-            foreach (DataRow row in table.Rows)
-            {
-                if (row.RowState != DataRowState.Deleted && (row["Name"] + "").Trim().Equals(""))
-                {
-                    MessageBox.Show(LangugeText.InkOriginal_emptySave);
-                    return false;
-                }
-            }
+            if (GridRows.hasEmptyName(dataGridViewInk, table, LangugeText.InkOriginal_emptySave)) return false;
             try
             {
                 dao.updateData();
