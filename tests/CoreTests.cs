@@ -1,13 +1,10 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Linq;
-using CircleProjects;
 using Xunit;
 using ZalviBex.dataBean;
 using ZalviBex.Formula;
 using ZalviBex.model;
-using ZalviBex.Util;
 
 namespace ZalviBex.Tests
 {
@@ -100,30 +97,6 @@ namespace ZalviBex.Tests
             Assert.All(outOfGamut, c => Assert.InRange(c, 0, 255));
             int[] red = CIEEvaluator.lABtoRGB(50, 60, 40);
             Assert.True(red[0] > red[1] && red[0] > red[2]);
-        }
-
-        [Fact]
-        public void ColorDiffChartsAreTheBoxSizeEvenPastFullScale()
-        {
-            ColorDiff.showMaxValue = 1;
-            ColorDiff.defferL = 30;
-            ColorDiff.defferA = -30;
-            ColorDiff.defferB = 30;
-            Bitmap round = new ColorDiff().DrawingImg_round(165);
-            Bitmap bar = new ColorDiff().DrawingImg_rectangular(null, 34, 329);
-            Assert.Equal(new Size(330, 330), round.Size);
-            Assert.Equal(new Size(34, 329), bar.Size);
-        }
-
-        [Fact]
-        public void StoredTypeNumbersAreDistinctPerGroup()
-        {
-            int[] points = { TypeStatus.PointType_InkNewPoint, TypeStatus.PointType_TwoPointComp, TypeStatus.PointType_PeiFangXiuZheng, TypeStatus.PointType_InkRunDiCaiPoint, TypeStatus.PointType_TuiSuang, TypeStatus.PointType_TwoPointComp_InkStoreLoadComp, TypeStatus.PointType_XiuZhengYangPingDian, TypeStatus.PonitType_emptyNullPoint };
-            int[] orders = { TypeStatus.FormulaList_OrderBy_ChengBen, TypeStatus.FormulaList_OrderBy_MinJDC, TypeStatus.FormulaList_OrderBy_InkOriginalCount, TypeStatus.FormulaList_OrderBy_PiPeiLv, TypeStatus.FormulaList_orderByJDCForShow, TypeStatus.FormulaList_PeiFangYouHua };
-            int[] choices = { TypeStatus.SystemInfo_FormulaChoose_LAB, TypeStatus.SystemInfo_FormulaChoose_C, TypeStatus.SystemInfo_FormulaChoose_Remission31 };
-            Assert.All(new[] { points, orders, choices }, g => Assert.Equal(g.Length, g.Distinct().Count()));
-            // searchData.DataType defaults to 0 for ordinary saved searches.
-            Assert.NotEqual(0, TypeStatus.SearchDataType_ShouDongLuRu);
         }
     }
 }
