@@ -5,9 +5,10 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 if ! mysqladmin ping --silent 2>/dev/null; then
-  mkdir -p /run/mysqld && chown mysql:mysql /run/mysqld 2>/dev/null || true
+  mkdir -p /run/mysqld; chown mysql:mysql /run/mysqld
   (mysqld_safe >/dev/null 2>&1 &)
   for i in $(seq 1 60); do mysqladmin ping --silent 2>/dev/null && break; sleep 1; done
+  mysqladmin ping --silent || { echo 'MariaDB did not start' >&2; exit 1; }
 fi
 grep -q ' db.example$' /etc/hosts || echo '127.0.0.1 db.example' >> /etc/hosts
 mysql -uroot <<'SQL'
@@ -22,6 +23,6 @@ GRANT ALL ON zalvibexmg.* TO app_user@'%';
 GRANT ALL ON zalvibexmg.* TO app_user@localhost;
 FLUSH PRIVILEGES;
 SQL
-[ -f db/zalvibex.sql ] && mysql -uroot zalvibex < db/zalvibex.sql
-[ -f stubs/zalvibexmg.sql ] && mysql -uroot zalvibexmg < stubs/zalvibexmg.sql
+mysql -uroot zalvibex < db/zalvibex.sql
+mysql -uroot zalvibexmg < stubs/zalvibexmg.sql
 echo "MariaDB ready: zalvibex, zalvibexmg"

@@ -47,19 +47,19 @@ public class ComputeTests
     // Runs a step and closes each message box it opens; returns how many it opened.
     static int Run(Action step)
     {
-        int shown = 0;
+        HashSet<Form> shown = new HashSet<Form>();
         Timer closer = new Timer { Interval = 100 };
         closer.Tick += (s, e) =>
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
             {
-                shown++;
+                shown.Add(f);
                 f.Close();
             }
         };
         closer.Start();
         try { step(); } finally { closer.Stop(); }
-        return shown;
+        return shown.Count;
     }
 
     static void Compute(MainForm form)

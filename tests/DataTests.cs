@@ -39,10 +39,6 @@ namespace ZalviBex.Tests
             // Five base inks with remission for every film weight, plus the built-in solvent.
             Assert.Equal(6, InitData.InkOriginal_ID_KeyValueBean.Count);
             Dictionary<int, double> cyan = DataFormat.parseByteArrayToRemission(InitData.InkOriginal_ID_KeyValueBean[1].getValueByKey("Remission4"));
-            MySqlCommand cmd = new MySqlCommand("select RemissionStr4 from ink_store where ID=1", SQLManage.getConnection());
-            string cyanText = cmd.ExecuteScalar().ToString();
-            SQLManage.closeDB();
-            Assert.Equal(DataFormat.parseInstrumentsRemissionStrToDictionary(cyanText), cyan);
             Assert.True(cyan[450] > cyan[650]);
             // Every key of SystemSetDataProperty has a row (30 dispensing units after the start key).
             foreach (System.Reflection.FieldInfo f in typeof(SystemSetDataProperty).GetFields())

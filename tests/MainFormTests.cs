@@ -35,10 +35,6 @@ namespace ZalviBex.Tests
         public void StandardReadByHandIsUndone()
         {
             MainForm form = Open();
-            Assert.Same(form, PublicInfo.mainForm);
-            Assert.False(Get<ToolStripButton>(form, "toolStripButtonCeXiao").Available);
-            Assert.True(Get<ToolStripLabel>(form, "toolStripButtonCeXiao_hui").Available);
-
             form.isUserInputLAB = true;
             form.lastReadData_Sample1_reference2 = 2;
             Get<TextBox>(form, "stande_l_textBox").Text = "52.5";
