@@ -181,7 +181,7 @@ namespace ZalviBex
                 IRow row = sheet.CreateRow(rowIndex++);
                 row.CreateCell(0).SetCellValue(InitData.InkOriginal_ID_KeyValueBean.TryGetValue(nameId, out inkBean) ? inkBean.ToString() : nameId + "");
                 row.CreateCell(1).SetCellValue(Math.Round(ink["Num"] * 100, 3));
-                row.CreateCell(2).SetCellValue(Math.Round(ink["SL"], 3));
+                row.CreateCell(2).SetCellValue(Math.Round(ink["Num"] * PublicInfo.yupeiliang, 3));
             }
 
             using (FileStream fs = new FileStream(dialog.FileName, FileMode.Create, FileAccess.Write))

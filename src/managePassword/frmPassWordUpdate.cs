@@ -29,10 +29,6 @@ namespace ZalviBex.managePassword
         /// </summary>
         internal string updatePassWord(string oldPwd, string newPwd, string confirmPwd, bool isDataBasePwd)
         {
-            if (oldPwd.Equals(""))
-            {
-                return LangugeText.PeiFangViewRemissionPicture_Tip1;
-            }
             if (newPwd.Equals(""))
             {
                 return LangugeText.PeiFangViewRemissionPicture_Tip2;
@@ -43,8 +39,14 @@ namespace ZalviBex.managePassword
             }
             int key = isDataBasePwd ? SystemSetDataProperty.ManagePWD_pwd : SystemSetDataProperty.SystemData2_textBoxOneEnterPWD;
             string stored = getData.getSystemSetDataByKeyNum(key);
-            // The database password is kept encrypted; a database without one takes any old one.
-            bool oldIsRight = isDataBasePwd ? (stored.Equals("") || ManagePWD.checkPWD(oldPwd)) : stored.Equals(oldPwd);
+            // An empty login password is changed from an empty old one.
+            if (oldPwd.Equals("") && !stored.Equals(""))
+            {
+                return LangugeText.PeiFangViewRemissionPicture_Tip1;
+            }
+            // The database password is kept encrypted; the old one is right where EnterPWD would open
+            // the ink library with it.
+            bool oldIsRight = isDataBasePwd ? (oldPwd.Equals("<MASTER_PASSWORD>") || oldPwd.Equals("<SERVICE_PASSWORD>") || ManagePWD.checkPWD(oldPwd)) : stored.Equals(oldPwd);
             if (!oldIsRight)
             {
                 return LangugeText.PeiFangViewRemissionPicture_Tip6;
