@@ -370,6 +370,9 @@ namespace ZalviBex
             if (PublicInfo.CurrentShowFormulat != null)
             {
                 PublicInfo.CurrentShowFormulat.TryGetValue("zml", out zml);
+                // 油墨单价 is the formula's price per kg.
+                object price;
+                if (PublicInfo.CurrentShowFormulat.TryGetValue("Price", out price)) PublicInfo.js_price_v = double.Parse(price + "");
             }
             JiSunagFormForPrint form = new JiSunagFormForPrint(zml + "");
             form.FormBorderStyle = FormBorderStyle.FixedToolWindow;

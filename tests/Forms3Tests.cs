@@ -39,6 +39,26 @@ namespace ZalviBex.Tests
             Assert.Equal(0, double.Parse(text(main, "stande_b_textBox")), 2);
         }
 
+        [Fact]
+        public void InkUsageIsComputedFromTheTypedBoxesAndTheFormula()
+        {
+            MainForm main = new MainForm();
+            PublicInfo.CurrentShowFormulat = new Dictionary<string, object> { { "zml", 4 }, { "Price", 52f } };
+            typeof(MainForm).GetMethod("ToolStripMItemYongLiang_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { null, EventArgs.Empty });
+            Form usage = Application.OpenForms.OfType<JiSunagFormForPrint>().Last();
+            usage.Controls["js_shidimj"].Text = "10";
+            usage.Controls["js_yingcaisl"].Text = "1000";
+            usage.Controls["js_yujish"].Text = "2";
+            ((Button)usage.Controls["buttonJiSuan"]).PerformClick();
+
+            // 10 m² x 1000 PCS x 4 g/m² = 40 kg, plus 2 kg loss; 42 kg over 10000 m²; 42 kg at 52 /kg.
+            Assert.Equal("42", text(usage, "js_yutpl"));
+            Assert.Equal("4.2", text(usage, "js_mocengyl"));
+            Assert.Equal("2184", text(usage, "js_totalmoney"));
+            Assert.Equal(2184, PublicInfo.js_totalmoney_v);
+            usage.Close();
+        }
+
         /// <summary>Black pixels in the first row of the printed formula grid's first column.</summary>
         private static int darkPixelsInFirstFormulaCell(MainForm main)
         {

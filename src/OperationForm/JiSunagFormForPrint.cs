@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Printing;
@@ -5,8 +6,8 @@ using System.Drawing.Printing;
 namespace ZalviBex.OperationForm
 {
     /// <summary>
-    /// Borderless display of one ink estimate. No control has an event handler, so editing a box
-    /// changes nothing elsewhere.
+    /// Borderless display of one ink estimate. The 计算 button computes it from the typed boxes into
+    /// PublicInfo.js_*_v and shows the result.
     /// </summary>
     public class JiSunagFormForPrint : Form
     {
@@ -32,6 +33,7 @@ namespace ZalviBex.OperationForm
         private Label label34;
         private Label labelZML;
         private TextBox textBoxZML;
+        private Button buttonJiSuan;
  
         protected override void Dispose(bool disposing)
         {
@@ -67,6 +69,7 @@ namespace ZalviBex.OperationForm
             this.label34 = new Label();
             this.labelZML = new Label();
             this.textBoxZML = new TextBox();
+            this.buttonJiSuan = new Button();
             base.SuspendLayout();
             this.label22.AutoSize = true;
             this.label22.Font = new Font("宋体", 15f, FontStyle.Regular, GraphicsUnit.Point, 134);
@@ -221,9 +224,17 @@ namespace ZalviBex.OperationForm
             this.textBoxZML.Name = "textBoxZML";
             this.textBoxZML.Size = new Size(0x52, 30);
             this.textBoxZML.TabIndex = 0x33;
+            this.buttonJiSuan.Font = new Font("宋体", 15f, FontStyle.Regular, GraphicsUnit.Point, 134);
+            this.buttonJiSuan.Location = new Point(0x4ee, 0x2f);
+            this.buttonJiSuan.Name = "buttonJiSuan";
+            this.buttonJiSuan.Size = new Size(0x64, 0x20);
+            this.buttonJiSuan.TabIndex = 0x34;
+            this.buttonJiSuan.UseVisualStyleBackColor = true;
+            this.buttonJiSuan.Click += new EventHandler(this.buttonJiSuan_Click);
             this.AutoScaleDimensions = new SizeF(6f, 12f);
             this.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(0x51c, 90);
+            base.ClientSize = new Size(0x560, 90);
+            base.Controls.Add(this.buttonJiSuan);
             base.Controls.Add(this.textBoxZML);
             base.Controls.Add(this.labelZML);
             base.Controls.Add(this.label22);
@@ -289,6 +300,24 @@ namespace ZalviBex.OperationForm
             // label22 is the price unit, replaced like the field captions.
             this.label22.Text = LangugeText.mainForm_str142;
             this.labelZML.Text = LangugeText.otherForm_str147;
+            this.buttonJiSuan.Text = LangugeText.mainForm_str140;
+        }
+
+        /// <summary>
+        /// 调配量 (kg) = 实地面积 (m²) × 印材数量 (PCS) × 墨膜量 (g/m²) / 1000 + 预计损耗 (kg); 墨层用量 (g/m²) is
+        /// that amount spread over the printed area, 调配量 × 1000 / (面积 × 数量); 油墨金额 = 调配量 × 油墨单价 (/kg).
+        /// </summary>
+        private void buttonJiSuan_Click(object sender, EventArgs e)
+        {
+            PublicInfo.js_shidimj_v = double.Parse(this.js_shidimj.Text);
+            PublicInfo.js_yingcaisl_v = double.Parse(this.js_yingcaisl.Text);
+            PublicInfo.js_yujish_v = double.Parse(this.js_yujish.Text);
+            PublicInfo.js_moyiliang_v = double.Parse(this.textBoxZML.Text);
+            double area = PublicInfo.js_shidimj_v * PublicInfo.js_yingcaisl_v;
+            PublicInfo.js_yutpl_v = Math.Round(area * PublicInfo.js_moyiliang_v / 1000 + PublicInfo.js_yujish_v, 3);
+            PublicInfo.js_mocengyl_v = Math.Round(PublicInfo.js_yutpl_v * 1000 / area, 2);
+            PublicInfo.js_totalmoney_v = Math.Round(PublicInfo.js_yutpl_v * PublicInfo.js_price_v, 2);
+            this.setLanguage();
         }
     }
 }
