@@ -160,7 +160,7 @@ INSERT INTO key_value(KeyNum,KeyValue) VALUES
 (1,'1000'), -- SystemInfo_YuPeiLiang
 (2,'0'), -- MainForm_Language
 (22,'1'), -- CheckDataBaseUpgrade
-(3,'1'), -- SystemInfo_comboBoxInstrumentsID
+(3,'3'), -- SystemInfo_comboBoxInstrumentsID
 (4,'1'), -- SystemInfo_comboBoxInstrumentsIDDBuse
 (5,'1'), -- SystemInfo_PingJunCiShu
 (6,'D50'), -- SystemInfo_IlluminantDefault
@@ -195,7 +195,7 @@ INSERT INTO key_value(KeyNum,KeyValue) VALUES
 (36,'0'), -- MainForm_PiZhongChuangKou
 (37,'0'), -- mianForm_xiuzhengFangshiToolStripMenuItem
 (38,'False'), -- SystemInfo_checkBoxIsDefaultUseZuiJia
-(39,'True'), -- SystemData2_checkBoxUseDefaultAllZML
+(39,'False'), -- SystemData2_checkBoxUseDefaultAllZML
 (40,'0'), -- NianDuXuQiu
 (41,''), -- SystemInfo_CompanyName
 (42,'1'), -- Set_ckbIsPrintFormula
@@ -220,7 +220,7 @@ INSERT INTO key_value(KeyNum,KeyValue) VALUES
 (61,'5'), -- SystemInfo_PeiFangShuLiang
 (62,'4'), -- SystemInfo_PeiFangMoZhongLiang
 (63,'True'), -- SystemInfo_PeiFangLieBiao
-(64,'False'), -- SystemInfo_DiCaiYunSuang
+(64,'True'), -- SystemInfo_DiCaiYunSuang
 (65,'True'), -- SystemInfo_IsUseDefaultDataBase
 (66,'1'), -- SystemData2_whileRunOverMinJDC
 (67,'1'), -- SystemData2_dianJiXiuZhengMinDTE

@@ -347,9 +347,9 @@ namespace ZalviBex
                 // The old-ink parameter is cleared before every manual correction, even when the
                 // method returns early for lack of samples.
                 PublicInfo.onlyforOldInkToRunFormulaParam = null;
-                // Without at least one sample, the indexing below cannot work, so the method stops
-                // with a prompt.
-                if (PublicInfo.samples_data_list.Count == 0)
+                // Without a read sample (a formula just computed has none) there is nothing to
+                // correct, so the method stops with a prompt and the formula stays.
+                if (PublicInfo.isCanToReadSampleDicReadStrValue())
                 {
                     MessageBox.Show(LangugeText.mainForm_tipReadSampleData);
                     return;

@@ -71,7 +71,7 @@ namespace ZalviBex
         private Button lastOutReadingFormBt = null;
         private DataGridViewRow lastOutReadingFormRow = null;
 
-        public bool isUserInputLAB = false;
+        public bool isUserInputLAB = true;
 
         public int lastReadData_Sample1_reference2 = 1;//1为测试样张读取 2为标准样张读取
         private bool isOnclickStandeButton = true;

@@ -17,7 +17,7 @@ using ZalviBex.Util;
 [Collection("MainWindow")]
 public class ComputeTests
 {
-    const int Cyan = 1, Extender = 5;
+    const int Cyan = 1, Yellow = 3, Extender = 5;
 
     static MainForm Open()
     {
@@ -30,11 +30,15 @@ public class ComputeTests
         return form;
     }
 
-    // An instrument reading of the mean of two inks' prints at film weight zml, as text.
-    static void Read(MainForm form, bool asStandard, int zml, int ink1, int ink2)
+    static Dictionary<int, double> Print(int zml, int id)
     {
-        Func<int, Dictionary<int, double>> print = id => (Dictionary<int, double>)InitData.InkStore_zmlID_List[zml].First(p => p["ID"] + "" == id + "")["Remission"];
-        Dictionary<int, double> remission = print(ink1).ToDictionary(kv => kv.Key, kv => (kv.Value + print(ink2)[kv.Key]) / 2);
+        return (Dictionary<int, double>)InitData.InkStore_zmlID_List[zml].First(p => p["ID"] + "" == id + "")["Remission"];
+    }
+
+    // An instrument reading of two inks' prints at film weight zml, share1 of the first, as text.
+    static void Read(MainForm form, bool asStandard, int zml, int ink1, int ink2, double share1 = 0.5)
+    {
+        Dictionary<int, double> remission = Print(zml, ink1).ToDictionary(kv => kv.Key, kv => share1 * kv.Value + (1 - share1) * Print(zml, ink2)[kv.Key]);
         string text = DataFormat.parseRemissionDicToStr(remission);
         ColorLABBean lab = new IlluminantObserverTECHKON().computingLAB(getData.getCurrentIlluminant(), getData.getCurrentObserver(), remission);
         string labText = lab.GetL() + "\t" + lab.GetA() + "\t" + lab.GetB();
@@ -62,9 +66,19 @@ public class ComputeTests
         return shown.Count;
     }
 
+    static void Call(object window, string handler)
+    {
+        window.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(window, new object[] { null, EventArgs.Empty });
+    }
+
+    // 配方运算; 底材运算 is on as shipped, so the substrate chooser goes on with its preselected choice.
     static void Compute(MainForm form)
     {
-        typeof(MainForm).GetMethod("button_peifang_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+        Call(form, "button_peifang_Click");
+        foreach (PeiFangChooseSubstrate chooser in Application.OpenForms.OfType<PeiFangChooseSubstrate>().ToList())
+        {
+            Call(chooser, "buttonOK_Click");
+        }
     }
 
     static Dictionary<double, double> Shares(Dictionary<string, object> formula)
@@ -92,6 +106,73 @@ public class ComputeTests
         List<Dictionary<string, object>> rows = (List<Dictionary<string, object>>)PublicInfo.samples_data_list[PublicInfo.currentSampleIndex][PublicInfo.sample_data_key_SampleCompData];
         Assert.Equal("Cyan", rows.Single()["Name"]);
         Assert.Equal(PublicInfo.yupeiliang, (double)rows.Single()["SL"], 6);
+    }
+
+    [Fact]
+    public void TypedStandardGivesTheInkOfItsLab()
+    {
+        MainForm form = Open();
+        // The shipped Cyan print at the first film weight, typed in the mode the 仪器 menu starts in.
+        string[] lab = { "85.66", "-24.08", "-12.59" };
+        string[] boxes = { "stande_l_textBox", "stande_a_textBox", "stande_b_textBox" };
+        for (int i = 0; i < 3; i++)
+        {
+            ((TextBox)typeof(MainForm).GetField(boxes[i], BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Text = lab[i];
+        }
+        Call(form, "testStandeButton_Click");
+        Assert.Equal(0, Run(() => Compute(form)));
+
+        Assert.True(PublicInfo.computingFormulaSeccu);
+        Assert.Equal(new Dictionary<double, double> { { Cyan, 1 } }, Shares(PublicInfo.CurrentShowFormulat));
+    }
+
+    [Fact]
+    public void ManualCorrectionBeforeASampleKeepsTheFormula()
+    {
+        MainForm form = Open();
+        Read(form, true, 1, Cyan, Cyan);
+        Run(() => Compute(form));
+        int rows = form.dataGridView_formulaInfo.Rows.Count;
+
+        Assert.Equal(1, Run(() => form.doSDXZ()));
+        Assert.NotEqual(0, rows);
+        Assert.Equal(rows, form.dataGridView_formulaInfo.Rows.Count);
+        Assert.Single(PublicInfo.samples_data_list);
+        Assert.Empty(Application.OpenForms.OfType<amendmentMySelf>());
+    }
+
+    [Fact]
+    public void TwoInkStandardIsBlendedFromAMixtureRowOfTheLibrary()
+    {
+        InitData.initAllStaticData();
+        MySqlCommand add = new MySqlCommand("insert into ink_store(Name,InkID,Ink1,Num1,Ink2,Num2,Remission1,Remission2,Remission3,Remission4) values(@Name,1,@Ink1,50,@Ink2,50,@R1,@R2,@R3,@R4)", SQLManage.getConnection());
+        add.Parameters.AddWithValue("@Name", "Cyan50Yellow50");
+        add.Parameters.AddWithValue("@Ink1", Cyan);
+        add.Parameters.AddWithValue("@Ink2", Yellow);
+        for (int zml = 1; zml <= 4; zml++)
+        {
+            add.Parameters.AddWithValue("@R" + zml, DataFormat.parseRemissionToByteArray(Print(zml, Cyan).ToDictionary(kv => kv.Key, kv => (kv.Value + Print(zml, Yellow)[kv.Key]) / 2)));
+        }
+        add.ExecuteNonQuery();
+        SQLManage.closeDB();
+        try
+        {
+            MainForm form = Open();
+            Read(form, true, 1, Cyan, Yellow, 0.3);
+            Assert.Equal(0, Run(() => Compute(form)));
+
+            Dictionary<double, double> shares = Shares(PublicInfo.CurrentShowFormulat);
+            Assert.Equal(new[] { (double)Cyan, Yellow }, shares.Keys.OrderBy(k => k));
+            Assert.InRange(shares[Cyan], 0.25, 0.35);
+        }
+        finally
+        {
+            MySqlCommand drop = new MySqlCommand("delete from ink_store where Name=@Name", SQLManage.getConnection());
+            drop.Parameters.AddWithValue("@Name", "Cyan50Yellow50");
+            drop.ExecuteNonQuery();
+            SQLManage.closeDB();
+            InitData.initAllStaticData();
+        }
     }
 
     [Fact]

@@ -50,6 +50,9 @@ namespace ZalviBex.SystemSet
             this.label1 = new System.Windows.Forms.Label();
             this.radio_HeGe_2 = new System.Windows.Forms.RadioButton();
             this.radio_HeGe_1 = new System.Windows.Forms.RadioButton();
+            this.checkBoxDiCaiYunSuang = new System.Windows.Forms.CheckBox();
+            this.checkBoxPeiFangLieBiao = new System.Windows.Forms.CheckBox();
+            this.checkBoxIsUseDefaultDataBase = new System.Windows.Forms.CheckBox();
             this.groupBox_SECaiGS.SuspendLayout();
             this.groupBox1.SuspendLayout();
             this.groupBox3.SuspendLayout();
@@ -377,11 +380,44 @@ namespace ZalviBex.SystemSet
             this.radio_HeGe_1.TabStop = true;
             this.radio_HeGe_1.UseVisualStyleBackColor = true;
             // 
+            // checkBoxDiCaiYunSuang
+            // 
+            this.checkBoxDiCaiYunSuang.AutoSize = true;
+            this.checkBoxDiCaiYunSuang.Font = new System.Drawing.Font("宋体", 15F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.checkBoxDiCaiYunSuang.Location = new System.Drawing.Point(27, 489);
+            this.checkBoxDiCaiYunSuang.Name = "checkBoxDiCaiYunSuang";
+            this.checkBoxDiCaiYunSuang.TabIndex = 101;
+            this.checkBoxDiCaiYunSuang.Text = "底材运算";
+            this.checkBoxDiCaiYunSuang.UseVisualStyleBackColor = true;
+            // 
+            // checkBoxPeiFangLieBiao
+            // 
+            this.checkBoxPeiFangLieBiao.AutoSize = true;
+            this.checkBoxPeiFangLieBiao.Font = new System.Drawing.Font("宋体", 15F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.checkBoxPeiFangLieBiao.Location = new System.Drawing.Point(187, 489);
+            this.checkBoxPeiFangLieBiao.Name = "checkBoxPeiFangLieBiao";
+            this.checkBoxPeiFangLieBiao.TabIndex = 102;
+            this.checkBoxPeiFangLieBiao.Text = "配方列表";
+            this.checkBoxPeiFangLieBiao.UseVisualStyleBackColor = true;
+            // 
+            // checkBoxIsUseDefaultDataBase
+            // 
+            this.checkBoxIsUseDefaultDataBase.AutoSize = true;
+            this.checkBoxIsUseDefaultDataBase.Font = new System.Drawing.Font("宋体", 15F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.checkBoxIsUseDefaultDataBase.Location = new System.Drawing.Point(347, 489);
+            this.checkBoxIsUseDefaultDataBase.Name = "checkBoxIsUseDefaultDataBase";
+            this.checkBoxIsUseDefaultDataBase.TabIndex = 103;
+            this.checkBoxIsUseDefaultDataBase.Text = "默认油墨库";
+            this.checkBoxIsUseDefaultDataBase.UseVisualStyleBackColor = true;
+            // 
             // SystemInfoFormulaSet
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(784, 538);
+            this.Controls.Add(this.checkBoxDiCaiYunSuang);
+            this.Controls.Add(this.checkBoxPeiFangLieBiao);
+            this.Controls.Add(this.checkBoxIsUseDefaultDataBase);
             this.Controls.Add(this.groupBox1);
             this.Controls.Add(this.button_ok);
             this.Controls.Add(this.groupBox_SECaiGS);
@@ -443,5 +479,8 @@ namespace ZalviBex.SystemSet
         private System.Windows.Forms.GroupBox groupBox3;
         private System.Windows.Forms.GroupBox groupBox4;
         private System.Windows.Forms.GroupBox groupBox2;
+        private System.Windows.Forms.CheckBox checkBoxDiCaiYunSuang;
+        private System.Windows.Forms.CheckBox checkBoxPeiFangLieBiao;
+        private System.Windows.Forms.CheckBox checkBoxIsUseDefaultDataBase;
     }
 }

@@ -26,6 +26,9 @@ namespace ZalviBex.SystemSet
             this.button_ok.Text = LangugeText.otherForm_str124;
             this.groupBox_SECaiGS.Text = LangugeText.otherForm_str195_1;
             this.label20.Text = LangugeText.otherForm_str222;
+            this.checkBoxDiCaiYunSuang.Text = LangugeText.otherForm_str115.Trim();
+            this.checkBoxPeiFangLieBiao.Text = LangugeText.otherForm_str195.Trim();
+            this.checkBoxIsUseDefaultDataBase.Text = LangugeText.SystemInfoBase_label4.Trim();
             this.Text = LangugeText.SystemInfoFormulaSet_Text;
         }
         #region 配方排列方式
@@ -120,6 +123,11 @@ namespace ZalviBex.SystemSet
             }
             // The box is hidden but still parsed on save, so the stored count must be an integer.
             textBoxCompPointCount.Text = getData.getSystemSetDataByKeyNum(SystemSetDataProperty.SystemInfo_PeiFangShuLiang).ToString();
+            // 底材运算 opens the substrate chooser at 配方运算, 配方列表 the formula list after it;
+            // without the default ink library the database chooser opens.
+            checkBoxDiCaiYunSuang.Checked = bool.Parse(getData.getSystemSetDataByKeyNum(SystemSetDataProperty.SystemInfo_DiCaiYunSuang));
+            checkBoxPeiFangLieBiao.Checked = bool.Parse(getData.getSystemSetDataByKeyNum(SystemSetDataProperty.SystemInfo_PeiFangLieBiao));
+            checkBoxIsUseDefaultDataBase.Checked = bool.Parse(getData.getSystemSetDataByKeyNum(SystemSetDataProperty.SystemInfo_IsUseDefaultDataBase));
             // If the stored ID matches none of the five formulas, no formula radio is checked.
             if (int.Parse(getData.getSystemSetDataByKeyNum(SystemSetDataProperty.SystemInfo_SeCaiGongSiID)) == ZalviBex.dataBean.getData.DTEFormla_DTELAB)
             {
@@ -177,6 +185,9 @@ namespace ZalviBex.SystemSet
                 // A value such as "3.0" is rejected, because only integers are accepted.
                 int tempCompPointCount = int.Parse(textBoxCompPointCount.Text.Trim());
                 saveDic[SystemSetDataProperty.SystemInfo_PeiFangShuLiang] = tempCompPointCount.ToString();
+                saveDic[SystemSetDataProperty.SystemInfo_DiCaiYunSuang] = checkBoxDiCaiYunSuang.Checked.ToString();
+                saveDic[SystemSetDataProperty.SystemInfo_PeiFangLieBiao] = checkBoxPeiFangLieBiao.Checked.ToString();
+                saveDic[SystemSetDataProperty.SystemInfo_IsUseDefaultDataBase] = checkBoxIsUseDefaultDataBase.Checked.ToString();
 
 
                 // If no formula radio is checked, the dictionary holds no formula entry.
