@@ -155,7 +155,8 @@ CREATE TABLE preferences (
   OneEN VARCHAR(255) NULL, TwoEN VARCHAR(255) NULL, ThreeEN VARCHAR(255) NULL, FourEN VARCHAR(255) NULL
 );
 -- Settings. CheckDataBaseUpgrade (22) is '1': the one-time upgrade block of InitData is not run.
--- Keys 200-229 (PeiLiaoJiSet_Rule_start + 0..29) are unconfigured dispensing units.
+-- Keys 200-229 (PeiLiaoJiSet_Rule_start + 0..29) are the dispenser's units 1-30 with no name and no inks
+-- (number, name, eight ink NameIDs, tab-separated), set in frmPeiLiaoShuChu.
 INSERT INTO key_value(KeyNum,KeyValue) VALUES
 (1,'1000'), -- SystemInfo_YuPeiLiang
 (2,'0'), -- MainForm_Language
@@ -189,7 +190,7 @@ INSERT INTO key_value(KeyNum,KeyValue) VALUES
 (30,'3'), -- SystemData2_textBoxOneEnterTimes
 (31,''), -- SystemData2_textBoxTwoEnterPWD
 (32,'3'), -- SystemData2_textBoxTwoEnterTimes
-(33,'0'), -- ManagePWD_pwd
+(33,'524951417'), -- ManagePWD_pwd: ManagePWD.Encrypt("123456") under Mono
 (34,'0'), -- MainForm_tbPeiFangMaoZhong
 (35,'1'), -- MainForm_isUseAmendmentTip
 (36,'0'), -- MainForm_PiZhongChuangKou
@@ -259,36 +260,36 @@ INSERT INTO key_value(KeyNum,KeyValue) VALUES
 (100,'0'), -- YZ_RESULT2_TCH
 (101,'COM5'), -- PeiLiaoJiSet_PortName
 (102,'9600'), -- PeiLiaoJiSet_PortSpeed
-(200,''),
-(201,''),
-(202,''),
-(203,''),
-(204,''),
-(205,''),
-(206,''),
-(207,''),
-(208,''),
-(209,''),
-(210,''),
-(211,''),
-(212,''),
-(213,''),
-(214,''),
-(215,''),
-(216,''),
-(217,''),
-(218,''),
-(219,''),
-(220,''),
-(221,''),
-(222,''),
-(223,''),
-(224,''),
-(225,''),
-(226,''),
-(227,''),
-(228,''),
-(229,'');
+(200,'1\t\t\t\t\t\t\t\t\t'),
+(201,'2\t\t\t\t\t\t\t\t\t'),
+(202,'3\t\t\t\t\t\t\t\t\t'),
+(203,'4\t\t\t\t\t\t\t\t\t'),
+(204,'5\t\t\t\t\t\t\t\t\t'),
+(205,'6\t\t\t\t\t\t\t\t\t'),
+(206,'7\t\t\t\t\t\t\t\t\t'),
+(207,'8\t\t\t\t\t\t\t\t\t'),
+(208,'9\t\t\t\t\t\t\t\t\t'),
+(209,'10\t\t\t\t\t\t\t\t\t'),
+(210,'11\t\t\t\t\t\t\t\t\t'),
+(211,'12\t\t\t\t\t\t\t\t\t'),
+(212,'13\t\t\t\t\t\t\t\t\t'),
+(213,'14\t\t\t\t\t\t\t\t\t'),
+(214,'15\t\t\t\t\t\t\t\t\t'),
+(215,'16\t\t\t\t\t\t\t\t\t'),
+(216,'17\t\t\t\t\t\t\t\t\t'),
+(217,'18\t\t\t\t\t\t\t\t\t'),
+(218,'19\t\t\t\t\t\t\t\t\t'),
+(219,'20\t\t\t\t\t\t\t\t\t'),
+(220,'21\t\t\t\t\t\t\t\t\t'),
+(221,'22\t\t\t\t\t\t\t\t\t'),
+(222,'23\t\t\t\t\t\t\t\t\t'),
+(223,'24\t\t\t\t\t\t\t\t\t'),
+(224,'25\t\t\t\t\t\t\t\t\t'),
+(225,'26\t\t\t\t\t\t\t\t\t'),
+(226,'27\t\t\t\t\t\t\t\t\t'),
+(227,'28\t\t\t\t\t\t\t\t\t'),
+(228,'29\t\t\t\t\t\t\t\t\t'),
+(229,'30\t\t\t\t\t\t\t\t\t');
 
 INSERT INTO refillingCapacityUnit(ID,Name) VALUES (1,'g');
 INSERT INTO substrate(ID,Name,Remission,InstrumentsID,Remark1) VALUES

@@ -242,7 +242,7 @@ namespace ZalviBex
 
         private void peiliaojieshezhi_Click(object sender, EventArgs e)
         {
-            ToolStripMItemSignalSetting2_Click(sender, e);
+            new SystemSet.frmPeiLiaoShuChu().Show();
         }
 
         #endregion

@@ -47,6 +47,43 @@ namespace ZalviBex.Tests
                 Assert.True(InitData.systemSetData.ContainsKey(key), f.Name);
             }
             Assert.True(InitData.systemSetData.ContainsKey(SystemSetDataProperty.PeiLiaoJiSet_Rule_start + 29));
+            // The dispenser's shipped rows parse, and the README's ink password is the shipped one.
+            Assert.NotEmpty(PublicInfo.getPeiLiaoDicData(true));
+            Assert.Equal(ManagePWD.Encrypt("123456"), getData.getSystemSetDataByKeyNum(SystemSetDataProperty.ManagePWD_pwd));
+        }
+
+        [Fact]
+        public void DispenserRulesSavedByTheirWindowAreTheTableTheSendsUse()
+        {
+            InitData.initAllStaticData();
+            Dictionary<int, string> before = new Dictionary<int, string>();
+            for (int k = 0; k < 30; k++) before[SystemSetDataProperty.PeiLiaoJiSet_Rule_start + k] = getData.getSystemSetDataByKeyNum(SystemSetDataProperty.PeiLiaoJiSet_Rule_start + k);
+            before[SystemSetDataProperty.PeiLiaoJiSet_isUse] = getData.getSystemSetDataByKeyNum(SystemSetDataProperty.PeiLiaoJiSet_isUse);
+            try
+            {
+                using (ZalviBex.SystemSet.frmPeiLiaoShuChu window = new ZalviBex.SystemSet.frmPeiLiaoShuChu())
+                {
+                    DataGridView grid = (DataGridView)window.Controls.Find("dataGridViewRule", true)[0];
+                    grid.Rows[3].Cells[0].Value = "x";
+                    Assert.False(window.save());
+                    grid.Rows[3].Cells[0].Value = "7";
+                    grid.Rows[3].Cells[1].Value = "Cyan";
+                    grid.Rows[3].Cells[2].Value = "1";
+                    grid.Rows[3].Cells[9].Value = "Magenta"; // what Mono's combo cell keeps
+                    Assert.True(window.save());
+                }
+                InitData.initSystemSetData();
+                Dictionary<string, int> rules = PublicInfo.getPeiLiaoDicData(true);
+                Assert.Equal(7, rules["1"]);
+                Assert.Equal(7, rules["2"]);
+                Assert.Equal("7\tCyan\t1\t\t\t\t\t\t\t2", getData.getSystemSetDataByKeyNum(SystemSetDataProperty.PeiLiaoJiSet_Rule_start + 3));
+                Assert.Equal("5\t\t\t\t\t\t\t\t\t", getData.getSystemSetDataByKeyNum(SystemSetDataProperty.PeiLiaoJiSet_Rule_start + 4));
+            }
+            finally
+            {
+                SystemSetDataProperty.saveData(before);
+                PublicInfo.getPeiLiaoDicData(true);
+            }
         }
 
         [Fact]

@@ -265,6 +265,7 @@ namespace ZalviBex.InkSet
                 MessageBox.Show(LangugeText.InstrumentsOperation_Tip3);
                 return;
             }
+            PublicInfo.isActiveedFirstTime = true;
             PublicInfo.mainForm.xriteINstruIsToOtherForm = true;
             PublicInfo.mainForm.xriteINstruIsToOtherFormObj = form;
             PublicInfo.mainForm.setReadingButtonStyle(null, row, true);
