@@ -66,5 +66,17 @@ namespace ZalviBex.Tests
             int[] outOfGamut = CIEEvaluator.lABtoRGB(60, 120, -120);
             Assert.All(outOfGamut, c => Assert.InRange(c, 0, 255));
         }
+
+        [Fact]
+        public void DeltaE2000GivesThePublishedValue()
+        {
+            Assert.Equal(2.04, new DTEFormula().getFormulaDTE(getData.DTEFormla_DTE2000, 50, 2.6772, -79.7751, 50, 0, -82.7485));
+        }
+
+        [Fact]
+        public void DeltaECmc21TakesTheHueAngleInDegrees()
+        {
+            Assert.Equal(1.23, new DTEFormula().getFormulaDTE(getData.DTEFormla_DTECMC2B1, 85.32, -24.00, -12.55, 84.80, -22.50, -13.60));
+        }
     }
 }

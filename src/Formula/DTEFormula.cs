@@ -79,7 +79,7 @@ namespace ZalviBex.Formula
             double cmc2_SC = 0.0638 * dte_C1 / (1 + 0.0131 * dte_C1) + 0.638;
 
             double cmc2_SH = 0;
-            //cmc2.T = 0.56 + | 0.2 × cos(h1 - 168° ) |  当 164° ≤ h1 ≤ 345°
+            //cmc2.T = 0.56 + | 0.2 × cos(h1 + 168° ) |  当 164° ≤ h1 ≤ 345°
             //         0.36 + | 0.4 × cos(h1 + 35°  ) |  当 164° ≥ h1 ≥ 345°
             //cmc2.F = sqrt( C14 / (C14 + 1900) )
 
@@ -88,9 +88,8 @@ namespace ZalviBex.Formula
 
 
             //cmc2.T 基础计算
-            //tan(弧度) =  B / A
-            //tan的倒数即 cot
-            double hr = 1 / Math.Tan(one_B / one_A); //https://baike.baidu.com/item/TAN/5479832?fr=aladdin
+            //h1 = atan2(B, A), in degrees
+            double hr = Math.Atan2(one_B, one_A) * 180 / Math.PI;
             //  h1 < 0 时 直接用360 - |h1| 得到值 即为h1
             //  h1 > 360 时 直接用h1 - 360 得到值 即为h1
 
@@ -115,11 +114,11 @@ namespace ZalviBex.Formula
             // The band 164 to 345 includes both ends and picks the first T form.
             if (hr >= 164 && hr <= 345)
             {
-                cmc2_T = 0.56 + Math.Abs(0.2 * Math.Cos(hr + 168));
+                cmc2_T = 0.56 + Math.Abs(0.2 * Math.Cos((hr + 168) / 57.29577951308232));
             }
             else
             {
-                cmc2_T = 0.36 + Math.Abs(0.4 * Math.Cos(hr + 35));
+                cmc2_T = 0.36 + Math.Abs(0.4 * Math.Cos((hr + 35) / 57.29577951308232));
             }
 
             //cmc2_SH
@@ -175,7 +174,7 @@ namespace ZalviBex.Formula
             double cmc2_SC = 0.0638 * dte_C1 / (1 + 0.0131 * dte_C1) + 0.638;
 
             double cmc2_SH = 0;
-            //cmc2.T = 0.56 + | 0.2 × cos(h1 - 168° ) |  当 164° ≤ h1 ≤ 345°
+            //cmc2.T = 0.56 + | 0.2 × cos(h1 + 168° ) |  当 164° ≤ h1 ≤ 345°
             //         0.36 + | 0.4 × cos(h1 + 35°  ) |  当 164° ≥ h1 ≥ 345°
             //cmc2.F = sqrt( C14 / (C14 + 1900) )
 
@@ -184,9 +183,8 @@ namespace ZalviBex.Formula
 
 
             //cmc2.T 基础计算
-            //tan(弧度) =  B / A
-            //tan的倒数即 cot
-            double hr = 1 / Math.Tan(one_B / one_A); //https://baike.baidu.com/item/TAN/5479832?fr=aladdin
+            //h1 = atan2(B, A), in degrees
+            double hr = Math.Atan2(one_B, one_A) * 180 / Math.PI;
             //  h1 < 0 时 直接用360 - |h1| 得到值 即为h1
             //  h1 > 360 时 直接用h1 - 360 得到值 即为h1
 
@@ -209,11 +207,11 @@ namespace ZalviBex.Formula
 
             if (hr >= 164 && hr <= 345)
             {
-                cmc2_T = 0.56 + Math.Abs(0.2 * Math.Cos(hr + 168));
+                cmc2_T = 0.56 + Math.Abs(0.2 * Math.Cos((hr + 168) / 57.29577951308232));
             }
             else
             {
-                cmc2_T = 0.36 + Math.Abs(0.4 * Math.Cos(hr + 35));
+                cmc2_T = 0.36 + Math.Abs(0.4 * Math.Cos((hr + 35) / 57.29577951308232));
             }
 
             //cmc2_SH
@@ -447,7 +445,7 @@ namespace ZalviBex.Formula
             double SL = 1 + 0.015*(barL-50)*(barL-50)/Math.Sqrt(20+(barL-50)*(barL-50));
             double SC = 1 + 0.045*barC;
             double SH = 1 + 0.015*barC*T;
-            double RT = -1*Math.Sin(2*DTheta)*RC;
+            double RT = -1*Math.Sin(2*DTheta/57.29577951308232)*RC;
 	
             double kL = 1;
             double kC = 1;
