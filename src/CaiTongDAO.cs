@@ -46,6 +46,11 @@ namespace ZalviBex
                 dt_caitong.Columns.Add("H");
 
                 SQLManage.closeDB();
+                // Mono makes no column for a blob, so the hidden Remission column is bound here.
+                if (dataGridView.Columns["Remission"] == null)
+                {
+                    dataGridView.Columns.Add(new DataGridViewImageColumn { Name = "Remission", DataPropertyName = "Remission" });
+                }
                 dataGridView.DataSource = dt_caitong;
                 dataGridView.Columns["ID"].Visible = false;
                 dataGridView.Columns["Remission"].Visible = false;
@@ -65,15 +70,17 @@ namespace ZalviBex
 
                 // Values are computed once, at load. A later change of illuminant or observer
                 // shows up only after this method runs again.
-                for (int i = 0; i < dataGridView.Rows.Count; i++)
+                // The rows of the table are written, not the grid's cells: Mono's bound cells take
+                // no value before the window is made.
+                for (int i = 0; i < dt_caitong.Rows.Count; i++)
                 {
-                    Dictionary<int, double> currnetRem = DataFormat.parseByteArrayToRemission(dataGridView.Rows[i].Cells["Remission"].Value);
+                    Dictionary<int, double> currnetRem = DataFormat.parseByteArrayToRemission(dt_caitong.Rows[i]["Remission"]);
                     ColorLABBean currLAB = new IlluminantObserverTECHKON().computingLAB(getData.getCurrentIlluminant(), getData.getCurrentObserver(), currnetRem);
-                    dataGridView.Rows[i].Cells["L"].Value = currLAB.GetL();
-                    dataGridView.Rows[i].Cells["A"].Value = currLAB.GetA();
-                    dataGridView.Rows[i].Cells["B"].Value = currLAB.GetB();
-                    dataGridView.Rows[i].Cells["C"].Value = currLAB.GetC();
-                    dataGridView.Rows[i].Cells["H"].Value = currLAB.GetH();
+                    dt_caitong.Rows[i]["L"] = currLAB.GetL();
+                    dt_caitong.Rows[i]["A"] = currLAB.GetA();
+                    dt_caitong.Rows[i]["B"] = currLAB.GetB();
+                    dt_caitong.Rows[i]["C"] = currLAB.GetC();
+                    dt_caitong.Rows[i]["H"] = currLAB.GetH();
                     if (PublicInfo.viewSize_Current == PublicInfo.viewSize_1920X1080)
                     {
                         dataGridView.Rows[i].Height = 32;

@@ -1,8 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Data.OleDb;
 using System.Data;
 using System.Windows.Forms;
+using MySql.Data.MySqlClient;
+using ZalviBex.Util;
 
 namespace ZalviBex 
 {
@@ -79,10 +82,27 @@ namespace ZalviBex
                 MessageBox.Show(LangugeText.otherForm_str4+e.Message);
             }
         }
-        //压缩数据库
+        //压缩数据库: OPTIMIZE TABLE over the program's tables on MariaDB
         public static bool CompactMDB()
         {
             bool isSuccess = false;
+            try
+            {
+                List<string> tables = new List<string>();
+                using (MySqlDataReader reader = new MySqlCommand("show tables", SQLManage.getConnection()).ExecuteReader())
+                {
+                    while (reader.Read())
+                    {
+                        tables.Add("`" + reader.GetString(0) + "`");
+                    }
+                }
+                new MySqlCommand("optimize table " + string.Join(",", tables), SQLManage.getConnection()).ExecuteNonQuery();
+                isSuccess = true;
+            }
+            catch (Exception)
+            {
+            }
+            SQLManage.closeDB();
             return isSuccess;
         }
         public static int useConDBCount = 0;

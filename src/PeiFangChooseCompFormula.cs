@@ -87,6 +87,17 @@ namespace ZalviBex
                     opearte.UseColumnTextForButtonValue = true;
                     dataGridView_1.Columns.Add(opearte);
                 }
+                if (dataGridView_1.Columns["PeiFangStep"] == null && Boolean.Parse(getData.getSystemSetDataByKeyNum(SystemSetDataProperty.SystemInfo2_ViewComputeStep)))
+                {
+                    opearte = new DataGridViewButtonColumn();
+                    opearte.Name = "PeiFangStep";
+                    opearte.DataPropertyName = "PeiFangStep";
+                    opearte.Width = 75;
+                    opearte.HeaderText = LangugeText.PeiFangViewStep_title;
+                    opearte.Text = LangugeText.PeiFangViewStep_title;
+                    opearte.UseColumnTextForButtonValue = true;
+                    dataGridView_1.Columns.Add(opearte);
+                }
 
                 // AddRow increments this static count for every row within tolerance, and
                 // Activated reads it. It is reset before any row is added.

@@ -3,12 +3,14 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using MySql.Data.MySqlClient;
 using Xunit;
 using ZalviBex;
 using ZalviBex.dataBean;
 using ZalviBex.OperationForm;
 using ZalviBex.SystemSet;
 using ZalviBex.userControl;
+using ZalviBex.Util;
 
 namespace ZalviBex.Tests
 {
@@ -32,6 +34,24 @@ namespace ZalviBex.Tests
         {
             InitData.initSystemSetData();
             return getData.getSystemSetDataByKeyNum(key);
+        }
+
+        // Runs a step, closing each message box it opens; returns how many it opened.
+        static int Boxes(Action step)
+        {
+            HashSet<Form> shown = new HashSet<Form>();
+            Timer closer = new Timer { Interval = 100 };
+            closer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                {
+                    shown.Add(f);
+                    f.Close();
+                }
+            };
+            closer.Start();
+            try { step(); } finally { closer.Stop(); }
+            return shown.Count;
         }
 
         static bool started;
@@ -140,6 +160,78 @@ namespace ZalviBex.Tests
             string[] remission = mf.referenceValue["ReferenceRemission"].Split('\t');
             Assert.Equal(0.5, double.Parse(remission[0]), 6);
             Assert.Equal(0.6, double.Parse(remission[30]), 6);
+        }
+
+        [Fact]
+        public void ColourBookTabListsItsCurvesWithLab()
+        {
+            Main();
+            InitData.setRemoteDataCaiTong("T21", string.Join("\t", Enumerable.Repeat("0.5", 31)), "");
+            try
+            {
+                SystemData2 settings = null;
+                Assert.Equal(0, Boxes(() => settings = new SystemData2()));
+                DataGridViewRow row = Field<DataGridView>(settings, "dataGridView_caitong").Rows.Cast<DataGridViewRow>().Single(r => r.Cells["Code"].Value + "" == "T21");
+                // A flat 50 % curve is a grey of L* 76.07.
+                Assert.Equal(76.07, double.Parse(row.Cells["L"].Value + ""), 2);
+            }
+            finally
+            {
+                MySqlCommand cmd = new MySqlCommand("delete from caitong where Code=@Code", SQLManage.getConnection());
+                cmd.Parameters.AddWithValue("@Code", "T21");
+                cmd.ExecuteNonQuery();
+                SQLManage.closeDB();
+            }
+        }
+
+        [Fact]
+        public void ConclusionChangedInTheRowIsSavedAtOnce()
+        {
+            Main();
+            var set = new frmResultSet();
+            set.Show();
+            // The first row is ΔL, Δa, Δb all above 0; its first text is the one for a hue below 90.
+            DataGridViewCell cell = Field<DataGridView>(set, "dataGridView_References").Rows[0].Cells["OneSamCN"];
+            string before = cell.Value + "";
+            Action save = () => typeof(frmResultSet).GetMethod("btnOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(set, new object[] { null, EventArgs.Empty });
+            try
+            {
+                cell.Value = "结论T21";
+                Assert.Equal(1, Boxes(save));
+                Assert.Equal("结论T21", new PreferenceData().sampleResult(1, 1, 1, 45));
+            }
+            finally
+            {
+                cell.Value = before;
+                Boxes(save);
+                set.Close();
+            }
+        }
+
+        [Fact]
+        public void DatabaseCompactingReportsSuccess()
+        {
+            Assert.True(ConnectDB.CompactMDB());
+        }
+
+        [Fact]
+        public void FormulaListOffersTheStepColumnOnlyWhenSet()
+        {
+            Main();
+            string before = InitData.systemSetData[SystemSetDataProperty.SystemInfo2_ViewComputeStep];
+            try
+            {
+                foreach (bool on in new[] { true, false })
+                {
+                    InitData.systemSetData[SystemSetDataProperty.SystemInfo2_ViewComputeStep] = on.ToString();
+                    var list = new PeiFangChooseCompFormula(null);
+                    Assert.Equal(on, Field<DataGridView>(list, "dataGridView_1").Columns.Contains("PeiFangStep"));
+                }
+            }
+            finally
+            {
+                InitData.systemSetData[SystemSetDataProperty.SystemInfo2_ViewComputeStep] = before;
+            }
         }
     }
 }

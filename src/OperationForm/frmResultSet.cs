@@ -21,6 +21,7 @@ namespace ZalviBex.OperationForm
         private void btnOK_Click(object sender, EventArgs e)
         {
             this.dataGridView_References.EndEdit();
+            this.BindingContext[this.dataGridView_References.DataSource].EndCurrentEdit();
             PreferenceData preferenceData = new PreferenceData();
             preferenceData.references_update();
         }
