@@ -207,8 +207,13 @@ namespace ZalviBex
             doExit();
         }
 
+        // Under Mono, Application.Exit raises FormClosing on this window again: the steps run once.
+        private bool isClosing = false;
+
         private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (isClosing) return;
+            isClosing = true;
             /********根据使用时间减数**********/
             try
             {

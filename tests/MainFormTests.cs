@@ -100,6 +100,21 @@ namespace ZalviBex.Tests
         }
 
         [Fact]
+        public void ClosingTheWindowEndsOnce()
+        {
+            // Under Mono, Application.Exit in the closing handler raises FormClosing again; a
+            // re-entered handler never returns, so the closing thread would not end.
+            MainForm form = null;
+            var closing = new System.Threading.Thread(() => { form = Open(); form.Show(); form.Close(); });
+            closing.IsBackground = true;
+            closing.SetApartmentState(System.Threading.ApartmentState.STA);
+            closing.Start();
+            Assert.True(closing.Join(20000));
+            Assert.True(form.IsDisposed);
+            PublicInfo.mainForm = null;
+        }
+
+        [Fact]
         public void AmountBoxTakesNumbersAndPutsBackTheRest()
         {
             MainForm form = Open();
