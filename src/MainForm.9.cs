@@ -418,7 +418,15 @@ for (int i = 0; i < instrumentsList.Count; i++)
 
 		void ToolStripMenuItemupg_Click(object sender, EventArgs e)
 		{
-			System.Diagnostics.Process.Start("https://pan.baidu.com/s/SHARE_ID_PLACEHOLDER");
+			try
+			{
+				System.Diagnostics.Process.Start("https://pan.baidu.com/s/SHARE_ID_PLACEHOLDER");
+			}
+			catch (System.ComponentModel.Win32Exception)
+			{
+				// Mono finds the desktop's link opener for a link but does not run it: run it by name.
+				System.Diagnostics.Process.Start("xdg-open", "https://pan.baidu.com/s/SHARE_ID_PLACEHOLDER");
+			}
 		}
 
 		#endregion
