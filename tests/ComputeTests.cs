@@ -49,7 +49,7 @@ public class ComputeTests
     }
 
     // Runs a step and closes each message box it opens; returns how many it opened.
-    static int Run(Action step)
+    internal static int Run(Action step)
     {
         HashSet<Form> shown = new HashSet<Form>();
         Timer closer = new Timer { Interval = 100 };

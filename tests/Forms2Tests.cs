@@ -36,24 +36,6 @@ namespace ZalviBex.Tests
             return getData.getSystemSetDataByKeyNum(key);
         }
 
-        // Runs a step, closing each message box it opens; returns how many it opened.
-        static int Boxes(Action step)
-        {
-            HashSet<Form> shown = new HashSet<Form>();
-            Timer closer = new Timer { Interval = 100 };
-            closer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
-                {
-                    shown.Add(f);
-                    f.Close();
-                }
-            };
-            closer.Start();
-            try { step(); } finally { closer.Stop(); }
-            return shown.Count;
-        }
-
         static bool started;
         static MainForm Main()
         {
@@ -170,7 +152,7 @@ namespace ZalviBex.Tests
             try
             {
                 SystemData2 settings = null;
-                Assert.Equal(0, Boxes(() => settings = new SystemData2()));
+                Assert.Equal(0, ComputeTests.Run(() => settings = new SystemData2()));
                 DataGridViewRow row = Field<DataGridView>(settings, "dataGridView_caitong").Rows.Cast<DataGridViewRow>().Single(r => r.Cells["Code"].Value + "" == "T21");
                 // A flat 50 % curve is a grey of L* 76.07.
                 Assert.Equal(76.07, double.Parse(row.Cells["L"].Value + ""), 2);
@@ -197,13 +179,13 @@ namespace ZalviBex.Tests
             try
             {
                 cell.Value = "结论T21";
-                Assert.Equal(1, Boxes(save));
+                Assert.Equal(1, ComputeTests.Run(save));
                 Assert.Equal("结论T21", new PreferenceData().sampleResult(1, 1, 1, 45));
             }
             finally
             {
                 cell.Value = before;
-                Boxes(save);
+                ComputeTests.Run(save);
                 set.Close();
             }
         }
