@@ -47,6 +47,30 @@ namespace ZalviBex.Tests
         }
 
         [Fact]
+        public void BaseInkChosenInAMixtureRowIsItsID()
+        {
+            InitData.initAllStaticData();
+            InkStore store = new InkStore(0);
+            store.Show();
+            try
+            {
+                System.Windows.Forms.DataGridView grid = (System.Windows.Forms.DataGridView)store.Controls.Find("dataGridViewInk", true).Single();
+                typeof(InkStore).GetMethod("toolStripButtonAdd_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(store, new object[] { null, EventArgs.Empty });
+                grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells["Ink1"];
+                grid.BeginEdit(true);
+                ((System.Windows.Forms.ComboBox)grid.EditingControl).SelectedIndex = 1;
+                grid.EndEdit();
+                Assert.False(grid.IsCurrentCellInEditMode);
+                DataRow row = ((DataRowView)grid.CurrentRow.DataBoundItem).Row;
+                Assert.Equal(((DataTable)((System.Windows.Forms.DataGridViewComboBoxColumn)grid.Columns["Ink1"]).DataSource).Rows[1]["ID"], row["Ink1"]);
+            }
+            finally
+            {
+                store.Close();
+            }
+        }
+
+        [Fact]
         public void XlsExportIsReadBackByTheImport()
         {
             DataTable inks = new DataTable();

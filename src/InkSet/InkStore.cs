@@ -321,6 +321,14 @@ namespace ZalviBex.InkSet
 
         private void dataGridViewInk_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
+            // Mono commits a combo cell's shown name, not its value: the chosen value is written
+            // to the row and the edit ends.
+            ComboBox box = dataGridViewInk.EditingControl as ComboBox;
+            if (box != null && box.SelectedValue != null)
+            {
+                ((DataRowView)dataGridViewInk.Rows[e.RowIndex].DataBoundItem).Row[dataGridViewInk.Columns[e.ColumnIndex].DataPropertyName] = box.SelectedValue;
+                dataGridViewInk.CancelEdit();
+            }
             e.ThrowException = false;
         }
 
