@@ -224,7 +224,8 @@ namespace ZalviBex.InkSet
         {
             if (saveData())
             {
-                ShowMessage.showUpdateDataSuccess();
+                // Computing reads the ink points loaded at start, so the saved inks count after a restart.
+                ShowMessage.showUpdateDataSuccess(LangugeText.otherForm_str176);
             }
         }
 
