@@ -62,7 +62,9 @@ namespace ZalviBex.Tests
                 grid.EndEdit();
                 Assert.False(grid.IsCurrentCellInEditMode);
                 DataRow row = ((DataRowView)grid.CurrentRow.DataBoundItem).Row;
-                Assert.Equal(((DataTable)((System.Windows.Forms.DataGridViewComboBoxColumn)grid.Columns["Ink1"]).DataSource).Rows[1]["ID"], row["Ink1"]);
+                DataRow chosen = ((DataTable)((System.Windows.Forms.DataGridViewComboBoxColumn)grid.Columns["Ink1"]).DataSource).Rows[1];
+                Assert.Equal(chosen["ID"], row["Ink1"]);
+                Assert.Equal(chosen["Name"], grid.CurrentCell.FormattedValue);
             }
             finally
             {

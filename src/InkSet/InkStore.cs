@@ -304,20 +304,11 @@ namespace ZalviBex.InkSet
         }
 
         /// <summary>
-        /// Shows the names of the type and base-ink values (Mono's combo cells show the value).
+        /// Shows the names of the type and base-ink values.
         /// </summary>
         private void dataGridViewInk_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            DataGridViewComboBoxColumn col = dataGridViewInk.Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
-            if (col == null || e.Value == null) return;
-            foreach (DataRow row in ((DataTable)col.DataSource).Rows)
-            {
-                if (row["ID"].Equals(e.Value))
-                {
-                    e.Value = row["Name"];
-                    e.FormattingApplied = true;
-                }
-            }
+            GridRows.showComboText(dataGridViewInk, e);
         }
 
         private void dataGridViewInk_DataError(object sender, DataGridViewDataErrorEventArgs e)

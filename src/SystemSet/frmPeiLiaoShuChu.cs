@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using ZalviBex.dataBean;
 using ZalviBex.InkSet;
+using ZalviBex.Util;
 
 namespace ZalviBex.SystemSet
 {
@@ -106,20 +107,11 @@ namespace ZalviBex.SystemSet
         }
 
         /// <summary>
-        /// Shows the ink names (Mono's combo cells show the value).
+        /// Shows the ink names.
         /// </summary>
         private void dataGridViewRule_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            DataGridViewComboBoxColumn col = this.dataGridViewRule.Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
-            if (col == null || e.Value == null) return;
-            foreach (ListItem item in (List<ListItem>)col.DataSource)
-            {
-                if (item.Value.Equals(e.Value))
-                {
-                    e.Value = item.Text;
-                    e.FormattingApplied = true;
-                }
-            }
+            GridRows.showComboText(dataGridViewRule, e);
         }
 
         private void dataGridViewRule_DataError(object sender, DataGridViewDataErrorEventArgs e)

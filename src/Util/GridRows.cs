@@ -1,10 +1,13 @@
+using System.Collections;
+using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 
 namespace ZalviBex.Util
 {
     /// <summary>
-    /// Row edits shared by the list windows whose grid is bound to a table with a Name column.
+    /// Row edits shared by the list windows whose grid is bound to a table with a Name column, and
+    /// the names their drop-down cells show.
     /// </summary>
     static class GridRows
     {
@@ -43,6 +46,25 @@ namespace ZalviBex.Util
                 }
             }
             return false;
+        }
+
+        /// <summary>
+        /// Shows the name of a drop-down cell's value, looked up in its column's source (Mono's
+        /// combo cells show the value).
+        /// </summary>
+        public static void showComboText(DataGridView grid, DataGridViewCellFormattingEventArgs e)
+        {
+            DataGridViewComboBoxColumn col = grid.Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
+            if (col == null || e.Value == null) return;
+            foreach (object item in (IList)ListBindingHelper.GetList(col.DataSource))
+            {
+                PropertyDescriptorCollection properties = TypeDescriptor.GetProperties(item);
+                if (properties[col.ValueMember].GetValue(item).Equals(e.Value))
+                {
+                    e.Value = properties[col.DisplayMember].GetValue(item);
+                    e.FormattingApplied = true;
+                }
+            }
         }
     }
 }
