@@ -138,10 +138,10 @@ namespace ZalviBex
                     delete_cm6.ExecuteNonQuery();
                     SQLManage.closeDB();
 
-                    // The timer is started only after all six deletes have succeeded. Once
-                    // compaction succeeds, the tick handler ends the program.
-                    this.timerYaSuDataBase.Start();
+                    // The timer is started only after all six deletes have succeeded and
+                    // 初始化完成 is closed. Once compaction succeeds, the tick handler ends the program.
                     MessageBox.Show("初始化完成");
+                    this.timerYaSuDataBase.Start();
 
                 }
                 catch (Exception exp_index)
