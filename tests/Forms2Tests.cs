@@ -172,8 +172,12 @@ namespace ZalviBex.Tests
             Main();
             var set = new frmResultSet();
             set.Show();
+            DataGridView grid = Field<DataGridView>(set, "dataGridView_References");
+            // Shown, the grid keeps the captions the window sets and hides the ID column.
+            Assert.Equal("△L*", grid.Columns["DL"].HeaderText);
+            Assert.False(grid.Columns["ID"].Visible);
             // The first row is ΔL, Δa, Δb all above 0; its first text is the one for a hue below 90.
-            DataGridViewCell cell = Field<DataGridView>(set, "dataGridView_References").Rows[0].Cells["OneSamCN"];
+            DataGridViewCell cell = grid.Rows[0].Cells["OneSamCN"];
             string before = cell.Value + "";
             Action save = () => typeof(frmResultSet).GetMethod("btnOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(set, new object[] { null, EventArgs.Empty });
             try

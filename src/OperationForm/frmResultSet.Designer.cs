@@ -75,6 +75,7 @@ namespace ZalviBex.OperationForm
             this.Controls.Add(this.dataGridView_References);
             this.Controls.Add(this.panel1);
             this.Name = "frmResultSet";
+            this.Load += new System.EventHandler(this.frmResultSet_Load);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "结论设置";
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView_References)).EndInit();

@@ -12,6 +12,10 @@ namespace ZalviBex.OperationForm
         public frmResultSet()
         {
             InitializeComponent();
+        }
+
+        private void frmResultSet_Load(object sender, EventArgs e)
+        {
             PreferenceData preferenceData = new PreferenceData();
             preferenceData.initReferenceDgv(dataGridView_References);
             this.dataGridView_References.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
