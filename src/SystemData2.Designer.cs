@@ -1569,6 +1569,7 @@ namespace ZalviBex
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "SystemData2";
+            this.Load += new System.EventHandler(this.SystemData2_Load);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "系统参数";
             this.panel1.ResumeLayout(false);

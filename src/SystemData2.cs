@@ -33,9 +33,18 @@ namespace ZalviBex
             }
         }
 
+        private void SystemData2_Load(object sender, EventArgs e)
+        {
+            // Mono makes a grid's columns anew when its handle is made, which for the colour-book
+            // tab would be when it is first shown; its handle is made here, before it is loaded.
+            IntPtr caitongHandle = dataGridView_caitong.Handle;
+            loadPantoneGrideView();
+        }
+
         /// <summary>
-        /// Loads the grids and every setting into the controls. Check boxes stored as "1"/"0" read
-        /// as checked only for exactly "1"; any other value, empty included, reads as unchecked.
+        /// Loads the reference grid and every setting into the controls. Check boxes stored as
+        /// "1"/"0" read as checked only for exactly "1"; any other value, empty included, reads as
+        /// unchecked.
         /// </summary>
         public void viewData()
         {
@@ -43,7 +52,6 @@ namespace ZalviBex
             preferenceData.initReferenceDgv(dataGridView_References);
             this.dataGridView_References.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter; 
             this.dataGridView_References.ColumnHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
-             loadPantoneGrideView();
 
 
            tbdianJiXiuZhengMinDTE.Text = dataBean.getData.getSystemSetDataByKeyNum(dataBean.SystemSetDataProperty.SystemData2_dianJiXiuZhengMinDTE);

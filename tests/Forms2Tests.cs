@@ -152,10 +152,15 @@ namespace ZalviBex.Tests
             try
             {
                 SystemData2 settings = null;
-                Assert.Equal(0, ComputeTests.Run(() => settings = new SystemData2()));
-                DataGridViewRow row = Field<DataGridView>(settings, "dataGridView_caitong").Rows.Cast<DataGridViewRow>().Single(r => r.Cells["Code"].Value + "" == "T21");
+                Assert.Equal(0, ComputeTests.Run(() => { settings = new SystemData2(); settings.Show(); }));
+                Field<TabControl>(settings, "tabControl2").SelectedIndex = 2;
+                DataGridView grid = Field<DataGridView>(settings, "dataGridView_caitong");
+                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["Code"].Value + "" == "T21");
                 // A flat 50 % curve is a grey of L* 76.07.
                 Assert.Equal(76.07, double.Parse(row.Cells["L"].Value + ""), 2);
+                Assert.Equal(new[] { "PANTONE", "L", "A", "B", "C", "H", LangugeText.InkStore_toolStripButton3 },
+                    grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.HeaderText));
+                settings.Close();
             }
             finally
             {
