@@ -106,5 +106,32 @@ namespace ZalviBex.Tests
                 SystemSetDataProperty.saveData(new Dictionary<int, string> { { SystemSetDataProperty.Set_ckbIsPrintFormula, printFormula } });
             }
         }
+
+        [Fact]
+        public void FormulaListLiesOnTheScreenWithItsCaptions()
+        {
+            // hasOpened keeps the empty list's no-formula message from showing.
+            PeiFangChooseCompFormula list = new PeiFangChooseCompFormula(null) { hasOpened = true };
+            list.Show();
+            DataGridView grid = (DataGridView)list.Controls["dataGridView_1"];
+            Bitmap shot = new Bitmap(grid.Width, grid.Height);
+            grid.DrawToBitmap(shot, new Rectangle(Point.Empty, grid.Size));
+            Rectangle caption = grid.GetCellDisplayRectangle(grid.Columns["Name1"].Index, -1, false);
+            caption.Inflate(-2, -2);
+            Rectangle bounds = list.Bounds;
+            list.Close();
+
+            Assert.True(Screen.PrimaryScreen.WorkingArea.Contains(bounds), bounds.ToString());
+            // The first column's header cell shows its caption 油墨1-比例.
+            int dark = 0;
+            for (int x = caption.Left; x < caption.Right; x++)
+            {
+                for (int y = caption.Top; y < caption.Bottom; y++)
+                {
+                    if (shot.GetPixel(x, y).GetBrightness() < 0.3) dark++;
+                }
+            }
+            Assert.True(dark > 0, caption.ToString());
+        }
     }
 }
