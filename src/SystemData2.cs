@@ -35,23 +35,24 @@ namespace ZalviBex
 
         private void SystemData2_Load(object sender, EventArgs e)
         {
-            // Mono makes a grid's columns anew when its handle is made, which for the colour-book
-            // tab would be when it is first shown; its handle is made here, before it is loaded.
+            // Mono makes a grid's columns anew when its handle is made, which for the grids on
+            // tabs not yet shown would be when they are first shown; their handles are made here,
+            // before they are loaded.
             IntPtr caitongHandle = dataGridView_caitong.Handle;
+            IntPtr referencesHandle = dataGridView_References.Handle;
             loadPantoneGrideView();
-        }
-
-        /// <summary>
-        /// Loads the reference grid and every setting into the controls. Check boxes stored as
-        /// "1"/"0" read as checked only for exactly "1"; any other value, empty included, reads as
-        /// unchecked.
-        /// </summary>
-        public void viewData()
-        {
             PreferenceData preferenceData = new PreferenceData();
             preferenceData.initReferenceDgv(dataGridView_References);
             this.dataGridView_References.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter; 
             this.dataGridView_References.ColumnHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+        }
+
+        /// <summary>
+        /// Loads every setting into the controls. Check boxes stored as "1"/"0" read as checked only
+        /// for exactly "1"; any other value, empty included, reads as unchecked.
+        /// </summary>
+        public void viewData()
+        {
 
 
            tbdianJiXiuZhengMinDTE.Text = dataBean.getData.getSystemSetDataByKeyNum(dataBean.SystemSetDataProperty.SystemData2_dianJiXiuZhengMinDTE);

@@ -160,6 +160,9 @@ namespace ZalviBex.Tests
                 Assert.Equal(76.07, double.Parse(row.Cells["L"].Value + ""), 2);
                 Assert.Equal(new[] { "PANTONE", "L", "A", "B", "C", "H", LangugeText.InkStore_toolStripButton3 },
                     grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.HeaderText));
+                // The conclusion tab's grid keeps its captions too.
+                Field<TabControl>(settings, "tabControl2").SelectedIndex = 0;
+                Assert.Equal("△L*", Field<DataGridView>(settings, "dataGridView_References").Columns["DL"].HeaderText);
                 settings.Close();
             }
             finally
