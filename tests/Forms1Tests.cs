@@ -103,6 +103,85 @@ namespace ZalviBex.Tests
         }
 
         [Fact]
+        public void BaseInkExportedIsImportedBackWithItsMixture()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "forms1ink");
+            if (Directory.Exists(dir)) Directory.Delete(dir, true);
+            Directory.CreateDirectory(dir);
+            Dictionary<int, double> curve = DataFormat.getEmptyRemissionDictionary();
+            foreach (int nm in curve.Keys.ToList()) curve[nm] = nm < 550 ? 0.2 : 0.7;
+            InkStoreDao dao = new InkStoreDao();
+            dao.loadInkStore(1, 0);
+            DataRow orange = dao.addInk(1, 0, "T-Orange");
+            for (int z = 1; z <= 4; z++) InkStoreDao.setRemission(orange, z, curve);
+            dao.updateData();
+            object id = dao.loadInkStore(1, 0).Select("Name='T-Orange'")[0]["ID"];
+            DataRow mix = dao.addInk(1, 0, "T-Mix");
+            mix["Ink1"] = id;
+            mix["Ink2"] = 1; // Cyan
+            mix["Num1"] = mix["Num2"] = 50;
+            for (int z = 1; z <= 4; z++) InkStoreDao.setRemission(mix, z, curve);
+            dao.updateData();
+            object cyan = dao.loadInkStore(1, 0).Select("ID=1")[0]["Remission1"];
+            InitData.initAllStaticData();
+            frmInkStoreUpload form = new frmInkStoreUpload();
+            form.Show();
+            try
+            {
+                Answer(dir, () => Click(form, "btnSourch_Click"), () => Click(form, "btnExport_Click"));
+                // 油墨库's 删除 of both rows.
+                foreach (DataRow r in dao.loadInkStore(1, 0).Select("Name like 'T-*'")) r.Delete();
+                dao.updateData();
+                Answer(Directory.GetFiles(dir, "*.xls").Single(), () => Click(form, "btnImport_Click"));
+
+                DataTable back = dao.loadInkStore(1, 0);
+                DataRow ink = back.Select("Name='T-Orange' and Ink1=0").Single();
+                Assert.Equal(curve, DataFormat.parseByteArrayToRemission(ink["Remission1"]));
+                Assert.Equal(ink["ID"], back.Select("Name='T-Mix'").Single()["Ink1"]);
+                // Cyan's curve is not taken for T-Orange's.
+                Assert.Equal(cyan, back.Select("ID=1")[0]["Remission1"]);
+            }
+            finally
+            {
+                form.Close();
+                new MySqlCommand("delete from ink_store where InkID=1 and Name like 'T-%'", SQLManage.getConnection()).ExecuteNonQuery();
+                SQLManage.closeDB();
+                Directory.Delete(dir, true);
+            }
+        }
+
+        static void Click(object window, string handler)
+        {
+            window.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(window, new object[] { null, EventArgs.Empty });
+        }
+
+        // Runs the steps, answering a file or folder dialog with path and closing message boxes.
+        static void Answer(string path, params Action[] steps)
+        {
+            System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 200 };
+            closer.Tick += (s, e) =>
+            {
+                foreach (System.Windows.Forms.Form f in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList())
+                {
+                    object owner = f.GetType().GetField("owner", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(f);
+                    if (owner is System.Windows.Forms.FolderBrowserDialog)
+                    {
+                        ((System.Windows.Forms.FolderBrowserDialog)owner).SelectedPath = path;
+                        f.DialogResult = System.Windows.Forms.DialogResult.OK;
+                    }
+                    if (owner is System.Windows.Forms.FileDialog)
+                    {
+                        f.Controls.OfType<System.Windows.Forms.ComboBox>().First(c => c.DropDownStyle == System.Windows.Forms.ComboBoxStyle.DropDown).Text = path;
+                        f.AcceptButton.PerformClick();
+                    }
+                    else if (f.GetType().Name.Contains("MessageBox")) f.Close();
+                }
+            };
+            closer.Start();
+            try { foreach (Action step in steps) step(); } finally { closer.Stop(); }
+        }
+
+        [Fact]
         public void BatchGivesEachInkItsShareOfTheWeight()
         {
             PublicInfo.listTmpOpenShouDongShuRuPeiFangRows = new List<Dictionary<string, object>>

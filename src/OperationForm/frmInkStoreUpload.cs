@@ -948,7 +948,7 @@ namespace ZalviBex.OperationForm
                                     quantity4 = "0";
                                 }
                                 DataTable tbRes2 = new DataTable();
-                                string sql1 = "select * from ink_store where InkID=" + inkID + " and Ink1=@Ink1 and Ink2=@Ink2 and Ink3=@Ink3 and Ink4=@Ink4 and Num1=@Num1 and Num2=@Num2 and Num3=@Num3 and Num4=@Num4";
+                                string sql1 = "select * from ink_store where InkID=" + inkID + " and Ink1=@Ink1 and Ink2=@Ink2 and Ink3=@Ink3 and Ink4=@Ink4 and Num1=@Num1 and Num2=@Num2 and Num3=@Num3 and Num4=@Num4" + (mode1 == "0" ? " and Name=@Name" : "");
                                 MySqlCommand cmdSelect = new MySqlCommand(sql1, SQLManage.getConnection());
                                 cmdSelect.Parameters.AddWithValue("@Ink1", mode1);
                                 cmdSelect.Parameters.AddWithValue("@Ink2", mode2);
@@ -958,6 +958,7 @@ namespace ZalviBex.OperationForm
                                 cmdSelect.Parameters.AddWithValue("@Num2", quantity2);
                                 cmdSelect.Parameters.AddWithValue("@Num3", quantity3);
                                 cmdSelect.Parameters.AddWithValue("@Num4", quantity4);
+                                cmdSelect.Parameters.AddWithValue("@Name", sName);
                                 MySqlDataAdapter cmdata = new MySqlDataAdapter(cmdSelect);
                                 cmdata.Fill(tbRes2);
                                 // Only sremission goes through this conversion; remission is
@@ -1007,7 +1008,7 @@ namespace ZalviBex.OperationForm
                                 // Remission1 and RemissionStr1, sheet 2 writes Remission2, and so
                                 // on. The insert names only Remission1 to Remission4, so any sheet
                                 // after the fourth addresses a column outside that set.
-                                MySqlCommand cmd11 = new MySqlCommand("update ink_store set Remission" + iZML + "=@Remission" + iZML + ",RemissionStr" + iZML + "=@RemissionStr" + iZML + " where InkID=" + inkID + " and Ink1=@Ink1 and Ink2=@Ink2 and Ink3=@Ink3 and Ink4=@Ink4 and Num1=@Num1 and Num2=@Num2 and Num3=@Num3 and Num4=@Num4", SQLManage.getConnection());
+                                MySqlCommand cmd11 = new MySqlCommand("update ink_store set Remission" + iZML + "=@Remission" + iZML + ",RemissionStr" + iZML + "=@RemissionStr" + iZML + " where InkID=" + inkID + " and Ink1=@Ink1 and Ink2=@Ink2 and Ink3=@Ink3 and Ink4=@Ink4 and Num1=@Num1 and Num2=@Num2 and Num3=@Num3 and Num4=@Num4" + (mode1 == "0" ? " and Name=@Name" : ""), SQLManage.getConnection());
                                 cmd11.Parameters.Add(new MySqlParameter("@Remission" + iZML, MySqlDbType.Blob, 0, ParameterDirection.Input, false, 0, 0, "Remission" + iZML, DataRowVersion.Current, remissionByte));
                                 cmd11.Parameters.Add(new MySqlParameter("@RemissionStr" + iZML, MySqlDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "RemissionStr" + iZML, DataRowVersion.Current, remission));
                                 cmd11.Parameters.AddWithValue("@Ink1", mode1);
@@ -1018,10 +1019,13 @@ namespace ZalviBex.OperationForm
                                 cmd11.Parameters.AddWithValue("@Num2", quantity2);
                                 cmd11.Parameters.AddWithValue("@Num3", quantity3);
                                 cmd11.Parameters.AddWithValue("@Num4", quantity4);
+                                cmd11.Parameters.AddWithValue("@Name", sName);
                                 // Rows whose reflectance parses as empty are neither inserted nor
                                 // updated. Otherwise the match from cmdSelect decides between
-                                // update and insert. Zero-ink rows match the base inks kept by the
-                                // delete above, so they are updated rather than duplicated.
+                                // update and insert. Zero-ink rows match the kept base ink of the
+                                // same name, so they are updated rather than duplicated. A base ink
+                                // inserted here is read into the base list again, and the sheet's
+                                // names are looked up again, so later rows naming it get its ID.
                                 if (DataFormat.checkIsEmptyRemissionDic(remissionDictionary) == false)
                                 {
                                     if (tbRes2 != null && tbRes2.Rows.Count > 0)
@@ -1031,6 +1035,12 @@ namespace ZalviBex.OperationForm
                                     else
                                     {
                                         cmd1.ExecuteNonQuery();
+                                        if (mode1 == "0")
+                                        {
+                                            tbResTemp.Clear();
+                                            cmdata1.Fill(tbResTemp);
+                                            tb = replaceTB(tbResTemp, tb);
+                                        }
                                     }
                                 }
                                 Console.WriteLine(sj);
@@ -1091,7 +1101,7 @@ namespace ZalviBex.OperationForm
                         tb.Rows.Add();
                         tb.Rows[tb.Rows.Count - 1][0] = j + 1;
                         tb.Rows[tb.Rows.Count - 1][1] = this.DataGridView_InkOriginal.Rows[j].Cells["colName"].Value + "";
-                        tb.Rows[tb.Rows.Count - 1][2] = this.DataGridView_InkOriginal.Rows[j].Cells["colInkData1"].Value + "";
+                        tb.Rows[tb.Rows.Count - 1][2] = this.list[j]["Ink1"] + "" == "0" ? "0" : this.DataGridView_InkOriginal.Rows[j].Cells["colInkData1"].Value + "";
                         tb.Rows[tb.Rows.Count - 1][3] = this.DataGridView_InkOriginal.Rows[j].Cells["colInkData2"].Value + "";
                         tb.Rows[tb.Rows.Count - 1][4] = this.DataGridView_InkOriginal.Rows[j].Cells["colInkData3"].Value + "";
                         tb.Rows[tb.Rows.Count - 1][5] = this.DataGridView_InkOriginal.Rows[j].Cells["colInkData4"].Value + "";
@@ -1284,7 +1294,8 @@ namespace ZalviBex.OperationForm
                             dictionary.Add("colorBean", colorBean);
                             dictionary.Add("Price", Price);
                             // The list entry is added before its grid row. btnUpload_Click reads
-                            // list and btnExport_Click reads the grid.
+                            // list and btnExport_Click reads the grid
+                            // (and list's Ink1, to write "0" for a base ink).
                             this.list.Add(dictionary);
                             double L = colorBean.GetL();
                             double A = colorBean.GetA();
