@@ -1294,8 +1294,7 @@ namespace ZalviBex.OperationForm
                             dictionary.Add("colorBean", colorBean);
                             dictionary.Add("Price", Price);
                             // The list entry is added before its grid row. btnUpload_Click reads
-                            // list and btnExport_Click reads the grid
-                            // (and list's Ink1, to write "0" for a base ink).
+                            // list, and btnExport_Click reads the grid and list's Ink1.
                             this.list.Add(dictionary);
                             double L = colorBean.GetL();
                             double A = colorBean.GetA();
