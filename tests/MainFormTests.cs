@@ -105,7 +105,8 @@ namespace ZalviBex.Tests
             // Under Mono, Application.Exit in the closing handler raises FormClosing again; a
             // re-entered handler never returns, so the closing thread would not end.
             MainForm form = null;
-            var closing = new System.Threading.Thread(() => { form = Open(); form.Show(); form.Close(); });
+            // Run as the program runs its windows, so Application.Exit ends this thread's loop alone.
+            var closing = new System.Threading.Thread(() => { form = Open(); form.Shown += (s, e) => form.Close(); Application.Run(form); });
             closing.IsBackground = true;
             closing.SetApartmentState(System.Threading.ApartmentState.STA);
             closing.Start();
