@@ -66,7 +66,7 @@ public class ComputeTests
         return shown.Count;
     }
 
-    static void Call(object window, string handler)
+    internal static void Call(object window, string handler)
     {
         window.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(window, new object[] { null, EventArgs.Empty });
     }

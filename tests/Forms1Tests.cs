@@ -128,11 +128,11 @@ namespace ZalviBex.Tests
             form.Show();
             try
             {
-                Answer(dir, () => Click(form, "btnSourch_Click"), () => Click(form, "btnExport_Click"));
+                Answer(dir, () => ComputeTests.Call(form, "btnSourch_Click"), () => ComputeTests.Call(form, "btnExport_Click"));
                 // 油墨库's 删除 of both rows.
                 foreach (DataRow r in dao.loadInkStore(1, 0).Select("Name like 'T-*'")) r.Delete();
                 dao.updateData();
-                Answer(Directory.GetFiles(dir, "*.xls").Single(), () => Click(form, "btnImport_Click"));
+                Answer(Directory.GetFiles(dir, "*.xls").Single(), () => ComputeTests.Call(form, "btnImport_Click"));
 
                 DataTable back = dao.loadInkStore(1, 0);
                 DataRow ink = back.Select("Name='T-Orange' and Ink1=0").Single();
@@ -148,11 +148,6 @@ namespace ZalviBex.Tests
                 SQLManage.closeDB();
                 Directory.Delete(dir, true);
             }
-        }
-
-        static void Click(object window, string handler)
-        {
-            window.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(window, new object[] { null, EventArgs.Empty });
         }
 
         // Runs the steps, answering a file or folder dialog with path and closing message boxes.
