@@ -1291,7 +1291,7 @@ namespace ZalviBex
 			dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
 			dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
 			this.dataGridView_OLD.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
-			this.dataGridView_OLD.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+			this.dataGridView_OLD.ColumnHeadersHeight = 32;
 			this.dataGridView_OLD.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
 			this.Name1OLD,
 			this.Name2OLD,

@@ -1036,7 +1036,7 @@ namespace ZalviBex
             dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.dataGridView_sechabiao.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
-            this.dataGridView_sechabiao.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dataGridView_sechabiao.ColumnHeadersHeight = 32;
             this.dataGridView_sechabiao.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.reference,
             this.sample,
@@ -1547,7 +1547,7 @@ namespace ZalviBex
             dataGridViewCellStyle8.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle8.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.dataGridView_formulaInfo.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle8;
-            this.dataGridView_formulaInfo.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dataGridView_formulaInfo.ColumnHeadersHeight = 32;
             this.dataGridView_formulaInfo.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.YMName,
             this.NameID,
@@ -2841,7 +2841,7 @@ namespace ZalviBex
             dataGridViewCellStyle12.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle12.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.dataGridView_midubiao.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle12;
-            this.dataGridView_midubiao.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dataGridView_midubiao.ColumnHeadersHeight = 32;
             this.dataGridView_midubiao.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.mreference,
             this.msample,

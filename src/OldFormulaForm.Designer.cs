@@ -62,7 +62,7 @@ namespace ZalviBex
             dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.dataGridView_formulaInfo.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
-            this.dataGridView_formulaInfo.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dataGridView_formulaInfo.ColumnHeadersHeight = 32;
             this.dataGridView_formulaInfo.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.YMName,
             this.NameID,

@@ -120,7 +120,7 @@ namespace ZalviBex
             dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.dataGridView_dataBaseList.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
-            this.dataGridView_dataBaseList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dataGridView_dataBaseList.ColumnHeadersHeight = 32;
             this.dataGridView_dataBaseList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.ID,
             this.DGName,

@@ -53,7 +53,7 @@ namespace ZalviBex
             dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.dataGridView_formulaInfo.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
-            this.dataGridView_formulaInfo.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dataGridView_formulaInfo.ColumnHeadersHeight = 32;
             this.dataGridView_formulaInfo.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.YMName,
             this.NameID,

@@ -129,6 +129,8 @@ namespace ZalviBex.Tests
             try
             {
                 Answer(dir, () => ComputeTests.Call(form, "btnSourch_Click"), () => ComputeTests.Call(form, "btnExport_Click"));
+                // The list lies below the buttons.
+                Assert.True(form.Controls.Find("DataGridView_InkOriginal", true)[0].Top >= form.Controls.Find("panel1", true)[0].Bottom);
                 // 油墨库's 删除 of both rows.
                 foreach (DataRow r in dao.loadInkStore(1, 0).Select("Name like 'T-*'")) r.Delete();
                 dao.updateData();

@@ -113,16 +113,30 @@ namespace ZalviBex.Tests
             // hasOpened keeps the empty list's no-formula message from showing.
             PeiFangChooseCompFormula list = new PeiFangChooseCompFormula(null) { hasOpened = true };
             list.Show();
-            DataGridView grid = (DataGridView)list.Controls["dataGridView_1"];
-            Bitmap shot = new Bitmap(grid.Width, grid.Height);
-            grid.DrawToBitmap(shot, new Rectangle(Point.Empty, grid.Size));
-            Rectangle caption = grid.GetCellDisplayRectangle(grid.Columns["Name1"].Index, -1, false);
-            caption.Inflate(-2, -2);
+            // The first column's header cell shows its caption 油墨1-比例.
+            Assert.True(darkPixelsInCaption((DataGridView)list.Controls["dataGridView_1"], "Name1") > 0);
             Rectangle bounds = list.Bounds;
             list.Close();
 
             Assert.True(Screen.PrimaryScreen.WorkingArea.Contains(bounds), bounds.ToString());
-            // The first column's header cell shows its caption 油墨1-比例.
+        }
+
+        [Fact]
+        public void MainWindowGridsShowTheirCaptions()
+        {
+            MainForm main = new MainForm();
+            main.Show();
+            Assert.True(darkPixelsInCaption(main.dataGridView_formulaInfo, "YMName") > 0);
+            Assert.True(darkPixelsInCaption((DataGridView)main.Controls.Find("dataGridView_sechabiao", true)[0], "sample") > 0);
+            main.Hide();
+        }
+
+        private static int darkPixelsInCaption(DataGridView grid, string column)
+        {
+            Bitmap shot = new Bitmap(grid.Width, grid.Height);
+            grid.DrawToBitmap(shot, new Rectangle(Point.Empty, grid.Size));
+            Rectangle caption = grid.GetCellDisplayRectangle(grid.Columns[column].Index, -1, false);
+            caption.Inflate(-2, -2);
             int dark = 0;
             for (int x = caption.Left; x < caption.Right; x++)
             {
@@ -131,7 +145,7 @@ namespace ZalviBex.Tests
                     if (shot.GetPixel(x, y).GetBrightness() < 0.3) dark++;
                 }
             }
-            Assert.True(dark > 0, caption.ToString());
+            return dark;
         }
     }
 }

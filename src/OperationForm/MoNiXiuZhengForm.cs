@@ -2280,7 +2280,7 @@ namespace ZalviBex.OperationForm
             dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.dataGridView_midubiao.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
-            this.dataGridView_midubiao.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dataGridView_midubiao.ColumnHeadersHeight = 32;
             this.dataGridView_midubiao.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.mreference,
             this.msample,
@@ -2366,7 +2366,7 @@ namespace ZalviBex.OperationForm
             dataGridViewCellStyle5.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle5.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.dataGridView_sechabiao.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle5;
-            this.dataGridView_sechabiao.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dataGridView_sechabiao.ColumnHeadersHeight = 32;
             this.dataGridView_sechabiao.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.reference,
             this.sample,
@@ -2505,7 +2505,7 @@ namespace ZalviBex.OperationForm
             dataGridViewCellStyle12.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle12.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.dataGridView_formulaInfo.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle12;
-            this.dataGridView_formulaInfo.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dataGridView_formulaInfo.ColumnHeadersHeight = 32;
             this.dataGridView_formulaInfo.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.YMName,
             this.NameID,

@@ -172,7 +172,7 @@ namespace ZalviBex.OperationForm
             dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.dataGridViewForChoose.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
-            this.dataGridViewForChoose.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dataGridViewForChoose.ColumnHeadersHeight = 32;
             this.dataGridViewForChoose.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.ColorImg});
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
@@ -226,7 +226,7 @@ namespace ZalviBex.OperationForm
             dataGridViewCellStyle6.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle6.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.dataGridViewChooseed.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle6;
-            this.dataGridViewChooseed.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dataGridViewChooseed.ColumnHeadersHeight = 32;
             this.dataGridViewChooseed.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.ColorImgChooseed});
             dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;

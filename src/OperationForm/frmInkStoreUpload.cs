@@ -141,7 +141,7 @@ namespace ZalviBex.OperationForm
             // 
             this.tableLayoutPanel1.ColumnCount = 1;
             this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
-            this.tableLayoutPanel1.Controls.Add(this.DataGridView_InkOriginal, 0, 0);
+            this.tableLayoutPanel1.Controls.Add(this.DataGridView_InkOriginal, 0, 1);
             this.tableLayoutPanel1.Controls.Add(this.panel1, 0, 0);
             this.tableLayoutPanel1.Dock = DockStyle.Fill;
             this.tableLayoutPanel1.Location = new Point(0, 0);
@@ -165,7 +165,7 @@ namespace ZalviBex.OperationForm
             dataGridViewCellStyle2.SelectionForeColor = SystemColors.HighlightText;
             dataGridViewCellStyle2.WrapMode = DataGridViewTriState.True;
             this.DataGridView_InkOriginal.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
-            this.DataGridView_InkOriginal.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.DataGridView_InkOriginal.ColumnHeadersHeight = 32;
             this.DataGridView_InkOriginal.Columns.AddRange(new DataGridViewColumn[] {
             this.colOrder,
             this.colName,

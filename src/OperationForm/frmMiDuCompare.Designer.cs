@@ -46,7 +46,7 @@ namespace ZalviBex.OperationForm
             dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.dataGridView_midubiao.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
-            this.dataGridView_midubiao.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dataGridView_midubiao.ColumnHeadersHeight = 32;
             this.dataGridView_midubiao.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.reference,
             this.sample,
