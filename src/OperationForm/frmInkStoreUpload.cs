@@ -948,7 +948,9 @@ namespace ZalviBex.OperationForm
                                     quantity4 = "0";
                                 }
                                 DataTable tbRes2 = new DataTable();
-                                string sql1 = "select * from ink_store where InkID=" + inkID + " and Ink1=@Ink1 and Ink2=@Ink2 and Ink3=@Ink3 and Ink4=@Ink4 and Num1=@Num1 and Num2=@Num2 and Num3=@Num3 and Num4=@Num4" + (mode1 == "0" ? " and Name=@Name" : "");
+                                // The select and the update find a base ink (no inks) by its name too.
+                                string nameMatch = mode1 == "0" ? " and Name=@Name" : "";
+                                string sql1 = "select * from ink_store where InkID=" + inkID + " and Ink1=@Ink1 and Ink2=@Ink2 and Ink3=@Ink3 and Ink4=@Ink4 and Num1=@Num1 and Num2=@Num2 and Num3=@Num3 and Num4=@Num4" + nameMatch;
                                 MySqlCommand cmdSelect = new MySqlCommand(sql1, SQLManage.getConnection());
                                 cmdSelect.Parameters.AddWithValue("@Ink1", mode1);
                                 cmdSelect.Parameters.AddWithValue("@Ink2", mode2);
@@ -1008,7 +1010,7 @@ namespace ZalviBex.OperationForm
                                 // Remission1 and RemissionStr1, sheet 2 writes Remission2, and so
                                 // on. The insert names only Remission1 to Remission4, so any sheet
                                 // after the fourth addresses a column outside that set.
-                                MySqlCommand cmd11 = new MySqlCommand("update ink_store set Remission" + iZML + "=@Remission" + iZML + ",RemissionStr" + iZML + "=@RemissionStr" + iZML + " where InkID=" + inkID + " and Ink1=@Ink1 and Ink2=@Ink2 and Ink3=@Ink3 and Ink4=@Ink4 and Num1=@Num1 and Num2=@Num2 and Num3=@Num3 and Num4=@Num4" + (mode1 == "0" ? " and Name=@Name" : ""), SQLManage.getConnection());
+                                MySqlCommand cmd11 = new MySqlCommand("update ink_store set Remission" + iZML + "=@Remission" + iZML + ",RemissionStr" + iZML + "=@RemissionStr" + iZML + " where InkID=" + inkID + " and Ink1=@Ink1 and Ink2=@Ink2 and Ink3=@Ink3 and Ink4=@Ink4 and Num1=@Num1 and Num2=@Num2 and Num3=@Num3 and Num4=@Num4" + nameMatch, SQLManage.getConnection());
                                 cmd11.Parameters.Add(new MySqlParameter("@Remission" + iZML, MySqlDbType.Blob, 0, ParameterDirection.Input, false, 0, 0, "Remission" + iZML, DataRowVersion.Current, remissionByte));
                                 cmd11.Parameters.Add(new MySqlParameter("@RemissionStr" + iZML, MySqlDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "RemissionStr" + iZML, DataRowVersion.Current, remission));
                                 cmd11.Parameters.AddWithValue("@Ink1", mode1);
