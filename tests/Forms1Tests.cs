@@ -155,8 +155,8 @@ namespace ZalviBex.Tests
         // Runs the steps, answering a file or folder dialog with path and closing message boxes.
         static void Answer(string path, params Action[] steps)
         {
-            System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 200 };
-            closer.Tick += (s, e) =>
+            System.Windows.Forms.Timer answerer = new System.Windows.Forms.Timer { Interval = 200 };
+            answerer.Tick += (s, e) =>
             {
                 foreach (System.Windows.Forms.Form f in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList())
                 {
@@ -171,11 +171,10 @@ namespace ZalviBex.Tests
                         f.Controls.OfType<System.Windows.Forms.ComboBox>().First(c => c.DropDownStyle == System.Windows.Forms.ComboBoxStyle.DropDown).Text = path;
                         f.AcceptButton.PerformClick();
                     }
-                    else if (f.GetType().Name.Contains("MessageBox")) f.Close();
                 }
             };
-            closer.Start();
-            try { foreach (Action step in steps) step(); } finally { closer.Stop(); }
+            answerer.Start();
+            try { foreach (Action step in steps) ComputeTests.Run(step); } finally { answerer.Stop(); }
         }
 
         [Fact]

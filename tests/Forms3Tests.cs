@@ -75,12 +75,17 @@ namespace ZalviBex.Tests
                 MethodInfo printPage = typeof(MainForm).GetMethod("printDocument_mian_PrintPage", BindingFlags.Instance | BindingFlags.NonPublic);
                 printPage.Invoke(main, new object[] { null, new PrintPageEventArgs(g, Rectangle.Empty, Rectangle.Empty, null) });
             }
+            return darkPixels(page, cell);
+        }
+
+        private static int darkPixels(Bitmap image, Rectangle area)
+        {
             int dark = 0;
-            for (int x = cell.Left; x < cell.Right; x++)
+            for (int x = area.Left; x < area.Right; x++)
             {
-                for (int y = cell.Top; y < cell.Bottom; y++)
+                for (int y = area.Top; y < area.Bottom; y++)
                 {
-                    Color c = page.GetPixel(x, y);
+                    Color c = image.GetPixel(x, y);
                     if (c.R < 80 && c.G < 80 && c.B < 80) dark++;
                 }
             }
@@ -137,15 +142,7 @@ namespace ZalviBex.Tests
             grid.DrawToBitmap(shot, new Rectangle(Point.Empty, grid.Size));
             Rectangle caption = grid.GetCellDisplayRectangle(grid.Columns[column].Index, -1, false);
             caption.Inflate(-2, -2);
-            int dark = 0;
-            for (int x = caption.Left; x < caption.Right; x++)
-            {
-                for (int y = caption.Top; y < caption.Bottom; y++)
-                {
-                    if (shot.GetPixel(x, y).GetBrightness() < 0.3) dark++;
-                }
-            }
-            return dark;
+            return darkPixels(shot, caption);
         }
     }
 }
