@@ -714,9 +714,9 @@ namespace ZalviBex
 				double mkA = ZalviBex.dataBean.InitData.referenceLABCH_Base["A"];
 				double mkB = ZalviBex.dataBean.InitData.referenceLABCH_Base["B"];
 
-				// The thickness shown per point comes from this library, which is looked up by
-				// PublicInfo.currentCompFormulaDataBaseID rather than by the combo box selection.
-				KeyValueBean selectInkLibKeyValueBean = getData.getDataBaseByID(PublicInfo.currentCompFormulaDataBaseID);
+				// The thickness shown per point comes from this library, which is the library
+				// selected in the combo box.
+				KeyValueBean selectInkLibKeyValueBean = (KeyValueBean)cbmInkLib.SelectedItem;
 
 				#region
 				List<Dictionary<string, object>> ListPoints;
@@ -1035,6 +1035,7 @@ namespace ZalviBex
 			SolidBrush sb = new SolidBrush(dataGridView_OLD.RowHeadersDefaultCellStyle.ForeColor);
 			//绘制行头编号
 			e.Graphics.DrawString((e.RowIndex + 1).ToString(CultureInfo.CurrentUICulture), dataGridView_OLD.DefaultCellStyle.Font, sb, e.RowBounds.Location.X + 40, e.RowBounds.Location.Y + 4);
+			sb.Dispose();
 
 			#region  填充颜色
 			// If the cell values cannot be converted, the swatch is drawn with the default Color,
@@ -1059,6 +1060,8 @@ namespace ZalviBex
 			Point p1 = new Point(e.RowBounds.Location.X, e.RowBounds.Location.Y);
 			Image image = bitmap;
 			e.Graphics.DrawImage(image, p1);
+			p.Dispose();
+			bitmap.Dispose();
 			#endregion
 		}
 
