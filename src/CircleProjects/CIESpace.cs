@@ -7,7 +7,7 @@ namespace CircleProjects
 {
     class CIESpace
     {
-        private static float CIE_scale_pixel = 1;
+        private static float CIE_scale_pixel = 1.5f;
         //CIE空间半径  160像素
         private static float CIE_Cr = 160;
 
