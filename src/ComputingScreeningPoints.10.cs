@@ -201,13 +201,13 @@ namespace ZalviBex
                     // The ink list for the target plus A may not exceed peiFangMoZHongLiangTMP.
                     if (iinkData_A_.Count > PublicInfo.peiFangMoZHongLiangTMP)
                         continue;
-                    if (newInkDataStan2.Count - (i + 1) < 1)//配方不满足
+                    if (newInkDataStan2.Count - (a + 1) < 1)//配方不满足
                         continue;
                     // 获取A的最优搭档
-                    Dictionary<string, object>[] newInkDataStan3_listArra = new Dictionary<string, object>[newInkDataStan2.Count - (i + 1)];
+                    Dictionary<string, object>[] newInkDataStan3_listArra = new Dictionary<string, object>[newInkDataStan2.Count - (a + 1)];
                     if (newInkDataStan3_listArra.Length <= 0)
                         continue;
-                    newInkDataStan2.CopyTo(i + 1, newInkDataStan3_listArra, 0, newInkDataStan3_listArra.Length);
+                    newInkDataStan2.CopyTo(a + 1, newInkDataStan3_listArra, 0, newInkDataStan3_listArra.Length);
                     List<Dictionary<string, object>> newInkDataStan3_list = new List<Dictionary<string, object>>(newInkDataStan3_listArra);
 
                     // Partners whose inks, with the target and A, exceed the limit are dropped.
@@ -250,7 +250,6 @@ namespace ZalviBex
                         {
                             THECur_inkDataARandInkData_B_TEM.Add("IndexB", a);
                         }
-                        THECur_inkDataARandInkData_BIndex = a;
                     }
                     else
                     {
