@@ -284,12 +284,12 @@ namespace ZalviBex
                                 debugStr1 += "\r\n" + eleResMsg1.Replace("Z:", "C1:").Replace("E:" + str1, "E:" + ccH.Round(Convert.ToDouble(ThisComputingPointC["JDC"] + ""), 2));
                                 if (dMin1 < dInvalidnm)
                                 {
-                                    debugStr1 += "\r\nA1E(因数):" + AE + ",　T:" + ccH.Round(Convert.ToDouble(subT), 2) + ",　E:" + ccH.Round(dis2, 2) + ",　B1比例:" + ccH.Round(dMin1, 6);
+                                    debugStr1 += "\r\nA1E(因数):" + AE + ",　T:" + ccH.Round(subT, 2) + ",　E:" + ccH.Round(dis2, 2) + ",　B1比例:" + ccH.Round(dMin1, 6);
                                     debugStr1 += ",　因数:" + ccH.Round(Convert.ToDouble(percentTZMin), 5);
                                 }
                                 else
                                 {
-                                    debugStr1 += "\r\nB1E(因数):" + AE + ",　T:" + ccH.Round(Convert.ToDouble(subT), 2) + ",　E:" + ccH.Round(dis2, 2) + ",　A1比例:" + ccH.Round(dInvalidnm, 6);
+                                    debugStr1 += "\r\nB1E(因数):" + AE + ",　T:" + ccH.Round(subT, 2) + ",　E:" + ccH.Round(dis2, 2) + ",　A1比例:" + ccH.Round(dInvalidnm, 6);
                                     debugStr1 += ",　因数:" + ccH.Round(Convert.ToDouble(percentTZMin), 5);
                                 }
                                 debugStr1 += "\r\n";

@@ -675,11 +675,11 @@ namespace ZalviBex
                             {
                                 if (fromType.Equals("4"))
                                 {
-                                    msgLineOne = msgLineOne + "\r\nAE(因数):" + temp_AE + ",　T:" + compFormula.Round(Convert.ToDouble(temp_subT), 2) + ",　E:" + compFormula.Round(Convert.ToDouble(temp_eAtoB), 2) + ",　P比例:" + compFormula.Round((1 - Convert.ToDouble(temp_percentA)), 6) + "";
+                                    msgLineOne = msgLineOne + "\r\nAE(因数):" + temp_AE + ",　T:" + compFormula.Round(temp_subT, 2) + ",　E:" + compFormula.Round(Convert.ToDouble(temp_eAtoB), 2) + ",　P比例:" + compFormula.Round((1 - Convert.ToDouble(temp_percentA)), 6) + "";
                                 }
                                 else
                                 {
-                                    msgLineOne = msgLineOne + "\r\nAE(因数):" + temp_AE + ",　T:" + compFormula.Round(Convert.ToDouble(temp_subT), 2) + ",　E:" + compFormula.Round(Convert.ToDouble(temp_eAtoB), 2) + ",　B比例:" + compFormula.Round((1 - Convert.ToDouble(temp_percentA)), 6) + "";
+                                    msgLineOne = msgLineOne + "\r\nAE(因数):" + temp_AE + ",　T:" + compFormula.Round(temp_subT, 2) + ",　E:" + compFormula.Round(Convert.ToDouble(temp_eAtoB), 2) + ",　B比例:" + compFormula.Round((1 - Convert.ToDouble(temp_percentA)), 6) + "";
                                 }
                                 msgLineOne = msgLineOne + ",　因数(" + compFormula.Round(Convert.ToDouble(temp_percentC), 5) + ")";
                             }
