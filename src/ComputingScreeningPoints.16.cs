@@ -567,7 +567,7 @@ namespace ZalviBex
             }
             else
             {
-                OoResult.Add("ListNameIDNum", tempInkDataR_ListIDNum);
+                OoResult["ListNameIDNum"] = tempInkDataR_ListIDNum;
 
             }
 
