@@ -268,6 +268,7 @@ namespace ZalviBex
 						if (float.Parse(list_youmoku_alreadyCanOut[i]["PiPeiLv"].ToString()) > PiPeiLv)
 						{
 							max_PiPeiLv_Point_index = i;
+							JDC = float.Parse(list_youmoku_alreadyCanOut[i]["JDC"].ToString());
 							PiPeiLv = float.Parse(list_youmoku_alreadyCanOut[i]["PiPeiLv"].ToString());
 							listQuJian = (List<Dictionary<string, double>>)list_youmoku_alreadyCanOut[i]["ListNameIDNum"];
 						}
@@ -292,6 +293,7 @@ namespace ZalviBex
 						if (float.Parse(list_youmoku_CompuCanOut[i]["PiPeiLv"].ToString()) > PiPeiLv)
 						{
 							max_PiPeiLv_Point_index1 = i;
+							JDC = float.Parse(list_youmoku_CompuCanOut[i]["JDC"].ToString());
 							PiPeiLv = float.Parse(list_youmoku_CompuCanOut[i]["PiPeiLv"].ToString());
 							listQuJian = (List<Dictionary<string, double>>)list_youmoku_CompuCanOut[i]["ListNameIDNum"];
 						}
