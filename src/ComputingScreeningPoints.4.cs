@@ -60,10 +60,10 @@ namespace ZalviBex {
             // The base and black inks are taken out of the candidate IDs because every pair below
             // already combines with both of them.
             if (("," + inkIDListTMPStr + ",").Contains("," + inkOriginal_InkType_DefaultDilute["ID"] + ",")) {//名单里有基墨
-                inkIDListTMPStr = inkIDListTMPStr.Replace(inkOriginal_InkType_DefaultDilute["ID"] + "", "").Replace(",,", ",");
+                inkIDListTMPStr = ("," + inkIDListTMPStr + ",").Replace("," + inkOriginal_InkType_DefaultDilute["ID"] + ",", ",").Trim(',');
             }
             if (("," + inkIDListTMPStr + ",").Contains("," + inkOriginal_InkType_ForBlack["ID"] + ",")) {//名单里有黑墨
-                inkIDListTMPStr = inkIDListTMPStr.Replace(inkOriginal_InkType_ForBlack["ID"] + "", "").Replace(",,", ",");
+                inkIDListTMPStr = ("," + inkIDListTMPStr + ",").Replace("," + inkOriginal_InkType_ForBlack["ID"] + ",", ",").Trim(',');
             }
             string[] inkIDListTMP = null;//墨ID数组
             // With no comma the list holds one ID or is empty. An empty string gives a one-element
