@@ -21,7 +21,7 @@ namespace ZalviBex
             List<Dictionary<string, object>> arrays = new List<Dictionary<string, object>>();
             List<Dictionary<string, object>> arrayslow = new List<Dictionary<string, object>>();
             double[] standardLab = { standardNBC["L"], standardNBC["A"], standardNBC["B"] };
-            double dstdh = standardNBC["L"];
+            double dstdh = standardNBC["H"];
             double dstdc= standardNBC["C"];
             // sinkitem1 must not be null, because Equals is called on it; an empty ID skips the
             // extra ink.
@@ -74,7 +74,7 @@ namespace ZalviBex
             inklogstringtitle = "两个墨组合墨的H运算---------------------------------------";
             Console.WriteLine(inklogstringtitle);
             inklogstring += "\r\n\r\n" + inklogstringtitle;
-            List<Dictionary<string, object>> twoBeteenInkDataArr0 = this.getTwoBeteenInkDataByArr(inkArr2, "H", dstdc, 1);
+            List<Dictionary<string, object>> twoBeteenInkDataArr0 = this.getTwoBeteenInkDataByArr(inkArr2, "H", dstdh, 1);
             // With no straddling pair, only the direct matches are returned.
             if (twoBeteenInkDataArr0 == null || twoBeteenInkDataArr0.Count <= 0)
             {
@@ -83,13 +83,13 @@ namespace ZalviBex
 
            
 
-            Dictionary<string, object> item0h = this.getThePointByBeteenArr(twoBeteenInkDataArr0, "H", dstdc);
+            Dictionary<string, object> item0h = this.getThePointByBeteenArr(twoBeteenInkDataArr0, "H", dstdh);
             if(item0h == null)
             {
                 return arrayslow;
             }
             // The mix's H is set to the search value before JDC is recomputed against the target.
-            item0h = InitData.AddOrSetPointKeyValue(item0h, "H", dstdc);
+            item0h = InitData.AddOrSetPointKeyValue(item0h, "H", dstdh);
             item0h = InitData.InitPointDteByStandard(standardNBC, item0h);
             if ((double)item0h["JDC"] <= requestDTE)
             {
