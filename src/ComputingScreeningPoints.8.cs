@@ -338,7 +338,8 @@ namespace ZalviBex
             if (inkDataA == null)
             {
                 // Take the 10 lowest-JDC candidates as A points and drop them from the B pool, so
-                // no recipe is in both. This path needs at least 10 candidates in pointsArr2TMP.
+                // no recipe is in both. With fewer than 10 candidates, all of them are taken.
+                total_conduit_count = Math.Min(total_conduit_count, pointsArr2TMP.Count);
                 for (int i = 0; i < total_conduit_count; i++)
                 {
                     pointsArrTMP.Add(PublicInfo.getCopyDictionary_String_Object(pointsArr2TMP[i]));
