@@ -159,17 +159,18 @@ namespace ZalviBex
                 else
                 {
                     pointToLinePoint = getPointToLineDistancePoint(standardNBC, inkDataA, soucePoint);
-                    String pointAIsJDCStr = pointToLinePoint["JDC"] + "";
+                    String pointAIsJDCStr = pointToLinePoint == null ? "0" : pointToLinePoint["JDC"] + "";
                     double pointAIsJDC = Convert.ToDouble(pointAIsJDCStr);
 
                     string sourcePonitFormulaStr_S = soucePoint["sourceMsgF_S"] + "";
 
                     //偏差过大的修正点的 EA点（修正点为灰）选择被过滤掉
-                    if (pointAIsJDC > 2 && !fromType.Contains("3#"))
+                    if (pointToLinePoint == null || (pointAIsJDC > 2 && !fromType.Contains("3#")))
                     {
                         soucePoint.Clear();
                         soucePoint = null;
-                        pointToLinePoint.Clear();
+                        if (pointToLinePoint != null)
+                            pointToLinePoint.Clear();
                         pointToLinePoint = null;
                     }
                     else
