@@ -120,7 +120,7 @@ namespace ZalviBex
                         //4 再次反推
                         init.chooosePointFrom8QuJianByPoint(JDCPoint, true);
                         //5 求色差
-                        Dictionary<string, object> newjdc = youhua.chooseToCompMinJDC_MaxPiPeiLv(JDCPoint, (int.Parse(getData.getSystemSetDataByKeyNum(SystemSetDataProperty.SystemData2_tBChaoGuoMoZhongLinagYunSuanCiShu)) + 1 == yunsuanCiShu));
+                        Dictionary<string, object> newjdc = youhua.chooseToCompMinJDC_MaxPiPeiLv(JDCPoint, (int.Parse(getData.getSystemSetDataByKeyNum(SystemSetDataProperty.SystemData2_tBChaoGuoMoZhongLinagYunSuanCiShu)) == yunsuanCiShu + 1));
                         // A failed evaluation ends refinement but keeps the last accepted point.
                         if (newjdc == null)
                         {
@@ -267,7 +267,7 @@ namespace ZalviBex
                         //4 再次反推
                         init.chooosePointFrom8QuJianByPoint(JDCPoint, true);
                         //5 求色差
-                        Dictionary<string, object> newjdc = youhua.chooseToCompMinJDC_MaxPiPeiLv(JDCPoint, (int.Parse(getData.getSystemSetDataByKeyNum(SystemSetDataProperty.SystemData2_tBChaoGuoMoZhongLinagYunSuanCiShu)) + 1 == yunsuanCiShu));
+                        Dictionary<string, object> newjdc = youhua.chooseToCompMinJDC_MaxPiPeiLv(JDCPoint, (int.Parse(getData.getSystemSetDataByKeyNum(SystemSetDataProperty.SystemData2_tBChaoGuoMoZhongLinagYunSuanCiShu)) == yunsuanCiShu + 1));
                         if (newjdc == null)
                         {
                             break;
@@ -394,7 +394,7 @@ namespace ZalviBex
                         //4 再次反推
                         init.chooosePointFrom8QuJianByPoint(JDCPoint, true);
                         //5 求色差
-                        Dictionary<string, object> newjdc = youhua.chooseToCompMinJDC_MaxPiPeiLv(JDCPoint, (int.Parse(getData.getSystemSetDataByKeyNum(SystemSetDataProperty.SystemData2_tBChaoGuoMoZhongLinagYunSuanCiShu)) + 1 == yunsuanCiShu));
+                        Dictionary<string, object> newjdc = youhua.chooseToCompMinJDC_MaxPiPeiLv(JDCPoint, (int.Parse(getData.getSystemSetDataByKeyNum(SystemSetDataProperty.SystemData2_tBChaoGuoMoZhongLinagYunSuanCiShu)) == yunsuanCiShu + 1));
                         if (newjdc == null)
                         {
                             break;
@@ -521,7 +521,7 @@ namespace ZalviBex
                         //4 再次反推
                         init.chooosePointFrom8QuJianByPoint(JDCPoint, true);
                         //5 求色差
-                        Dictionary<string, object> newjdc = youhua.chooseToCompMinJDC_MaxPiPeiLv(JDCPoint, (int.Parse(getData.getSystemSetDataByKeyNum(SystemSetDataProperty.SystemData2_tBChaoGuoMoZhongLinagYunSuanCiShu)) + 1 == yunsuanCiShu));
+                        Dictionary<string, object> newjdc = youhua.chooseToCompMinJDC_MaxPiPeiLv(JDCPoint, (int.Parse(getData.getSystemSetDataByKeyNum(SystemSetDataProperty.SystemData2_tBChaoGuoMoZhongLinagYunSuanCiShu)) == yunsuanCiShu + 1));
                         if (newjdc == null)
                         {
                             break;
