@@ -49,7 +49,11 @@ namespace ZalviBex.DataSetForm
                 set_command(adapter, dataTable);
                 adapter.Fill(dataTable);
                 SQLManage.closeDB();
-                dataGridView.DataSource = dataTable;
+                BindingSource source = new BindingSource();
+                // Same source as the grid, so navigator adds and deletes reach updateData
+                // and act on the row selected in the grid.
+                source.DataSource = dataTable;
+                dataGridView.DataSource = source;
                 // Each named column must come from the select, or the lookup returns null and the
                 // load is reported as failed after the grid is already bound.
                 dataGridView.Columns["ID"].Visible = false;
@@ -62,9 +66,6 @@ namespace ZalviBex.DataSetForm
                 dataGridView.Columns["Name"].Width = 200;
                 // New rows are added through the navigator, not a blank grid row.
                 dataGridView.AllowUserToAddRows = false;
-                BindingSource source = new BindingSource();
-                // Same table as the grid, so navigator adds and deletes reach updateData.
-                source.DataSource = dataGridView.DataSource;
                 bindingNavigator.BindingSource = source;
                 SQLManage.closeDB();
             }
