@@ -26,8 +26,8 @@ namespace ZalviBex
         {
             InitializeComponent();
 
-            //显示之前输入的密码.
-            this.textBox_pwd.Text = lastInput;
+            //密码输入框初始为空.
+            this.textBox_pwd.Text = "";
             this.SetFormLanguge();
         }
 
