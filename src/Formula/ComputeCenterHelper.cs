@@ -380,11 +380,12 @@ namespace ZalviBex.Formula
                 d = d * 10;
             }
             // temp10 is the last kept digit after Math.Round, which rounds halves to even, and
-            // temp11 is the digit after it, also rounded. When that next digit is 5 or more, 0.5
+            // temp11 is the digit after it, truncated once v * d * 10 is rounded to 6 places, so
+            // 0.145 (held as 0.14499...) still has 5 there. When that next digit is 5 or more, 0.5
             // is added first, so halves go up. For Round(0.125, 2), 12.5 rounds to 12, the next
             // digit is 5, and Math.Round(13.0) gives 0.13.
             double temp10 = (Math.Round(v * d, 0)) % 10;
-            double temp11 = (Math.Round(v * d * 10, 0)) % 10;
+            double temp11 = (Math.Floor(Math.Round(v * d * 10, 6))) % 10;
             double doubletemp10 = 0.0;
             // When the rounded last digit is 9, the plain Math.Round result is kept.
             if (temp10 < 9 && temp11 > 4)
