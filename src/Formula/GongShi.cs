@@ -947,7 +947,7 @@ namespace ZalviBex.Formula
             // Spaces are dropped first, so "0A 1B" yields {0x0A, 0x1B}.
             hexString = hexString.Replace(" ", "");
             if ((hexString.Length % 2) != 0)
-                hexString += "\u00A0";
+                hexString += "0";
             byte[] returnBytes = new byte[hexString.Length / 2];
             for (int i = 0; i < returnBytes.Length; i++)
                 returnBytes[i] = Convert.ToByte(hexString.Substring(i * 2, 2), 16);
