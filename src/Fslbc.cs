@@ -192,7 +192,9 @@ namespace ZalviBex
             if (p_XLong == 0)
             {
                 p_XLong = XLong;
-                p_XLong = YLong;
+                p_YLong = YLong;
+                temp_XLong = XLong - this.pAddXNum;
+                temp_YLong = YLong - this.pAddYNum;
 
             }else { 
                 p_XLong = p_XLong + this.pAddXNum;
