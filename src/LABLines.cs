@@ -241,8 +241,11 @@ namespace ZalviBex
                 
 
                 }
-                showYScaleNum = maxYk;
-                showYScale = showYScaleNum / 5;
+                if (maxYk > 0)
+                {
+                    showYScaleNum = maxYk;
+                    showYScale = showYScaleNum / 5;
+                }
 
                 showYScale = float.Parse(showYScale.ToString("f2"));
 

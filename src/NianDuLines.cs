@@ -168,8 +168,10 @@ namespace ZalviBex {
                     // 1.28, ... 0.00.
                     maxval = Math.Max(item.Value*10, maxval);
                 }
-                showYScaleNum = maxval;
-                showYScale = showYScaleNum / 5;
+                if (maxval > 0) {
+                    showYScaleNum = maxval;
+                    showYScale = showYScaleNum / 5;
+                }
                 // Rounding the step to two decimals makes the division count only about 5. For
                 // example, 11.11 / 2.22 is 5.0045.
                 showYScale = float.Parse(showYScale.ToString("f2"));
