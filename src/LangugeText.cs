@@ -1654,7 +1654,7 @@ namespace ZalviBex
             mainForm_str34    = "Saving succeed！";
             mainForm_str35    = "Error in saving data！";
             mainForm_str36    = "OK";
-            mainForm_str37    = "NG";
+            mainForm_str37    = "OK";
             mainForm_str38    = "NG";
             mainForm_str39    = "NG";
             mainForm_str40    = "Print error！";
