@@ -367,7 +367,7 @@ namespace ZalviBex
 
                     foreach (KeyValuePair<string, double> tmpPG in tmplistIDS[j])
                     {
-                        if (tmpPG.Key.Equals(newAddNameId))
+                        if (tmpPG.Key.Equals("Num") && tmplistIDS[j]["NameID"].ToString().Equals(newAddNameId))
                         {
                             findXOne = tmpPG.Value;
                             findYOne = double.Parse(listPLessSampleC[i][typeXY].ToString());
@@ -383,7 +383,7 @@ namespace ZalviBex
                     {
                         foreach (KeyValuePair<string, double> tmpPG in tmplistIDL[j])
                         {
-                            if (tmpPG.Key.Equals(newAddNameId))
+                            if (tmpPG.Key.Equals("Num") && tmplistIDL[j]["NameID"].ToString().Equals(newAddNameId))
                             {
                                 if (tmpPG.Value > findXOne)
                                 {
@@ -429,7 +429,7 @@ namespace ZalviBex
                 {
                     foreach (KeyValuePair<string, double> tmpPG in listIDNumResult[i])
                     {
-                        if (tmpPG.Key.Equals(newAddNameId))
+                        if (tmpPG.Key.Equals("Num") && listIDNumResult[i]["NameID"].ToString().Equals(newAddNameId))
                         {
                             listIDNumResult[i][tmpPG.Key] = targNum;
                             isUpdateCur = true;
