@@ -427,7 +427,7 @@ namespace ZalviBex
             // The list holds at most PingJunCiShu readings. With a count of 3, readings 1, 2 and 3
             // are averaged, and the 4th starts a new set. A count of 1 or less clears every time,
             // so no averaging takes place. int.Parse throws if the setting is not numeric.
-            if (ListReadDataForAvg.Count == current_PingJunCiShu || current_PingJunCiShu <= 1)
+            if (ListReadDataForAvg.Count >= current_PingJunCiShu || current_PingJunCiShu <= 1)
             {
                 clearListForAVG();
             }

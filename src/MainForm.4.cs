@@ -331,7 +331,7 @@ namespace ZalviBex
 
             int avg_num = int.Parse(ZalviBex.dataBean.getData.getSystemSetDataByKeyNum(SystemSetDataProperty.SystemInfo_PingJunCiShu));
             //平均次数已够，清除表中数据重新计算
-            if (ListReadDataForAvg.Count == avg_num || avg_num <= 1)
+            if (ListReadDataForAvg.Count >= avg_num || avg_num <= 1)
             {
                 clearListForAVG();
             }
