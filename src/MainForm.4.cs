@@ -119,8 +119,8 @@ namespace ZalviBex
             }
             else {
                 // The square root is never negative, so the sign of ΔH is copied from the
-                // hue-angle difference in row 4.
-                if (H_diff < 0)
+                // hue-angle difference in row 4, taken the short way round: 350 to 10 is +20.
+                if ((H_diff < 0 && H_diff > -180) || H_diff > 180)
                 {
                     jdc_dan_yi = jdc_dan_yi * (-1);
                 }
