@@ -271,13 +271,14 @@ namespace ZalviBex {
 				}
 				//1. 创建一个空的条款
 				if(peiFangSaveID<=0){
-					// The placeholder row gets customerID 0. Its ID is then taken as the largest
-					// ID in the table.
+					// The placeholder row gets customerID 0. Its ID is then taken from the insert
+					// command itself.
 					string sq="insert into searchData(customerID) values(0)";
 					MySqlCommand sqc=new MySqlCommand(sq,SQLManage.getConnection());
-					sqc.ExecuteNonQuery();SQLManage.closeDB();
-					string sq2="select max(ID) as MaxID from searchData";
+					sqc.ExecuteNonQuery();long insertedID=sqc.LastInsertedId;SQLManage.closeDB();
+					string sq2="select ID as MaxID from searchData where ID=@ID";
 					MySqlCommand sqc2=new MySqlCommand(sq2,SQLManage.getConnection());
+					sqc2.Parameters.AddWithValue("@ID",insertedID);
 					MySqlDataReader reader=sqc2.ExecuteReader();
 					while(reader.Read()){
 						this.peiFangSaveID=Int32.Parse(reader["MaxID"].ToString());

@@ -311,18 +311,18 @@ namespace ZalviBex
 
             if (isNewAdd)
             {
-                // This takes the highest ID in the whole table, not only this instrument's rows.
-                // It relies on the row just inserted carrying that highest ID.
-                string sqlid = "select ID from dataBaseList order by ID desc limit 1;";
+                // This takes the ID that the insert above reported for the row it added.
+                string sqlid = "select ID from dataBaseList where ID=@ID;";
                 MySqlDataAdapter dataSetAdapter = new MySqlDataAdapter(sqlid, SQLManage.getConnection());
+                dataSetAdapter.SelectCommand.Parameters.AddWithValue("@ID", cmd.LastInsertedId);
                 DataTable dataTable = new DataTable();
                 dataSetAdapter.Fill(dataTable);
                 if (dataTable != null && dataTable.Rows.Count > 0)
                 {
                     string value = dataTable.Rows[0][0] + "";
-                    // The 'StoreCode=' token in sql2 is swapped for the local ID of the newest
-                    // row. This links the second database's row to the local one: if the newest
-                    // local ID is 57, StoreCode becomes '57'. An empty table gives '0'.
+                    // The 'StoreCode=' token in sql2 is swapped for the local ID of the row just
+                    // added. This links the second database's row to the local one: if that local
+                    // ID is 57, StoreCode becomes '57'. No row found gives '0'.
                     sql2 = sql2.Replace("StoreCode=", value);
                 }
                 else {
