@@ -79,7 +79,7 @@ namespace ZalviBex
                 MySqlCommand commDatabase = new MySqlCommand(sqlDataBase, SQLManage.getConnection());
                 commDatabase.Parameters.AddWithValue("@ID", currentBaseDataID);
                 MySqlDataReader drD = commDatabase.ExecuteReader();
-                bool isHasRemission = true;
+                bool isHasRemission = false;
                 while (drD.Read())
                 {
                     isHasRemission = true;
@@ -109,11 +109,11 @@ namespace ZalviBex
 
                     try
                     {
-                        // This reads the amount still in the box from before the record was
-                        // opened, because the saved amount is only written to the box further
-                        // down. A non-numeric box leaves PublicInfo.yupeiliang as it was.
+                        // This reads the saved amount from the record, the same value written to
+                        // the box further down. A missing or non-numeric amount leaves
+                        // PublicInfo.yupeiliang as it was.
                         double shouldPeiLiang
-                               = double.Parse(textBox_peifangliang.Text.Trim());
+                               = double.Parse(readDataDictionary[SearchDataProperty.sd_textBox_peifangliang].ToString().Trim());
                         PublicInfo.yupeiliang = shouldPeiLiang;
                     }
                     catch (Exception ec)
@@ -225,8 +225,8 @@ namespace ZalviBex
                             = readDataDictionary[SearchDataProperty.sd_sample_pageInfo].ToString();
 
 
-                        // The saved amount replaces the box text only here, after the recipe
-                        // amounts above were computed from the old text.
+                        // The saved amount replaces the box text here. The recipe amounts above
+                        // were computed from the same saved value.
                         textBox_peifangliang.Text
                             = readDataDictionary[SearchDataProperty.sd_textBox_peifangliang].ToString();
                         comboBoxIlluminant.Text
