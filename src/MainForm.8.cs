@@ -94,8 +94,8 @@ namespace ZalviBex
                         {
                             // Amounts are sent in thousandths and truncated, not rounded: 1.2345
                             // becomes 1234 and is sent as "001234". A value of 1000 or more gives
-                            // 1000000 or more, matches no branch and adds no field, yet the unit
-                            // still counts as found.
+                            // 1000000 or more, which does not fit the six-digit field, so the
+                            // send is refused.
                             double SL = kvp.Value * 1000;
                             int SLInt = (int)SL;
 
@@ -129,6 +129,11 @@ namespace ZalviBex
                                 String strSLInt = "" + SLInt;
                                 li.Add(strSLInt);
                             }
+                            else
+                            {
+                                MessageBox.Show(LangugeText.mainForm_pengFanSendError);
+                                return false;
+                            }
                             readNameIDNUM++;
                             finded = true;
                             break;
@@ -145,15 +150,15 @@ namespace ZalviBex
                 }
             }
             // Over-long remarks are rejected rather than cut. Shorter ones are right-padded with
-            // spaces to exactly 20 characters.
-            if (cusRemark.Length>20)
+            // spaces to exactly 20 bytes.
+            if (System.Text.Encoding.Default.GetByteCount(cusRemark)>20)
             {
                 MessageBox.Show(LangugeText.mianForm_tipSend22);
                 return false;
             }
-            if (cusRemark.Length < 20)
+            if (System.Text.Encoding.Default.GetByteCount(cusRemark) < 20)
             {
-                int cusLen = cusRemark.Length;
+                int cusLen = System.Text.Encoding.Default.GetByteCount(cusRemark);
                 for (int i = 0; i < 20-cusLen; i++)
                 {
                     cusRemark = cusRemark + " ";
@@ -170,12 +175,11 @@ namespace ZalviBex
             li.Add(cusRemark);
             //计算总字数
             int totalLen = 0;
-            // The length is counted in characters, while the bytes written come from
-            // Encoding.Default. A remark with characters outside single-byte ANSI can therefore
-            // give more than 120 bytes.
+            // The length is counted in bytes of Encoding.Default, the same encoding used for
+            // the bytes written.
             for (int i = 0; i < li.Count; i++)
             {
-                totalLen += li[i].Length;
+                totalLen += System.Text.Encoding.Default.GetByteCount(li[i]);
             }
             if (totalLen<120)
             {
