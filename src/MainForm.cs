@@ -124,10 +124,10 @@ namespace ZalviBex
 
             PublicInfo.mainForm = this;
 
-            // The database path comes from the process's current working directory, not the
-            // executable's folder. It is handed to ConnectDB before any of the settings reads
+            // The database path comes from the executable's folder, whatever the working
+            // directory. It is handed to ConnectDB before any of the settings reads
             // below.
-            DataSourcePath = Environment.CurrentDirectory + "/zalvibex.mdb";
+            DataSourcePath = Application.StartupPath + "/zalvibex.mdb";
             ConnectDB.DataSourcePath = DataSourcePath;//设置数据文档 的路径地址。
 
             // Empty is tested first so int.Parse never sees an empty string. When the in-use
