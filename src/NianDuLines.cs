@@ -53,19 +53,20 @@ namespace ZalviBex {
                     }
                     // At the last index built so far, a pair where both values are zero is dropped
                     // rather than plotted at the origin.
-                    if (i == A.Count - 1 && A[i] == 0 && B[i] == 0) {
-                        A.RemoveAt(i);
-                        B.RemoveAt(i);
+                    int j = A.Count - 1;
+                    if (A[j] == 0 && B[j] == 0) {
+                        A.RemoveAt(j);
+                        B.RemoveAt(j);
                     } else {
                         // Only positive values raise the axis maxima. Both start at 0, so empty or
                         // all-negative input leaves them 0.
-                        if (A[i] > 0) {
-                            Xleft = Math.Max(Xleft, A[i]);
+                        if (A[j] > 0) {
+                            Xleft = Math.Max(Xleft, A[j]);
                         } else {
-                            Ymin = Math.Min(Ymin, A[i]);
+                            Ymin = Math.Min(Ymin, A[j]);
                         }
-                        if (B[i] > 0) {
-                            Yleft = Math.Max(Yleft, B[i]);
+                        if (B[j] > 0) {
+                            Yleft = Math.Max(Yleft, B[j]);
                         }
                     }
                 }
