@@ -60,7 +60,9 @@ namespace ZalviBex
                 SQLManage.closeDB();
 
                 //dataGridview绑定数据集dt_niandu  
-                dataGridView.DataSource = dt_niandu;
+                BindingSource bindingS = new BindingSource();
+                bindingS.DataSource = dt_niandu;
+                dataGridView.DataSource = bindingS;
 
                 //设置dataGridView表头  
                 dataGridView.Columns["ID"].Visible = false;
@@ -77,10 +79,8 @@ namespace ZalviBex
 
                 dataGridView.AllowUserToAddRows = false;//不显示用户添加行   
                 //很重要的方法  
-                BindingSource bindingS = new BindingSource();
                 // The navigator wraps the same DataTable as the grid, so its moves and deletes
                 // change the rows that updateCustomer saves.
-                bindingS.DataSource = dataGridView.DataSource;
                 bindingNavigator.BindingSource = bindingS;
                 SQLManage.closeDB();
             }
