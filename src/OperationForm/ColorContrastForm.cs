@@ -120,7 +120,7 @@ namespace ZalviBex.OperationForm
             catch (Exception)
             {
                 MessageBox.Show(LangugeText.ColorContrastForm_tip1);
-                this.Close();
+                this.Shown += (s, e) => this.Close();
             }
         }
     }
