@@ -856,11 +856,12 @@ namespace ZalviBex.OperationForm
                 this.dataGridView_formulaInfo.Rows[this.dataGridView_formulaInfo.Rows.Count - 1].Cells["btAdd"].Value = "+";
                 this.dataGridView_formulaInfo.Rows[this.dataGridView_formulaInfo.Rows.Count - 1].Cells["btLess"].Value = "-";
 
-                // The label shows the last row's ZML, unless exactly one ZML id is set and the
-                // database value can be read.
+                // The label shows the last row's ZML, unless exactly one ZML id is set, the
+                // database value can be read, and this is the first build or the rows do not hold
+                // the film amount last shown.
                 double ml = double.Parse(computeData[i]["ZML"].ToString());
                 zml = (int)ml;
-                if (PublicInfo.PeiFangCompZMLIDList.Count == 1)
+                if (PublicInfo.PeiFangCompZMLIDList.Count == 1 && (dzml == 0 || zml != lastMomuLiang))
                 {
                     try
                     {
@@ -1047,6 +1048,10 @@ namespace ZalviBex.OperationForm
             // HL cells must already hold the edited value when this runs.
             for (int i = 0; i < this.dataGridView_formulaInfo.Rows.Count - 1; i++)
             {
+                if (this.dataGridView_formulaInfo.Rows[i].Cells["NameID"].Value == null)
+                {
+                    continue;
+                }
                 string nameId = this.dataGridView_formulaInfo.Rows[i].Cells["NameID"].Value.ToString();
 
                 if (nameId.Equals(changeNameID.ToString()))
@@ -1113,12 +1118,17 @@ namespace ZalviBex.OperationForm
                         double tempHL = double.Parse(newListNameIdNum[i]["Num"].ToString()) * 100;
                         massPunishmentAmount += tempHL;
                     }
+                    if (changePYuanZiJin < 0 && nameid == InitData.getDefaultDiluteId(PublicInfo.currentCompFormulaDataBaseID))
+                    {
+                        isHasDefult = true;
+                        newListNameIdNum[i]["Num"] += Math.Abs(changePYuanZiJin) / 100;
+                    }
                 }
 
                 bool isOK = true;
                 // A decrease is made up with the default dilute ink at the size of the decrease.
-                // Example: 20 -> 19.9 adds 0.001 of it. isHasDefult stays false here, so every
-                // decrease adds it.
+                // Example: 20 -> 19.9 adds 0.001 of it. When it is already listed, its share grows
+                // by that amount instead.
                 if (!isHasDefult && changePYuanZiJin < 0)
                 {
                     Dictionary<string, double> newDDD = new Dictionary<string, double>();
@@ -1443,6 +1453,8 @@ namespace ZalviBex.OperationForm
                 {
                     whiteInkPY = reader["ID"].ToString();
                 }
+                reader.Close();
+                comamnd.Dispose();
 
                 // Stored two-ink mixes of the changed ink with that dilute row, in either column
                 // order. The smallest share of the changed ink found becomes minAlerL.
@@ -1470,6 +1482,8 @@ namespace ZalviBex.OperationForm
                         target1 = DataFormat.parseByteArrayToRemission(hxReader["Remission" + zml_index]);
                     }
                 }
+                hxReader.Close();
+                comamnd2.Dispose();
 
 
 
@@ -1570,6 +1584,8 @@ namespace ZalviBex.OperationForm
                         }
                     }
                 }
+                hxReader_wb.Close();
+                comamnd2_wb.Dispose();
 
                 // With no exact match, both neighbours are needed for interpolation; if either is
                 // missing, the changed ink's own reflectance stands in. Example: shares 40 and 60,
@@ -2010,7 +2026,7 @@ namespace ZalviBex.OperationForm
 
 
             // The new ZML is written to every BASE row so the grid rebuild in reLoadNewResult
-            // keeps it. A database ZML can still replace it when exactly one ZML id is set.
+            // keeps it, also when exactly one ZML id is set.
             reLoadNewResult(resRemi, lastMomuLiang);
         }
         Dictionary<int, double> LastOneMMLRemi = new Dictionary<int, double>();
