@@ -357,12 +357,14 @@ namespace ZalviBex.OperationForm
                 string sqlStr = "insert into searchData(customerID) values(0)";
                 MySqlCommand saveMySqlCommand = new MySqlCommand(sqlStr, SQLManage.getConnection());
                 saveMySqlCommand.ExecuteNonQuery();
+                ID = (int)saveMySqlCommand.LastInsertedId;
                 SQLManage.closeDB();
 
-                // The new row's ID is taken as the largest ID in searchData. ID stays 0 if no row
-                // is read.
-                sqlStr = "select max(ID) as MaxID from searchData";
+                // The new row's ID is the one reported by the insert above, and it is read back
+                // from searchData here.
+                sqlStr = "select ID as MaxID from searchData where ID=@ID";
                 saveMySqlCommand = new MySqlCommand(sqlStr, SQLManage.getConnection());
+                saveMySqlCommand.Parameters.AddWithValue("@ID", ID);
                 MySqlDataReader saveMySqlDataReader = saveMySqlCommand.ExecuteReader();
                 while (saveMySqlDataReader.Read())
                 {
