@@ -71,7 +71,6 @@ namespace ZalviBex.OperationForm
         }
 
         private void TipMessage_Load(object sender, EventArgs e) {
-            buttonOK_Click(null,null);
         }
     }
 }
