@@ -773,17 +773,20 @@ namespace ZalviBex.OperationForm
             {
                 int inkID = int.Parse(((KeyValueBean)this.cmbInkData.SelectedItem).getValueByKey("ID").ToString());
                 int iZML = int.Parse(((KeyValueBean)this.cmbZML.SelectedItem).getValueByKey("ID").ToString());
+                List<DataTable> tbRes = frmPantoneSetList.ImportMoreSheets(fileDialog.FileName);
                 //先删除此基础方案下的墨膜量以上的所有墨
                 string sql = "delete from ink_store where Ink1>0 and InkID=" + inkID;
                 MySqlCommand cmd = new MySqlCommand(sql, SQLManage.getConnection());
-                cmd.ExecuteNonQuery();
+                if (tbRes != null && tbRes.Count > 0)
+                {
+                    cmd.ExecuteNonQuery();
+                }
                 SQLManage.closeDB();
                 //先读取所有零墨 , 方便比对
                 DataTable tbResTemp = new DataTable();
                 string sqlTemp = "select * from ink_store where Ink1=0 and InkID=" + inkID;
                 MySqlDataAdapter cmdata1 = new MySqlDataAdapter(sqlTemp, SQLManage.getConnection());
                 cmdata1.Fill(tbResTemp);
-                List<DataTable> tbRes = frmPantoneSetList.ImportMoreSheets(fileDialog.FileName);
                 int iTotal = 0;
                 if (tbRes != null && tbRes.Count > 0)
                 {
@@ -838,6 +841,12 @@ namespace ZalviBex.OperationForm
                                 string mode2 = tb.Rows[j][3] + "";
                                 string mode3 = tb.Rows[j][4] + "";
                                 string mode4 = tb.Rows[j][5] + "";
+                                // A row whose ink cells still hold a name with no matching base
+                                // ink is skipped.
+                                if (!isInkIdCell(mode1) || !isInkIdCell(mode2) || !isInkIdCell(mode3) || !isInkIdCell(mode4))
+                                {
+                                    continue;
+                                }
                                 string quantity1 = tb.Rows[j][6] + "";
                                 string quantity2 = tb.Rows[j][7] + "";
                                 string quantity3 = tb.Rows[j][8] + "";
@@ -1094,8 +1103,8 @@ namespace ZalviBex.OperationForm
                     tb.Columns.Add("C");
                     tb.Columns.Add("H");
                     tb.Columns.Add("400");
-                    // Wavelength headers are added only while filling grid row 0, until the table
-                    // has 46 columns: 15 fixed ones, "400", then 410 to 700 in steps of 10. That
+                    // Wavelength headers are added while filling the first rows with reflectance,
+                    // until the table has 46 columns: 15 fixed ones, "400", then 410 to 700 in steps of 10. That
                     // makes 31 reflectance columns.
                     int iPlus = 400;
                     for (int j = 0; j < this.DataGridView_InkOriginal.Rows.Count; j++)
@@ -1136,7 +1145,7 @@ namespace ZalviBex.OperationForm
                                 string ieString = dic[ie].ToString(PublicInfo.remissionToStringF);
                                 tb.Rows[tb.Rows.Count - 1][iRem + 15] = ieString;
                                 iRem++;
-                                if (tb.Columns.Count < 46 && j <= 0)
+                                if (tb.Columns.Count < 46)
                                 {
                                     iPlus += 10;
                                     tb.Columns.Add(iPlus + "");
@@ -1449,6 +1458,11 @@ namespace ZalviBex.OperationForm
                 }
             }
             return tb2;
+        }
+        private static bool isInkIdCell(string s)
+        {
+            int n;
+            return s == "" || int.TryParse(s, out n);
         }
         private static string replaceTBink(DataTable tb1, string sinkname)
         {
