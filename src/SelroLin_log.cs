@@ -77,7 +77,7 @@ namespace ZalviBex
                 iRow =0;
                 while( iRow < listPoint.Count -1)
                 {
-                    if (!listPoint[iRow].ContainsKey("JDC1"))
+                    if (!listPoint[iRow].ContainsKey("JDC1") || !listPoint[iRow + 1].ContainsKey("JDC1"))
                     {
                         // 出现了没有计算结果的点. 
                     }
