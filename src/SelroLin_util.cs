@@ -1423,10 +1423,10 @@ namespace ZalviBex
                     {
                         string flagIDStr = DIC_IDStr_List[flag][originIDX];
 
-                        // A point joins a key when its c1Str occurs in the key followed by "_" or
-                        // at the very end. Example: c1Str "3_7" matches "5_90_3_7". c1Str "3",
+                        // A point joins a key when its c1Str occurs in the key as whole IDs, bounded
+                        // by "_" or the ends of the key. Example: c1Str "3_7" matches "5_90_3_7". c1Str "3",
                         // from a point of dilute plus one ink, matches both "5_3" and "5_90_3_7".
-                        if (!(flagIDStr.LastIndexOf(c1Str) > -1 && (flagIDStr.LastIndexOf(c1Str + "_") > -1 || flagIDStr.Substring(flagIDStr.LastIndexOf(c1Str)).Equals(c1Str))))
+                        if (!("_" + flagIDStr + "_").Contains("_" + c1Str + "_"))
                         {
                             originIDX++;
                             continue;

@@ -2725,15 +2725,12 @@ namespace ZalviBex.dataBean
 
 
 
-                // Contains is a substring test on ID strings, so ink "1" also matches "12" and
-                // "21". If tccInkData or tchInkData is null, GetInkInfoByDataIndex returns an
-                // empty string. Every string contains the empty string, so that ink then counts as
-                // used for every point.
-                if (sname1.Contains(tmpInk) || sname2.Contains(tmpInk) || sname3.Contains(tmpInk))
+                // IDs are compared whole, so ink "1" does not match "12" or "21".
+                if (sname1.Equals(tmpInk) || sname2.Equals(tmpInk) || sname3.Equals(tmpInk))
                 {
                     inkUsedCounter++;
                 }
-                if (sname1.Contains(tmpInk1) || sname2.Contains(tmpInk1) || sname3.Contains(tmpInk1))
+                if (sname1.Equals(tmpInk1) || sname2.Equals(tmpInk1) || sname3.Equals(tmpInk1))
                 {
                     inkUsedCounter++;
                  }
