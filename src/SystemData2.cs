@@ -392,6 +392,7 @@ namespace ZalviBex
             e.Graphics.DrawString((e.RowIndex + 1).ToString(System.Globalization.CultureInfo.CurrentUICulture),
             dataGridView_References.DefaultCellStyle.Font, brush,
             e.RowBounds.Location.X + 20, e.RowBounds.Location.Y + 4);
+            brush.Dispose();
 
         }
 
@@ -960,6 +961,9 @@ namespace ZalviBex
             Point pp = new Point(e.RowBounds.Location.X, e.RowBounds.Location.Y);
             Image img = myBmp;
             e.Graphics.DrawImage(img, pp);
+            brush.Dispose();
+            myBmp.Dispose();
+            p.Dispose();
         }
         #endregion
 
