@@ -3,6 +3,7 @@ using ZalviBex.dataBean;
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 
@@ -272,10 +273,10 @@ namespace ZalviBex
             string remark = cmbM.Text.Trim();
             // 油墨膜量新增
             string sql = "insert into dataBaseList(Name,RefillingCapacityUnitID,ZML1,ZML2,ZML3,ZML4,SubstrateID,InstrumentsID,InkCount,Status,DefaultZMLID,Remark1,Remark2,Remark3) " +
-               "values(@Name," + refillingCapacityUnitInt + "," + textBox_ZML1Int + "," + textBox_ZML2Int + "," + textBox_ZML3Int + "," + textBox_ZML4Int + "," + substrateIDInt + "," + instrumentsID + "," + dataBaseList_inkCountInt + "," + getData.DataBaseList_Status_NoDefault + "," + DefaultZMLID + ",'" + include + "',@Remark2,'" + remark3 + "')";
+               "values(@Name," + refillingCapacityUnitInt + "," + textBox_ZML1Int.ToString(CultureInfo.InvariantCulture) + "," + textBox_ZML2Int.ToString(CultureInfo.InvariantCulture) + "," + textBox_ZML3Int.ToString(CultureInfo.InvariantCulture) + "," + textBox_ZML4Int.ToString(CultureInfo.InvariantCulture) + "," + substrateIDInt + "," + instrumentsID + "," + dataBaseList_inkCountInt + "," + getData.DataBaseList_Status_NoDefault + "," + DefaultZMLID + ",'" + include + "',@Remark2,'" + remark3 + "')";
 
             string sql2 = "insert into dataBaseList(Name,RefillingCapacityUnitID,ZML1,ZML2,ZML3,ZML4,SubstrateID,InstrumentsID,InkCount,Status,DefaultZMLID,Remark1,Remark2,Remark3,CientCode,StoreCode,RefillingCapacityUnitName,SubstrateName) " +
-               "values(@Name," + refillingCapacityUnitInt + "," + textBox_ZML1Int + "," + textBox_ZML2Int + "," + textBox_ZML3Int + "," + textBox_ZML4Int + "," + substrateIDInt + "," + instrumentsID + "," + dataBaseList_inkCountInt + "," + getData.DataBaseList_Status_NoDefault + "," + DefaultZMLID + ",'" + include + "',@Remark2,'" + remark3 + "',@CientCode,'StoreCode=',@RefillingCapacityUnitName,@SubstrateName)";
+               "values(@Name," + refillingCapacityUnitInt + "," + textBox_ZML1Int.ToString(CultureInfo.InvariantCulture) + "," + textBox_ZML2Int.ToString(CultureInfo.InvariantCulture) + "," + textBox_ZML3Int.ToString(CultureInfo.InvariantCulture) + "," + textBox_ZML4Int.ToString(CultureInfo.InvariantCulture) + "," + substrateIDInt + "," + instrumentsID + "," + dataBaseList_inkCountInt + "," + getData.DataBaseList_Status_NoDefault + "," + DefaultZMLID + ",'" + include + "',@Remark2,'" + remark3 + "',@CientCode,'StoreCode=',@RefillingCapacityUnitName,@SubstrateName)";
 
             // updateDataBaseListID is -1 while adding. The modify button sets it to the chosen
             // row's ID, and clearing the form sets it back to -1.
@@ -283,9 +284,9 @@ namespace ZalviBex
             {
                 //当前是修改状态
                 isNewAdd = false;
-                sql = "update dataBaseList set Name=@Name,RefillingCapacityUnitID=" + refillingCapacityUnitInt + ",ZML1=" + textBox_ZML1Int + ",ZML2=" + textBox_ZML2Int + ",ZML3=" + textBox_ZML3Int + ",ZML4=" + textBox_ZML4Int + ",SubstrateID=" + substrateIDInt + ",InstrumentsID=" + instrumentsID + ",InkCount='" + dataBaseList_inkCountInt + "',DefaultZMLID='" + DefaultZMLID + "',Remark1='" + include + "',Remark2=@Remark2,Remark3='" + remark3 + "' where ID=" + updateDataBaseListID + "";
+                sql = "update dataBaseList set Name=@Name,RefillingCapacityUnitID=" + refillingCapacityUnitInt + ",ZML1=" + textBox_ZML1Int.ToString(CultureInfo.InvariantCulture) + ",ZML2=" + textBox_ZML2Int.ToString(CultureInfo.InvariantCulture) + ",ZML3=" + textBox_ZML3Int.ToString(CultureInfo.InvariantCulture) + ",ZML4=" + textBox_ZML4Int.ToString(CultureInfo.InvariantCulture) + ",SubstrateID=" + substrateIDInt + ",InstrumentsID=" + instrumentsID + ",InkCount='" + dataBaseList_inkCountInt + "',DefaultZMLID='" + DefaultZMLID + "',Remark1='" + include + "',Remark2=@Remark2,Remark3='" + remark3 + "' where ID=" + updateDataBaseListID + "";
 
-                sql2 = "update dataBaseList set Name=@Name,RefillingCapacityUnitID=" + refillingCapacityUnitInt + ",ZML1=" + textBox_ZML1Int + ",ZML2=" + textBox_ZML2Int + ",ZML3=" + textBox_ZML3Int + ",ZML4=" + textBox_ZML4Int + ",SubstrateID=" + substrateIDInt + ",InstrumentsID=" + instrumentsID + ",InkCount='" + dataBaseList_inkCountInt + "',DefaultZMLID='" + DefaultZMLID + "',Remark1='" + include + "',Remark2=@Remark2,Remark3='" + remark3 + "',"+
+                sql2 = "update dataBaseList set Name=@Name,RefillingCapacityUnitID=" + refillingCapacityUnitInt + ",ZML1=" + textBox_ZML1Int.ToString(CultureInfo.InvariantCulture) + ",ZML2=" + textBox_ZML2Int.ToString(CultureInfo.InvariantCulture) + ",ZML3=" + textBox_ZML3Int.ToString(CultureInfo.InvariantCulture) + ",ZML4=" + textBox_ZML4Int.ToString(CultureInfo.InvariantCulture) + ",SubstrateID=" + substrateIDInt + ",InstrumentsID=" + instrumentsID + ",InkCount='" + dataBaseList_inkCountInt + "',DefaultZMLID='" + DefaultZMLID + "',Remark1='" + include + "',Remark2=@Remark2,Remark3='" + remark3 + "',"+
                        "RefillingCapacityUnitName=@RefillingCapacityUnitName,"+
                       "SubstrateName=@SubstrateName"+
                       " where StoreCode='" + updateDataBaseListID + "' and CientCode=@CientCode";
