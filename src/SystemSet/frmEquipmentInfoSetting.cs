@@ -269,7 +269,7 @@ namespace ZalviBex.SystemSet
 
                 // Stored as the item ID, which is what loadFormData compares against.
                 list[ZalviBex.dataBean.SystemSetDataProperty.comboBox_PolarizationFilter] = ((KeyValueBean)this.comboBox_PolarizationFilter.SelectedItem).getValueByKey("ID").ToString();
-                list[ZalviBex.dataBean.SystemSetDataProperty.comboBox_WhiteReference] = this.comboBox_WhiteReference.Text.Trim();
+                list[ZalviBex.dataBean.SystemSetDataProperty.comboBox_WhiteReference] = this.comboBox_WhiteReference.SelectedItem != null ? ((KeyValueBean)this.comboBox_WhiteReference.SelectedItem).getValueByKey("ID").ToString() : this.comboBox_WhiteReference.Text.Trim();
 
                 list[ZalviBex.dataBean.SystemSetDataProperty.comboBox_DensityFilter] = this.comboBox_DensityFilter.Text.Trim()+"";
 
