@@ -130,9 +130,11 @@ namespace ZalviBex.Util {
                     PublicInfo.mainForm.DicRead.Clear();
                     PublicInfo.mainForm.writeData(getHexStr(type_readInsReadedData));//读取仪器已读取的光谱数据
                 }
-                // Cleared after every packet, so a true value set elsewhere applies to one packet
-                // only.
-                PublicInfo.mainForm.currentClickIsFromSftw = false;
+                // Cleared after every packet except the click marker that set it, so a true value
+                // applies to one following packet only.
+                if (!RDataStr.Equals("3A 31 32 30 31 30 39 0D 0A")) {
+                    PublicInfo.mainForm.currentClickIsFromSftw = false;
+                }
                 // Packets that are exactly a marker carry no spectral data and are not buffered.
                 if (RDataStr.Equals("11") || RDataStr.Equals("13") || RDataStr.Equals("3A 31 32 30 31 30 39 0D 0A") || RDataStr.Equals("3A 32 35 30 30 0D 0A")) { ///判断数据起始位置
                     return; ///跳出dataReceived事件的处理程序,直接进行下一条串口数据接收 
@@ -282,7 +284,7 @@ namespace ZalviBex.Util {
                         int abs = 100;
                         if (dic[dNum][b1Num][c1Num].Count > 0) {
                             foreach (KeyValuePair<int, float> item in dic[dNum][b1Num][c1Num]) {
-                                if (item.Value > 0.0001f) {
+                                if (abs == 100 && item.Value > 0.0001f) {
                                     rF = item.Value;
                                 }
                                 int tempAbs = Math.Abs(item.Key - c2Num);
