@@ -482,6 +482,7 @@ namespace ZalviBex.Util
             Console.WriteLine("======" + notEmptyCount + "===" + runTimes);
 
             int Num1and2_currentPageNum2 = 0;
+            Num1and2_n = 1;
             // This pass applies the same split rules to spname and writes each closed group with
             // PageNum = Num1and2_n, which then increases by one. In inverted mode, a row splits
             // when its amount differs from any amount in the current group.
@@ -500,7 +501,7 @@ namespace ZalviBex.Util
                     }
                     else
                     {
-                        if (Num1and2_temp2[j] == double.Parse(result[i][spname].ToString()))
+                        if (double.Parse(result[i][spname].ToString()) > 0 && Num1and2_temp2[j] == double.Parse(result[i][spname].ToString()))
                         {
                             needSplit = true;
                             break;
