@@ -98,7 +98,7 @@ namespace ZalviBex.Util {
             try {
                 SerialPort sp = sender as SerialPort;
                 Byte[] ReceivedData = new Byte[sp.BytesToRead];
-                sp.Read(ReceivedData, 0, sp.BytesToRead);//字节数组  
+                sp.Read(ReceivedData, 0, ReceivedData.Length);//字节数组  
                 String RDataStr = "";
                 String RDataStr2 = "";
                 // Builds two views of the packet: zero-padded hex pairs for marker matching, and

@@ -79,7 +79,7 @@ namespace ZalviBex.Util
             {
                 SerialPort sp = sender as SerialPort;
                 byte[] buffer = new byte[sp.BytesToRead]; // 串口接收端口字节数组
-                sp.Read(buffer, 0, sp.BytesToRead); //读取缓冲区数据
+                sp.Read(buffer, 0, buffer.Length); //读取缓冲区数据
                 string data = "";
                 // Bytes become two-digit hex pairs separated by spaces: 0x0D gives "0D" and 0x05
                 // gives "05".

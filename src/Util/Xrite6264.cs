@@ -41,7 +41,7 @@ namespace ZalviBex.Util
         {
             SerialPort serialPort = sender as SerialPort;
             byte[] bytes = new byte[serialPort.BytesToRead];
-            serialPort.Read(bytes, 0, serialPort.BytesToRead);
+            serialPort.Read(bytes, 0, bytes.Length);
 
             string str = "";
             for (int i = 0; i < bytes.Count(); i++)
