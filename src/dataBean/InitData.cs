@@ -2065,13 +2065,11 @@ namespace ZalviBex.dataBean
                      
                     // Works on a copy of the stored component list.
                     List<Dictionary<string, object>> dicList = PublicInfo.getCopyListDictionnary_String_Object((List<Dictionary<string, object>>)PublicInfo.samples_data_list[i][PublicInfo.sample_data_key_SampleCompData]);
-                    // An empty component list in any sample ends the whole method, not just this
-                    // sample. YouMoKuAll, YouMoKuAll_JiMo and the zones keep what they held
-                    // before, and points already built from earlier samples in this loop are
-                    // dropped.
+                    // A sample with an empty component list is skipped, and the loop continues
+                    // with the next one.
                     if (dicList.Count==0)
                     {
-                        return ;
+                        continue;
                     }
                     Dictionary<string, object> inkInfoDicCopy = new Dictionary<string, object>();
 
@@ -2763,6 +2761,10 @@ namespace ZalviBex.dataBean
                     {
                         rlist = new List<Dictionary<string, object>>();
                         rlistSet.Add(tmpKey, rlist);
+                    }
+                    else
+                    {
+                        rlist = rlistSet[tmpKey];
                     }
                 }
                            
