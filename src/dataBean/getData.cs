@@ -1286,9 +1286,9 @@ namespace ZalviBex.dataBean
 
                 for (int i = 1; i <= 4; i++)
                 {
-                    // int.Parse throws on a fractional ZML such as "1.5". The catch below then
-                    // returns whatever slot was best among the earlier ones.
-                    int no = int.Parse(kvb.getValueByKey("ZML" + i).ToString());
+                    // A fractional ZML such as "1.5" is read as is. A non-numeric value makes the
+                    // catch below return whatever slot was best among the earlier ones.
+                    double no = double.Parse(kvb.getValueByKey("ZML" + i).ToString());
                     double temp = Math.Abs(zmlnum - no);
                     // Strict < keeps the lower slot on a tie. Zero-valued slots are compared too.
                     // Example: ZML 1,2,3,0 with zmlnum 2.4 gives differences 1.4, 0.4, 0.6, 2.4,
