@@ -60,6 +60,15 @@ namespace ZalviBex.Tests
         }
 
         [Fact]
+        public void RoundGoesByTheFirstDroppedDigit()
+        {
+            ComputeCenterHelper helper = new ComputeCenterHelper();
+            Assert.Equal(0.12, helper.Round(0.1246, 2));
+            // 0.145 is held as 0.14499..., and still rounds up.
+            Assert.Equal(0.15, helper.Round(0.145, 2));
+        }
+
+        [Fact]
         public void SwatchColoursStayInByteRange()
         {
             Assert.Equal(new[] { 255, 255, 255 }, CIEEvaluator.lABtoRGB(100, 0, 0));
