@@ -55,7 +55,7 @@ namespace ZalviBex.Tests
             int[] keys = { SystemSetDataProperty.SystemInfo_PortName, SystemSetDataProperty.SystemInfo_PortSpeed,
                 SystemSetDataProperty.PeiLiaoJiSet_PortName, SystemSetDataProperty.PeiLiaoJiSet_PortSpeed,
                 SystemSetDataProperty.txbAmendTPL, SystemSetDataProperty.SystemInfoBase_checkBoxUseDefaultSunHao,
-                SystemSetDataProperty.YZ_PEIFANG_T2, SystemSetDataProperty.YZ_RESULT_TC, SystemSetDataProperty.MainForm_tbPeiFangMaoZhong };
+                SystemSetDataProperty.YZ_PEIFANG_T2, SystemSetDataProperty.YZ_RESULT_TC, SystemSetDataProperty.YZ_RESULT2_TC, SystemSetDataProperty.MainForm_tbPeiFangMaoZhong };
             Dictionary<int, string> before = keys.ToDictionary(k => k, k => getData.getSystemSetDataByKeyNum(k));
             try
             {
@@ -92,6 +92,15 @@ namespace ZalviBex.Tests
                 Assert.Equal(4.5, csp.getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_T2, "≤-40|"));
                 Assert.Equal(2.5, csp.getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_T2, "＞-40，≤-30|"));
                 Assert.Equal(1.25, csp.getTheYinZiValueByRand(SystemSetDataProperty.YZ_RESULT_TC, ">=30，<40"));
+
+                // The result factors' built-in table, saved as shown, keeps its 0-30 band.
+                SystemSetDataProperty.saveData(new Dictionary<int, string> { { SystemSetDataProperty.YZ_RESULT2_TC, "0" } });
+                var ryz = new frmResultYinziParamSet();
+                ryz.Show();
+                ComputeTests.Run(() => ComputeTests.Call(ryz, "btnOK_Click"));
+                ryz.Close();
+                InitData.initSystemSetData();
+                Assert.Equal(2.5, csp.getTheYinZiValueByRand(SystemSetDataProperty.YZ_RESULT2_TC, ">=0，<30,5"));
 
                 var pz = new PiZhongChuangKou();
                 Field<TextBox>(pz, "textBoxPiZhong").Text = "-1";
