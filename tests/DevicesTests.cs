@@ -116,6 +116,46 @@ namespace ZalviBex.Tests
                 PublicInfo.isActiveedFirstTime = firstTimeBefore;
             }
         }
+
+        /// <summary>
+        /// An amount of 1000 or more has no six-digit field in the dispenser's frame, so the send
+        /// is refused rather than sent with the later fields shifted.
+        /// </summary>
+        [Fact]
+        public void DispenserSendRefusesAnAmountPastItsField()
+        {
+            string stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs"));
+            string link = Path.Combine(Path.GetTempPath(), "zalvibex-dispenser-" + Process.GetCurrentProcess().Id);
+            int unit = SystemSetDataProperty.PeiLiaoJiSet_Rule_start;
+            InitData.initAllStaticData();
+            MainForm form = new MainForm();
+            SerialPort port = (SerialPort)typeof(MainForm).GetField("sportForPeiLiaoShuChu", Private).GetValue(form);
+            string unitBefore = InitData.systemSetData[unit];
+            Process standIn = null;
+            try
+            {
+                standIn = Process.Start(new ProcessStartInfo("python3", "\"" + stubs + "/serial/dispenser.py\" " + link)
+                { UseShellExecute = false, RedirectStandardOutput = true });
+                Assert.Contains("stand-in on", standIn.StandardOutput.ReadLine());
+                OpenOnPty(port, link);
+                ((System.Windows.Forms.ToolStripMenuItem)typeof(MainForm).GetField("ToolStripMItemPeiLiaoJIEnable", Private).GetValue(form)).Checked = true;
+                InitData.systemSetData[unit] = "1\tCyan\t1\t\t\t\t\t\t\t";
+                PublicInfo.getPeiLiaoDicData(true);
+                form.bianTongTextBox_str = "N007";
+                form.tbCustomeRemark_str = "Red";
+
+                bool sent = true;
+                Assert.Equal(1, ComputeTests.Run(() => sent = form.sendDataToPeiLiaoJi(new Dictionary<int, double> { { 1, 1200 } }, 1)));
+                Assert.False(sent);
+            }
+            finally
+            {
+                port.Close();
+                if (standIn != null) Process.Start("kill", standIn.Id + "").WaitForExit();
+                InitData.systemSetData[unit] = unitBefore;
+                PublicInfo.getPeiLiaoDicData(true);
+            }
+        }
     }
 
     [CollectionDefinition("Backup", DisableParallelization = true)]

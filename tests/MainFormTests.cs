@@ -51,6 +51,34 @@ namespace ZalviBex.Tests
         }
 
         [Fact]
+        public void LoweringTheAverageCountStartsANewSet()
+        {
+            MainForm form = Open();
+            string countBefore = InitData.systemSetData[SystemSetDataProperty.SystemInfo_PingJunCiShu];
+            try
+            {
+                form.isUserInputLAB = true;
+                form.lastReadData_Sample1_reference2 = 2;
+                Action<string> read = L =>
+                {
+                    Get<TextBox>(form, "stande_l_textBox").Text = L;
+                    Get<TextBox>(form, "stande_a_textBox").Text = "0";
+                    Get<TextBox>(form, "stande_b_textBox").Text = "0";
+                    form.processReferenceMeasurement();
+                };
+                InitData.systemSetData[SystemSetDataProperty.SystemInfo_PingJunCiShu] = "3";
+                read("40"); read("40"); read("40");
+                InitData.systemSetData[SystemSetDataProperty.SystemInfo_PingJunCiShu] = "2";
+                read("60");
+                Assert.Equal(60, form.reference_Base["L"], 2);
+            }
+            finally
+            {
+                InitData.systemSetData[SystemSetDataProperty.SystemInfo_PingJunCiShu] = countBefore;
+            }
+        }
+
+        [Fact]
         public void SpecularSwitchPicksTheMatchingSpectrum()
         {
             MainForm form = Open();
