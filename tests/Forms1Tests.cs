@@ -142,6 +142,12 @@ namespace ZalviBex.Tests
                 Assert.Equal(ink["ID"], back.Select("Name='T-Mix'").Single()["Ink1"]);
                 // Cyan's curve is not taken for T-Orange's.
                 Assert.Equal(cyan, back.Select("ID=1")[0]["Remission1"]);
+
+                // A file that is no workbook leaves the mixture.
+                string bad = Path.Combine(dir, "bad.xls");
+                File.WriteAllText(bad, "x");
+                Assert.ThrowsAny<Exception>(() => Answer(bad, () => ComputeTests.Call(form, "btnImport_Click")));
+                Assert.Single(dao.loadInkStore(1, 0).Select("Name='T-Mix'"));
             }
             finally
             {
