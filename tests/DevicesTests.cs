@@ -190,7 +190,7 @@ namespace ZalviBex.Tests
             cmd.ExecuteNonQuery();
         }
 
-        /// <summary>The backup and restore calls as MainForm.2.cs makes them.</summary>
+        /// <summary>The backup and restore calls as MainForm.ToolsMenu.cs makes them.</summary>
         [Fact]
         public void BackupFileRestoredGivesBackTheRows()
         {

@@ -9,7 +9,7 @@ namespace ZalviBex.OperationForm
 {
     /// <summary>
     /// 运算因子设置: edits the one-dimensional factor tables that the computation looks up with
-    /// getTheYinZiValueByRand (ComputingScreeningPoints.14/15/16). Each key is stored as
+    /// getTheYinZiValueByRand (ComputingScreeningPoints.CenterBlend/FactorAdjust/PercentBalance). Each key is stored as
     /// "band|value;band|value", with the band text exactly as the computation passes it.
     /// </summary>
     public partial class frmYinziParamSet : Form

@@ -8,7 +8,7 @@ using ZalviBex.userControl;
 namespace ZalviBex.SystemSet
 {
     /// <summary>
-    /// 修正设置: the settings the correction reads (MainForm.6, amendmentMySelf, AmendmentFormula,
+    /// 修正设置: the settings the correction reads (MainForm.Amendment, amendmentMySelf, AmendmentFormula,
     /// MoNiXiuZhengForm). The two "True"/"False" keys are check boxes, the numbers are fields.
     /// </summary>
     public partial class frmXiuZhenSetting : Form

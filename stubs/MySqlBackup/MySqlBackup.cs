@@ -1,5 +1,5 @@
 // Stand-in for the MySqlBackup library (backup and restore of the program's database,
-// MainForm.2.cs). Written here because no served package of it takes MySql.Data's MySqlCommand.
+// MainForm.ToolsMenu.cs). Written here because no served package of it takes MySql.Data's MySqlCommand.
 // It holds only the members the program calls: Export writes the tables of the command's
 // connection as SQL (DROP/CREATE TABLE and INSERTs); Import runs such a file on the connection.
 using System;

@@ -1,6 +1,6 @@
 #!/usr/bin/env python3
 """Stand-in dispensing machine (配料机) on a pseudo-terminal: it receives the frame the program
-sends (MainForm.8.cs) and prints what it got. It answers nothing and dispenses nothing.
+sends (MainForm.DispenserSend.cs) and prints what it got. It answers nothing and dispenses nothing.
 
   python3 dispenser.py LINK
 
