@@ -165,11 +165,11 @@ namespace ZalviBex
                             // the candidate coincides with firstPointB, dis2 is 0. Then dis1 > 0
                             // gives +Infinity, which the >= 1 test drops. dis1 = 0 gives NaN,
                             // which fails every comparison and so needs its own test.
-                            Double dInvalidnm = dis1 / dis2;
+                            Double firstPointShare = dis1 / dis2;
 
-                            if (dInvalidnm >= 1) continue;
-                            if (dInvalidnm < 0) continue;
-                            if (double.IsNaN(dInvalidnm)) continue;
+                            if (firstPointShare >= 1) continue;
+                            if (firstPointShare < 0) continue;
+                            if (double.IsNaN(firstPointShare)) continue;
 
                             List<String> lstT = dataBean.InitData.getTheDataBaseInkIDList(inkDataA, firstPointB, InkItemGD);
                             // The union of inks from inkDataA, firstPointB and the candidate must
@@ -186,20 +186,20 @@ namespace ZalviBex
                             _positionIdx = i;
 
 
-                            // firstPointB always gets dInvalidnm and InkItemGD always gets 1 -
-                            // dInvalidnm. Only the argument order changes, so that the larger
+                            // firstPointB always gets firstPointShare and InkItemGD always gets 1 -
+                            // firstPointShare. Only the argument order changes, so that the larger
                             // share comes first. With 0.7 the call is (firstPointB, InkItemGD,
                             // 0.7, 0.3); with 0.2 it is (InkItemGD, firstPointB, 0.8, 0.2). At
                             // exactly 0.5 the candidate goes first.
-                            Double dMin1 = 1 - dInvalidnm;
+                            Double dMin1 = 1 - firstPointShare;
                             Dictionary<string, object> ThisComputingPointC = null;
-                            if (dMin1 < dInvalidnm)
+                            if (dMin1 < firstPointShare)
                             {
-                                ThisComputingPointC = InitPointByTZYinZi(firstPointB, InkItemGD, dInvalidnm, dMin1);
+                                ThisComputingPointC = InitPointByTZYinZi(firstPointB, InkItemGD, firstPointShare, dMin1);
                             }
                             else
                             {
-                                ThisComputingPointC = InitPointByTZYinZi(InkItemGD, firstPointB, dMin1, dInvalidnm);
+                                ThisComputingPointC = InitPointByTZYinZi(InkItemGD, firstPointB, dMin1, firstPointShare);
                             }
 
 
@@ -258,7 +258,7 @@ namespace ZalviBex
                                 strp2 += "　　" + "tzPB1:0";
                                 debugStr2 += "\r\nB1:" + GetThePointSpectrum(InkItemGD);
 
-                                if (dMin1 < dInvalidnm)
+                                if (dMin1 < firstPointShare)
                                 {
                                     debugStr1 += strp1;
                                     debugStr1 += strp2;
@@ -267,7 +267,7 @@ namespace ZalviBex
                                     // would consume the tail of the tz tag. The same order holds
                                     // for PB1 here and for PCp further down.
                                     debugStr1 = debugStr1.Replace("tzPA1:0", "tzP:" + ccH.Round(Convert.ToDouble(percentAtz), 6));
-                                    debugStr1 = debugStr1.Replace("PA1:0", "P:" + ccH.Round(dInvalidnm, 6));
+                                    debugStr1 = debugStr1.Replace("PA1:0", "P:" + ccH.Round(firstPointShare, 6));
                                     debugStr1 = debugStr1.Replace("tzPB1:0", "tzP:" + ccH.Round(1 - ccH.Round(percentAtz, 6), 6));
                                     debugStr1 = debugStr1.Replace("PB1:0", "P:" + ccH.Round(dMin1, 6));
                                 }
@@ -276,20 +276,20 @@ namespace ZalviBex
                                     debugStr1 += strp2;
                                     debugStr1 += strp1;
                                     debugStr1 = debugStr1.Replace("tzPA1:0", "tzP:" + ccH.Round(1 - ccH.Round(percentAtz, 6), 6));
-                                    debugStr1 = debugStr1.Replace("PA1:0", "P:" + ccH.Round(dInvalidnm, 6));
+                                    debugStr1 = debugStr1.Replace("PA1:0", "P:" + ccH.Round(firstPointShare, 6));
                                     debugStr1 = debugStr1.Replace("tzPB1:0", "tzP:" + ccH.Round(ccH.Round(percentAtz, 6), 6));
                                     debugStr1 = debugStr1.Replace("PB1:0", "P:" + ccH.Round(dMin1, 6));
                                 }
                                 debugStr1 += "\r\n";
                                 debugStr1 += "\r\n" + eleResMsg1.Replace("Z:", "C1:").Replace("E:" + str1, "E:" + ccH.Round(Convert.ToDouble(ThisComputingPointC["JDC"] + ""), 2));
-                                if (dMin1 < dInvalidnm)
+                                if (dMin1 < firstPointShare)
                                 {
                                     debugStr1 += "\r\nA1E(因数):" + AE + ",　T:" + ccH.Round(subT, 2) + ",　E:" + ccH.Round(dis2, 2) + ",　B1比例:" + ccH.Round(dMin1, 6);
                                     debugStr1 += ",　因数:" + ccH.Round(Convert.ToDouble(percentTZMin), 5);
                                 }
                                 else
                                 {
-                                    debugStr1 += "\r\nB1E(因数):" + AE + ",　T:" + ccH.Round(subT, 2) + ",　E:" + ccH.Round(dis2, 2) + ",　A1比例:" + ccH.Round(dInvalidnm, 6);
+                                    debugStr1 += "\r\nB1E(因数):" + AE + ",　T:" + ccH.Round(subT, 2) + ",　E:" + ccH.Round(dis2, 2) + ",　A1比例:" + ccH.Round(firstPointShare, 6);
                                     debugStr1 += ",　因数:" + ccH.Round(Convert.ToDouble(percentTZMin), 5);
                                 }
                                 debugStr1 += "\r\n";
