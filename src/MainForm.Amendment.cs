@@ -69,13 +69,13 @@ namespace ZalviBex {
 						// reference LAB.
 						reInitReFerenceDataForCompute();
 						dataBean.ColorLABBean referenceData=new Formula.IlluminantObserverTECHKON().computingLAB(dataBean.getData.getCurrentIlluminant(),dataBean.getData.getCurrentObserver(),Formula.DataFormat.parseInstrumentsRemissionStrToDictionary(this.getForPeiFangOrXiuZhengReferenceRemissionStr()));
-						dataBean.ColorLABBean samblebbb=new Formula.IlluminantObserverTECHKON().computingLAB(dataBean.getData.getCurrentIlluminant(),dataBean.getData.getCurrentObserver(),Formula.DataFormat.parseInstrumentsRemissionStrToDictionary(this.getForXiuZhengSampleRemission()));
-						secaData["L"]=samblebbb.GetL();
-						secaData["A"]=samblebbb.GetA();
-						secaData["B"]=samblebbb.GetB();
-						secaData["C"]=samblebbb.GetC();
-						secaData["H"]=samblebbb.GetH();
-						double jdcjdcjdcjdcjdcjdc__=Formula.GongShi.compJDCWithTwoPointUseSetComp(referenceData.GetL(),referenceData.GetA(),referenceData.GetB(),samblebbb.GetL(),samblebbb.GetA(),samblebbb.GetB());
+						dataBean.ColorLABBean sampleLab=new Formula.IlluminantObserverTECHKON().computingLAB(dataBean.getData.getCurrentIlluminant(),dataBean.getData.getCurrentObserver(),Formula.DataFormat.parseInstrumentsRemissionStrToDictionary(this.getForXiuZhengSampleRemission()));
+						secaData["L"]=sampleLab.GetL();
+						secaData["A"]=sampleLab.GetA();
+						secaData["B"]=sampleLab.GetB();
+						secaData["C"]=sampleLab.GetC();
+						secaData["H"]=sampleLab.GetH();
+						double jdcjdcjdcjdcjdcjdc__=Formula.GongShi.compJDCWithTwoPointUseSetComp(referenceData.GetL(),referenceData.GetA(),referenceData.GetB(),sampleLab.GetL(),sampleLab.GetA(),sampleLab.GetB());
 						secaData["JDC"]=jdcjdcjdcjdcjdcjdc__;
 						// Remission now holds the amendment sample's remission instead of the
 						// stored sample's. PiPeiLv below is computed from whichever was set last.
@@ -169,13 +169,13 @@ namespace ZalviBex {
 			if(dataBean.getData.getCurrentInstantments()==dataBean.getData.ReadMode_Instruments_Xrite6264){
 				reInitReFerenceDataForCompute();
 				dataBean.ColorLABBean referenceData=new Formula.IlluminantObserverTECHKON().computingLAB(dataBean.getData.getCurrentIlluminant(),dataBean.getData.getCurrentObserver(),Formula.DataFormat.parseInstrumentsRemissionStrToDictionary(this.getForPeiFangOrXiuZhengReferenceRemissionStr()));
-				dataBean.ColorLABBean samblebbb=new Formula.IlluminantObserverTECHKON().computingLAB(dataBean.getData.getCurrentIlluminant(),dataBean.getData.getCurrentObserver(),Formula.DataFormat.parseInstrumentsRemissionStrToDictionary(this.getForXiuZhengSampleRemission()));
-				secaData["L"]=samblebbb.GetL();
-				secaData["A"]=samblebbb.GetA();
-				secaData["B"]=samblebbb.GetB();
-				secaData["C"]=samblebbb.GetC();
-				secaData["H"]=samblebbb.GetH();
-				double jdcjdcjdcjdcjdcjdc__=Formula.GongShi.compJDCWithTwoPointUseSetComp(referenceData.GetL(),referenceData.GetA(),referenceData.GetB(),samblebbb.GetL(),samblebbb.GetA(),samblebbb.GetB());
+				dataBean.ColorLABBean sampleLab=new Formula.IlluminantObserverTECHKON().computingLAB(dataBean.getData.getCurrentIlluminant(),dataBean.getData.getCurrentObserver(),Formula.DataFormat.parseInstrumentsRemissionStrToDictionary(this.getForXiuZhengSampleRemission()));
+				secaData["L"]=sampleLab.GetL();
+				secaData["A"]=sampleLab.GetA();
+				secaData["B"]=sampleLab.GetB();
+				secaData["C"]=sampleLab.GetC();
+				secaData["H"]=sampleLab.GetH();
+				double jdcjdcjdcjdcjdcjdc__=Formula.GongShi.compJDCWithTwoPointUseSetComp(referenceData.GetL(),referenceData.GetA(),referenceData.GetB(),sampleLab.GetL(),sampleLab.GetA(),sampleLab.GetB());
 				secaData["JDC"]=jdcjdcjdcjdcjdcjdc__;
 				PublicInfo.CurrentShowFormulat["Remission"]=Formula.DataFormat.parseInstrumentsRemissionStrToDictionary(this.getForXiuZhengSampleRemission());
 			}
@@ -208,13 +208,13 @@ namespace ZalviBex {
 			if(dataBean.getData.getCurrentInstantments()==dataBean.getData.ReadMode_Instruments_Xrite6264){
 				reInitReFerenceDataForCompute();
 				dataBean.ColorLABBean referenceData=new Formula.IlluminantObserverTECHKON().computingLAB(dataBean.getData.getCurrentIlluminant(),dataBean.getData.getCurrentObserver(),Formula.DataFormat.parseInstrumentsRemissionStrToDictionary(this.getForPeiFangOrXiuZhengReferenceRemissionStr()));
-				dataBean.ColorLABBean samblebbb=new Formula.IlluminantObserverTECHKON().computingLAB(dataBean.getData.getCurrentIlluminant(),dataBean.getData.getCurrentObserver(),Formula.DataFormat.parseInstrumentsRemissionStrToDictionary(this.getForXiuZhengSampleRemission()));
-				secaData["L"]=samblebbb.GetL();
-				secaData["A"]=samblebbb.GetA();
-				secaData["B"]=samblebbb.GetB();
-				secaData["C"]=samblebbb.GetC();
-				secaData["H"]=samblebbb.GetH();
-				double jdcjdcjdcjdcjdcjdc__=Formula.GongShi.compJDCWithTwoPointUseSetComp(referenceData.GetL(),referenceData.GetA(),referenceData.GetB(),samblebbb.GetL(),samblebbb.GetA(),samblebbb.GetB());
+				dataBean.ColorLABBean sampleLab=new Formula.IlluminantObserverTECHKON().computingLAB(dataBean.getData.getCurrentIlluminant(),dataBean.getData.getCurrentObserver(),Formula.DataFormat.parseInstrumentsRemissionStrToDictionary(this.getForXiuZhengSampleRemission()));
+				secaData["L"]=sampleLab.GetL();
+				secaData["A"]=sampleLab.GetA();
+				secaData["B"]=sampleLab.GetB();
+				secaData["C"]=sampleLab.GetC();
+				secaData["H"]=sampleLab.GetH();
+				double jdcjdcjdcjdcjdcjdc__=Formula.GongShi.compJDCWithTwoPointUseSetComp(referenceData.GetL(),referenceData.GetA(),referenceData.GetB(),sampleLab.GetL(),sampleLab.GetA(),sampleLab.GetB());
 				secaData["JDC"]=jdcjdcjdcjdcjdcjdc__;
 				PublicInfo.CurrentShowFormulat["Remission"]=Formula.DataFormat.parseInstrumentsRemissionStrToDictionary(this.getForXiuZhengSampleRemission());
 			}
