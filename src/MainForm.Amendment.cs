@@ -75,8 +75,8 @@ namespace ZalviBex {
 						secaData["B"]=sampleLab.GetB();
 						secaData["C"]=sampleLab.GetC();
 						secaData["H"]=sampleLab.GetH();
-						double jdcjdcjdcjdcjdcjdc__=Formula.GongShi.compJDCWithTwoPointUseSetComp(referenceData.GetL(),referenceData.GetA(),referenceData.GetB(),sampleLab.GetL(),sampleLab.GetA(),sampleLab.GetB());
-						secaData["JDC"]=jdcjdcjdcjdcjdcjdc__;
+						double sampleJdc=Formula.GongShi.compJDCWithTwoPointUseSetComp(referenceData.GetL(),referenceData.GetA(),referenceData.GetB(),sampleLab.GetL(),sampleLab.GetA(),sampleLab.GetB());
+						secaData["JDC"]=sampleJdc;
 						// Remission now holds the amendment sample's remission instead of the
 						// stored sample's. PiPeiLv below is computed from whichever was set last.
 						PublicInfo.CurrentShowFormulat["Remission"]=Formula.DataFormat.parseInstrumentsRemissionStrToDictionary(this.getForXiuZhengSampleRemission());
@@ -175,8 +175,8 @@ namespace ZalviBex {
 				secaData["B"]=sampleLab.GetB();
 				secaData["C"]=sampleLab.GetC();
 				secaData["H"]=sampleLab.GetH();
-				double jdcjdcjdcjdcjdcjdc__=Formula.GongShi.compJDCWithTwoPointUseSetComp(referenceData.GetL(),referenceData.GetA(),referenceData.GetB(),sampleLab.GetL(),sampleLab.GetA(),sampleLab.GetB());
-				secaData["JDC"]=jdcjdcjdcjdcjdcjdc__;
+				double sampleJdc=Formula.GongShi.compJDCWithTwoPointUseSetComp(referenceData.GetL(),referenceData.GetA(),referenceData.GetB(),sampleLab.GetL(),sampleLab.GetA(),sampleLab.GetB());
+				secaData["JDC"]=sampleJdc;
 				PublicInfo.CurrentShowFormulat["Remission"]=Formula.DataFormat.parseInstrumentsRemissionStrToDictionary(this.getForXiuZhengSampleRemission());
 			}
 			
@@ -214,8 +214,8 @@ namespace ZalviBex {
 				secaData["B"]=sampleLab.GetB();
 				secaData["C"]=sampleLab.GetC();
 				secaData["H"]=sampleLab.GetH();
-				double jdcjdcjdcjdcjdcjdc__=Formula.GongShi.compJDCWithTwoPointUseSetComp(referenceData.GetL(),referenceData.GetA(),referenceData.GetB(),sampleLab.GetL(),sampleLab.GetA(),sampleLab.GetB());
-				secaData["JDC"]=jdcjdcjdcjdcjdcjdc__;
+				double sampleJdc=Formula.GongShi.compJDCWithTwoPointUseSetComp(referenceData.GetL(),referenceData.GetA(),referenceData.GetB(),sampleLab.GetL(),sampleLab.GetA(),sampleLab.GetB());
+				secaData["JDC"]=sampleJdc;
 				PublicInfo.CurrentShowFormulat["Remission"]=Formula.DataFormat.parseInstrumentsRemissionStrToDictionary(this.getForXiuZhengSampleRemission());
 			}
 			
