@@ -557,7 +557,7 @@ namespace ZalviBex
 
             ///计算完成之后的已配量是以配入量计算出
 
-            double returnYuPeiLiang_jinimimijia225_222 = PublicInfo.yupeiliang;
+            double plannedAmount = PublicInfo.yupeiliang;
 
             if (PublicInfo.yupeiliang_isUseAdd)
             {
@@ -566,7 +566,7 @@ namespace ZalviBex
                     // When default loss is enabled, ZhangSeShunHao times amendmentTotalUseSys is
                     // taken off the planned amount. The result passes through float, so digits
                     // past float precision are lost.
-                    returnYuPeiLiang_jinimimijia225_222 = (float)(returnYuPeiLiang_jinimimijia225_222 -
+                    plannedAmount = (float)(plannedAmount -
 double.Parse(getData.getSystemSetDataByKeyNum(SystemSetDataProperty.SystemInfo_ZhangSeShunHao)) *
 double.Parse(getData.getSystemSetDataByKeyNum(SystemSetDataProperty.SystemData2_amendmentTotalUseSys)));
                 }
@@ -574,7 +574,7 @@ double.Parse(getData.getSystemSetDataByKeyNum(SystemSetDataProperty.SystemData2_
                 {
                     // HL is a percentage, so SL = HL/100 * planned amount. For example, HL 25 with
                     // 200 gives 50.
-                    sampleFormulaData[i]["SL"] = (double.Parse(sampleFormulaData[i]["HL"].ToString()) * 0.01f) * returnYuPeiLiang_jinimimijia225_222;
+                    sampleFormulaData[i]["SL"] = (double.Parse(sampleFormulaData[i]["HL"].ToString()) * 0.01f) * plannedAmount;
                 }
             }
 
@@ -636,11 +636,11 @@ double.Parse(getData.getSystemSetDataByKeyNum(SystemSetDataProperty.SystemData2_
             {
                 // Only in add mode does the rounded batch total replace the planned amount stored
                 // below. Otherwise yupeiliang keeps its value.
-                returnYuPeiLiang_jinimimijia225_222 = computerCenterHandler.Round(maxYML, 3);
+                plannedAmount = computerCenterHandler.Round(maxYML, 3);
             }
 
 
-            PublicInfo.yupeiliang = returnYuPeiLiang_jinimimijia225_222;
+            PublicInfo.yupeiliang = plannedAmount;
 
             // HL, SL and YML below use the list returned here, while maxYML was computed from the
             // list before this call.
@@ -681,7 +681,7 @@ double.Parse(getData.getSystemSetDataByKeyNum(SystemSetDataProperty.SystemData2_
 
                         sampleFormulaData[j]["HL"] = (pointData[i]["Num"] * 100);
 
-                        sampleFormulaData[j]["SL"] = (pointData[i]["Num"] * returnYuPeiLiang_jinimimijia225_222);
+                        sampleFormulaData[j]["SL"] = (pointData[i]["Num"] * plannedAmount);
                         sampleFormulaData[j]["ZML"] = zml;
                         // Cost is the ink price times its fraction. New inks compute the same
                         // value from Num directly.
@@ -698,7 +698,7 @@ double.Parse(getData.getSystemSetDataByKeyNum(SystemSetDataProperty.SystemData2_
                     amendData.Add("NameID", pointData[i]["NameID"]);
                     amendData.Add("Name", getData.getInkOriginalNameByID(int.Parse(pointData[i]["NameID"].ToString())));
                     amendData.Add("HL", (pointData[i]["Num"] * 100));
-                    amendData.Add("SL", pointData[i]["Num"] * returnYuPeiLiang_jinimimijia225_222);
+                    amendData.Add("SL", pointData[i]["Num"] * plannedAmount);
 
 
                     double ymlas = maxYML * pointData[i]["Num"];
