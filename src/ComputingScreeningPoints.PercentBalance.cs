@@ -606,7 +606,7 @@ namespace ZalviBex
 
                 // The sign of B minus A transparency selects the E1/T1 settings (B more
                 // transparent) or the E2/T2 settings (A more transparent).
-                double tempTtttkPEDIttX = inkDataB_TransparentNum - inkDataA_TransparentNum;
+                double transparencyDiff = inkDataB_TransparentNum - inkDataA_TransparentNum;
 
                 string ainkLabch_L = inkDataA["L"] + "";
                 string ainkLabch_A = inkDataA["A"] + "";
@@ -629,13 +629,13 @@ namespace ZalviBex
                 double pResultQ = 3; //甲乙配方比值 
 
                 // Equal transparency skips all banding, and the result is 1.
-                if (tempTtttkPEDIttX == 0)
+                if (transparencyDiff == 0)
                 {
                     pResultPErIT = 1;
                     pResultRT = 1;
                     pResultQ = 1;
                 }
-                else if (tempTtttkPEDIttX > 0)
+                else if (transparencyDiff > 0)
                 {
                     if (tempTtttKPEDIt <= 10)  // DE1
                     {
@@ -665,23 +665,23 @@ namespace ZalviBex
 
                     // Positive differences use bands (0,10], (10,20], (20,30], (30,40] and above
                     // 40.
-                    if (tempTtttkPEDIttX > 0 && tempTtttkPEDIttX <= 10)
+                    if (transparencyDiff > 0 && transparencyDiff <= 10)
                     {
                         pResultRT = 1.5;
                         pResultRT = getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_T1, "＞0，≤10|");
                     }
 
-                    else if (tempTtttkPEDIttX > 10 && tempTtttkPEDIttX <= 20)
+                    else if (transparencyDiff > 10 && transparencyDiff <= 20)
                     {
                         pResultRT = 2;
                         pResultRT = getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_T1, "＞10，≤20|");
                     }
-                    else if (tempTtttkPEDIttX > 20 && tempTtttkPEDIttX <= 30)
+                    else if (transparencyDiff > 20 && transparencyDiff <= 30)
                     {
                         pResultRT = 2.5;
                         pResultRT = getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_T1, "＞20，≤30|");
                     }
-                    else if (tempTtttkPEDIttX > 30 && tempTtttkPEDIttX <= 40)
+                    else if (transparencyDiff > 30 && transparencyDiff <= 40)
                     {
                         pResultRT = 3;
                         pResultRT = getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_T1, "＞30，≤40|");
@@ -746,20 +746,20 @@ namespace ZalviBex
 
                     // Negative bands are open at the top, so a difference of exactly −10 falls in
                     // the second band, not the first.
-                    if (tempTtttkPEDIttX > -10 && tempTtttkPEDIttX < 0)
+                    if (transparencyDiff > -10 && transparencyDiff < 0)
                     {
                         pResultRT = 1; pResultRT = getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_T2, "＞-10，＜0|");
                     }
 
-                    else if (tempTtttkPEDIttX > -20 && tempTtttkPEDIttX <= -10)
+                    else if (transparencyDiff > -20 && transparencyDiff <= -10)
                     {
                         pResultRT = 1.5; pResultRT = getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_T2, "＞-20，≤-10|");
                     }
-                    else if (tempTtttkPEDIttX > -30 && tempTtttkPEDIttX <= -20)
+                    else if (transparencyDiff > -30 && transparencyDiff <= -20)
                     {
                         pResultRT = 2; pResultRT = getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_T2, "＞-30，≤-20|");
                     }
-                    else if (tempTtttkPEDIttX > -40 && tempTtttkPEDIttX <= -30)
+                    else if (transparencyDiff > -40 && transparencyDiff <= -30)
                     {
                         pResultRT = 2.5; pResultRT = getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_T2, "＞-40，≤-30|");
                     }
