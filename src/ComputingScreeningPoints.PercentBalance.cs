@@ -618,7 +618,7 @@ namespace ZalviBex
 
                 // Colour difference between the two inks' L, A and B values. It is banded in steps
                 // of 10, with everything above 40 in the last band.
-                double tempTtttKPEDIt = GongShi.compJDCWithTwoPoint(System.Convert.ToDouble(ainkLabch_L), System.Convert.ToDouble(ainkLabch_A), 
+                double inkColorDiff = GongShi.compJDCWithTwoPoint(System.Convert.ToDouble(ainkLabch_L), System.Convert.ToDouble(ainkLabch_A), 
                     System.Convert.ToDouble(ainkLabch_B),
 
                     System.Convert.ToDouble(binkLabch_L), System.Convert.ToDouble(binkLabch_A), 
@@ -637,21 +637,21 @@ namespace ZalviBex
                 }
                 else if (transparencyDiff > 0)
                 {
-                    if (tempTtttKPEDIt <= 10)  // DE1
+                    if (inkColorDiff <= 10)  // DE1
                     {
                         // In each band the literal is immediately replaced by the configured
                         // factor looked up with that band's label.
                         pResultPErIT = 1.0; pResultPErIT = getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_E1, "0-≤10|");
                     }
-                    else if (tempTtttKPEDIt > 10 && tempTtttKPEDIt <= 20)
+                    else if (inkColorDiff > 10 && inkColorDiff <= 20)
                     {
                         pResultPErIT = 1.5; pResultPErIT = getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_E1, "＞10，≤20|");
                     }
-                    else if (tempTtttKPEDIt > 20 && tempTtttKPEDIt <= 30)
+                    else if (inkColorDiff > 20 && inkColorDiff <= 30)
                     {
                         pResultPErIT = 2.0; pResultPErIT = getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_E1, "＞20，≤30|");
                     }
-                    else if (tempTtttKPEDIt > 30 && tempTtttKPEDIt <= 40)
+                    else if (inkColorDiff > 30 && inkColorDiff <= 40)
                     {
                         pResultPErIT = 2.5; pResultPErIT = getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_E1, "＞30，≤40|");
                     }
@@ -720,19 +720,19 @@ namespace ZalviBex
                 }
                 else
                 {
-                    if (tempTtttKPEDIt <= 10)  // DE1
+                    if (inkColorDiff <= 10)  // DE1
                     {
                         pResultPErIT = 1; pResultPErIT = getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_E2, "0-≤10|");
                     }
-                    else if (tempTtttKPEDIt > 10 && tempTtttKPEDIt <= 20)
+                    else if (inkColorDiff > 10 && inkColorDiff <= 20)
                     {
                         pResultPErIT = 1.5; pResultPErIT = getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_E2, "＞10，≤20|");
                     }
-                    else if (tempTtttKPEDIt > 20 && tempTtttKPEDIt <= 30)
+                    else if (inkColorDiff > 20 && inkColorDiff <= 30)
                     {
                         pResultPErIT = 2; pResultPErIT = getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_E2, "＞20，≤30|");
                     }
-                    else if (tempTtttKPEDIt > 30 && tempTtttKPEDIt <= 40)
+                    else if (inkColorDiff > 30 && inkColorDiff <= 40)
                     {
                         pResultPErIT = 2.5; pResultPErIT = getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_E2, "＞30，≤40|");
                     }
