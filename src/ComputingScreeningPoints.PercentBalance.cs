@@ -624,14 +624,14 @@ namespace ZalviBex
                     System.Convert.ToDouble(binkLabch_L), System.Convert.ToDouble(binkLabch_A), 
                     System.Convert.ToDouble(binkLabch_B)); 
 
-                double pResultPErIT = 1;
+                double colorDiffFactor = 1;
                 double pResultRT = 1;
                 double pResultQ = 3; //甲乙配方比值 
 
                 // Equal transparency skips all banding, and the result is 1.
                 if (transparencyDiff == 0)
                 {
-                    pResultPErIT = 1;
+                    colorDiffFactor = 1;
                     pResultRT = 1;
                     pResultQ = 1;
                 }
@@ -641,23 +641,23 @@ namespace ZalviBex
                     {
                         // In each band the literal is immediately replaced by the configured
                         // factor looked up with that band's label.
-                        pResultPErIT = 1.0; pResultPErIT = getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_E1, "0-≤10|");
+                        colorDiffFactor = 1.0; colorDiffFactor = getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_E1, "0-≤10|");
                     }
                     else if (inkColorDiff > 10 && inkColorDiff <= 20)
                     {
-                        pResultPErIT = 1.5; pResultPErIT = getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_E1, "＞10，≤20|");
+                        colorDiffFactor = 1.5; colorDiffFactor = getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_E1, "＞10，≤20|");
                     }
                     else if (inkColorDiff > 20 && inkColorDiff <= 30)
                     {
-                        pResultPErIT = 2.0; pResultPErIT = getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_E1, "＞20，≤30|");
+                        colorDiffFactor = 2.0; colorDiffFactor = getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_E1, "＞20，≤30|");
                     }
                     else if (inkColorDiff > 30 && inkColorDiff <= 40)
                     {
-                        pResultPErIT = 2.5; pResultPErIT = getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_E1, "＞30，≤40|");
+                        colorDiffFactor = 2.5; colorDiffFactor = getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_E1, "＞30，≤40|");
                     }
                     else
                     {
-                        pResultPErIT = 3; pResultPErIT = getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_E1, "＞40|");
+                        colorDiffFactor = 3; colorDiffFactor = getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_E1, "＞40|");
                     }
 
 
@@ -722,23 +722,23 @@ namespace ZalviBex
                 {
                     if (inkColorDiff <= 10)  // DE1
                     {
-                        pResultPErIT = 1; pResultPErIT = getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_E2, "0-≤10|");
+                        colorDiffFactor = 1; colorDiffFactor = getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_E2, "0-≤10|");
                     }
                     else if (inkColorDiff > 10 && inkColorDiff <= 20)
                     {
-                        pResultPErIT = 1.5; pResultPErIT = getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_E2, "＞10，≤20|");
+                        colorDiffFactor = 1.5; colorDiffFactor = getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_E2, "＞10，≤20|");
                     }
                     else if (inkColorDiff > 20 && inkColorDiff <= 30)
                     {
-                        pResultPErIT = 2; pResultPErIT = getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_E2, "＞20，≤30|");
+                        colorDiffFactor = 2; colorDiffFactor = getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_E2, "＞20，≤30|");
                     }
                     else if (inkColorDiff > 30 && inkColorDiff <= 40)
                     {
-                        pResultPErIT = 2.5; pResultPErIT = getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_E2, "＞30，≤40|");
+                        colorDiffFactor = 2.5; colorDiffFactor = getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_E2, "＞30，≤40|");
                     }
                     else
                     {
-                        pResultPErIT = 4; pResultPErIT = getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_E2, "＞40|");
+                        colorDiffFactor = 4; colorDiffFactor = getTheYinZiValueByRand(SystemSetDataProperty.YZ_PEIFANG_E2, "＞40|");
                     }
 
 
@@ -800,7 +800,7 @@ namespace ZalviBex
                 // they fell in. This applies to fractions above 0.95 too.
                 if (inkDataA_TransparentNum > 95.0 && inkDataB_TransparentNum > 95.0)
                 {
-                    pResultPErIT = 1.0;
+                    colorDiffFactor = 1.0;
                     pResultRT = 1.0;
                     pResultQ = 1;
                 }
@@ -808,7 +808,7 @@ namespace ZalviBex
 
                 // The result is the mean of the colour-difference and transparency factors, e.g.
                 // 1.5 and 2 give 1.75.
-                double resultSUM  = (pResultPErIT + pResultRT)/2.0;
+                double resultSUM  = (colorDiffFactor + pResultRT)/2.0;
                 dresult = resultSUM;
 
             return dresult;
