@@ -153,13 +153,13 @@ namespace ZalviBex
             }
             double dtcp = 1 - dred;
             string inklogsTitle = "";
-            string inklogsMsg = "";
+            string adjustedShareA = "";
             item2 = this.InitPointByTZYinZi(inkItemA, inkItemB, dtcp, dred);
             // The mix must carry percentA, percentAtz, AE, percentTZMin, subT and eAtoB; these
             // lookups are unguarded and throw on a missing key.
             item2 = PublicInfo.getCopyDictionary_String_Object(item2);
             string dpercentA = item2["percentA"] + "";
-            inklogsMsg = item2["percentAtz"] + "";
+            adjustedShareA = item2["percentAtz"] + "";
 
 
 
@@ -186,7 +186,7 @@ namespace ZalviBex
             inklogsTitle += "\r\nAE(因数):"+ AEyz+"，T:"+ this.GetStrByZeroNum(sztz, 2)+"，E:"+this.GetStrByZeroNum(szE, 2)+ "，B比例:"+this.GetStrByZeroNum((1-double.Parse(dpercentA)),5);
 
 
-            inklogsTitle += "\r\nA比例("+ this.GetStrByZeroNum(dpercentA,5)+")，因数("+this.GetStrByZeroNum(tzincrease,5)+")，调整后("+this.GetStrByZeroNum(inklogsMsg,5)+")";
+            inklogsTitle += "\r\nA比例("+ this.GetStrByZeroNum(dpercentA,5)+")，因数("+this.GetStrByZeroNum(tzincrease,5)+")，调整后("+this.GetStrByZeroNum(adjustedShareA,5)+")";
 
             if (item2 != null)
             {
@@ -206,10 +206,10 @@ namespace ZalviBex
                 item2 = InitData.AddOrSetPointKeyValue(item2, "sourceP1", dtcp);
                 item2 = InitData.AddOrSetPointKeyValue(item2, "sourceP2", dred);
 
-                if (!inklogsMsg.Equals(""))
+                if (!adjustedShareA.Equals(""))
                 {
-                    string sourceP1tz = inklogsMsg.Equals("")?(dtcp + ""): GetStrByZeroNum(inklogsMsg , 5);
-                    string sourceP2tz = inklogsMsg.Equals("") ? (dred + "") : GetStrByZeroNum((1 - double.Parse(inklogsMsg)) , 5);
+                    string sourceP1tz = adjustedShareA.Equals("")?(dtcp + ""): GetStrByZeroNum(adjustedShareA , 5);
+                    string sourceP2tz = adjustedShareA.Equals("") ? (dred + "") : GetStrByZeroNum((1 - double.Parse(adjustedShareA)) , 5);
                     item2 = InitData.AddOrSetPointKeyValue(item2, "sourceP1", sourceP1tz);
                     item2 = InitData.AddOrSetPointKeyValue(item2, "sourceP2", sourceP2tz);
                 }
@@ -251,7 +251,7 @@ namespace ZalviBex
                 d2 = 0 - d2;
             double persentMin = d3 / d2; //最小比例 意思是 取这个比例的数亮是最靠近的数值
             double persentMax = 1 - persentMin;//最大比例
-            string inklogsMsg = "";
+            string adjustedShareA = "";
             string sourcemsg1 = "";
             // persentMax of 1 or more means d3 is 0 and the target sits on item1, which is
             // returned as is. persentMin of 1 or more means the target is at or past item0, which
@@ -352,7 +352,7 @@ namespace ZalviBex
                     // percentA must be present whenever a mix is returned, since an empty value
                     // reaches double.Parse below and throws.
                     string dpercentA = item2.ContainsKey("percentA") ? item2["percentA"] + "" : "";
-                    inklogsMsg = item2.ContainsKey("percentAtz") ? item2["percentAtz"] + "" : "";
+                    adjustedShareA = item2.ContainsKey("percentAtz") ? item2["percentAtz"] + "" : "";
                     string AEyz = item2.ContainsKey("AE") ? item2["AE"] + "" : "";
                     string tzincrease = item2.ContainsKey("percentTZMin") ? item2["percentTZMin"] + "" : "";
                     string sztz = item2.ContainsKey("subT") ? item2["subT"] + "" : "";
@@ -375,7 +375,7 @@ namespace ZalviBex
                     string szE = item2.ContainsKey("eAtoB") ? item2["eAtoB"] + "" : "";
                     sourcemsg1 += "\r\nAE(因数):" + AEyz + "，T:" + this.GetStrByZeroNum(sztz, 2) + "，E:" + this.GetStrByZeroNum(szE, 2) + "，B比例:" + this.GetStrByZeroNum((1 - double.Parse(dpercentA)), 5);
 
-                    sourcemsg1 += "\r\nA比例(" + this.GetStrByZeroNum(dpercentA, 5) + ")，因数(" + this.GetStrByZeroNum(tzincrease, 5) + ")，调整后(" + this.GetStrByZeroNum(inklogsMsg, 5) + ")";
+                    sourcemsg1 += "\r\nA比例(" + this.GetStrByZeroNum(dpercentA, 5) + ")，因数(" + this.GetStrByZeroNum(tzincrease, 5) + ")，调整后(" + this.GetStrByZeroNum(adjustedShareA, 5) + ")";
                 }
             }
             if (item2 != null)
@@ -409,12 +409,12 @@ namespace ZalviBex
                 // for an adjusted share above 0. If it already exists, only a missing, "null" or
                 // non-positive sourceP2_tz is rebuilt as 1 minus sourceP1_tz. The && chains keep
                 // double.Parse from seeing those empty values.
-                inklogsMsg = inklogsMsg.Replace("null", "");
-                if (!inklogsMsg.Equals("") && double.Parse(inklogsMsg) > 0) {
+                adjustedShareA = adjustedShareA.Replace("null", "");
+                if (!adjustedShareA.Equals("") && double.Parse(adjustedShareA) > 0) {
                     if (! item2.ContainsKey("sourceP1_tz"))
                     {
-                        string sourceP1tz = inklogsMsg.Equals("") ? (persentMax + "") : GetStrByZeroNum(inklogsMsg, 5);
-                        string sourceP2tz = inklogsMsg.Equals("") ? (persentMin + "") : GetStrByZeroNum((1 - double.Parse(inklogsMsg)) ,5);
+                        string sourceP1tz = adjustedShareA.Equals("") ? (persentMax + "") : GetStrByZeroNum(adjustedShareA, 5);
+                        string sourceP2tz = adjustedShareA.Equals("") ? (persentMin + "") : GetStrByZeroNum((1 - double.Parse(adjustedShareA)) ,5);
 
                         item2.Add("sourceP1_tz", sourceP1tz );
                         item2.Add("sourceP2_tz", sourceP2tz );
