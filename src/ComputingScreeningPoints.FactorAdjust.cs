@@ -46,16 +46,16 @@ namespace ZalviBex
 
             for (int i = 0; i < keyList1.Count; i++)
             {
-                String dsYinZi = keyList1[i];
-                if (dsYinZi.Equals("")) continue;
+                String inkId = keyList1[i];
+                if (inkId.Equals("")) continue;
 
-                Dictionary<String, Object> dteTC = InitData.GetInfoByPointsID(dsYinZi);
+                Dictionary<String, Object> dteTC = InitData.GetInfoByPointsID(inkId);
                 if (dteTC == null) continue;
                 string stypetc = "" + dteTC["InkType"];
                 string sname = "" + dteTC["Name"];
 
 
-                double dTCNum = Convert.ToDouble(getTheDataBaseInkInfo(inkDataA, dsYinZi, "Num"));
+                double dTCNum = Convert.ToDouble(getTheDataBaseInkInfo(inkDataA, inkId, "Num"));
                 // Num is stored as a fraction, while the differences and band labels work in
                 // percent; for example, 0.35 becomes 35.
                 dTCNum *= 100;
@@ -63,7 +63,7 @@ namespace ZalviBex
                 {
                     graynum0 = dTCNum;
                     graynum0Index = i;
-                    graynumS = dsYinZi;
+                    graynumS = inkId;
                 }
 
                 // An ink of the black type always wins. A name containing "黑" or "black" (any
@@ -72,7 +72,7 @@ namespace ZalviBex
                 {
                     blacknum0 = dTCNum;
                     blacknum0Index = i;
-                    blacknumS = dsYinZi;
+                    blacknumS = inkId;
                 }
                 else if (blacknum0 == 0 && blacknumS == "")
                 {
@@ -83,7 +83,7 @@ namespace ZalviBex
                         {
                             blacknum0 = dTCNum;
                             blacknum0Index = i;
-                            blacknumS = dsYinZi;
+                            blacknumS = inkId;
                         }
                     }
                 }
@@ -95,28 +95,28 @@ namespace ZalviBex
             // last one wins.
             for (int i = 0; i < keyList2.Count; i++)
             {
-                String dsYinZi = keyList2[i];
+                String inkId = keyList2[i];
 
-                if (dsYinZi.Equals("")) continue;
+                if (inkId.Equals("")) continue;
 
-                Dictionary<String, Object> dteTC = InitData.GetInfoByPointsID(dsYinZi);
+                Dictionary<String, Object> dteTC = InitData.GetInfoByPointsID(inkId);
                 if (dteTC == null) continue;
                 string stypetc = "" + dteTC["InkType"];
                 string sname = "" + dteTC["Name"];
 
-                double dTCNum = Convert.ToDouble(getTheDataBaseInkInfo(inkDataB, dsYinZi, "Num"));
+                double dTCNum = Convert.ToDouble(getTheDataBaseInkInfo(inkDataB, inkId, "Num"));
                 dTCNum *= 100;
                 if (stypetc.Equals("" + getData.InkOriginal_InkType_DefaultDilute))
                 {
                     graynum1 = dTCNum;
                     graynum1Index = i;
-                    graynumS = dsYinZi;
+                    graynumS = inkId;
                 }
                 if (stypetc.Equals("" + getData.InkOriginal_InkType_IsBlack))
                 {
                     blacknum1 = dTCNum;
                     blacknum1Index = i;
-                    blacknumS = dsYinZi;
+                    blacknumS = inkId;
                 }
                 else if (blacknum1 == 0)
                 {
@@ -127,7 +127,7 @@ namespace ZalviBex
                         {
                             blacknum1 = dTCNum;
                             blacknum1Index = i;
-                            blacknumS = dsYinZi;
+                            blacknumS = inkId;
                         }
                     }
                 }
@@ -536,10 +536,10 @@ namespace ZalviBex
 
             for (int i = 0; i < keyList1.Count; i++)
             {
-                string dsYinZi = keyList1[i];
+                string inkId = keyList1[i];
 
-                string stcname = GetNameByPointsID(dsYinZi);
-                string sttcnumA = getTheDataBaseInkInfo(inkDataA, dsYinZi, "Num");
+                string stcname = GetNameByPointsID(inkId);
+                string sttcnumA = getTheDataBaseInkInfo(inkDataA, inkId, "Num");
 
                 double dtct00 = Convert.ToDouble(sttcnumA) * 100;
 
