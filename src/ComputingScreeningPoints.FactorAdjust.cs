@@ -49,10 +49,10 @@ namespace ZalviBex
                 String inkId = keyList1[i];
                 if (inkId.Equals("")) continue;
 
-                Dictionary<String, Object> dteTC = InitData.GetInfoByPointsID(inkId);
-                if (dteTC == null) continue;
-                string stypetc = "" + dteTC["InkType"];
-                string sname = "" + dteTC["Name"];
+                Dictionary<String, Object> inkInfo = InitData.GetInfoByPointsID(inkId);
+                if (inkInfo == null) continue;
+                string stypetc = "" + inkInfo["InkType"];
+                string sname = "" + inkInfo["Name"];
 
 
                 double dTCNum = Convert.ToDouble(getTheDataBaseInkInfo(inkDataA, inkId, "Num"));
@@ -99,10 +99,10 @@ namespace ZalviBex
 
                 if (inkId.Equals("")) continue;
 
-                Dictionary<String, Object> dteTC = InitData.GetInfoByPointsID(inkId);
-                if (dteTC == null) continue;
-                string stypetc = "" + dteTC["InkType"];
-                string sname = "" + dteTC["Name"];
+                Dictionary<String, Object> inkInfo = InitData.GetInfoByPointsID(inkId);
+                if (inkInfo == null) continue;
+                string stypetc = "" + inkInfo["InkType"];
+                string sname = "" + inkInfo["Name"];
 
                 double dTCNum = Convert.ToDouble(getTheDataBaseInkInfo(inkDataB, inkId, "Num"));
                 dTCNum *= 100;
