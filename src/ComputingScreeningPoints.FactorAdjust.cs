@@ -617,10 +617,10 @@ namespace ZalviBex
 
             // A value stored for the current formula database takes precedence over the
             // system-wide setting.
-            KeyValueBean dteTC = getData.getSetting_yinzi(skey, "" + PublicInfo.currentRunCompuFormulaDataBaseID);
-            if (dteTC != null)
+            KeyValueBean factorSetting = getData.getSetting_yinzi(skey, "" + PublicInfo.currentRunCompuFormulaDataBaseID);
+            if (factorSetting != null)
             {
-                dsResult = "" + dteTC.getValueByKey("KeyValue");
+                dsResult = "" + factorSetting.getValueByKey("KeyValue");
             }
             // An empty or "null" setting becomes "0". That holds no ';', so the lookup always
             // yields -100.
