@@ -27,8 +27,8 @@ namespace ZalviBex
 
             ComputeCenterHelper ch = new ComputeCenterHelper();
 
-            double graynum0 = 0;
-            double graynum1 = 0;
+            double fillerPercentA = 0;
+            double fillerPercentB = 0;
             double blacknum0 = 0;
             double blacknum1 = 0;
 
@@ -61,7 +61,7 @@ namespace ZalviBex
                 dTCNum *= 100;
                 if (stypetc.Equals("" + getData.InkOriginal_InkType_DefaultDilute))
                 {
-                    graynum0 = dTCNum;
+                    fillerPercentA = dTCNum;
                     graynum0Index = i;
                     graynumS = inkId;
                 }
@@ -108,7 +108,7 @@ namespace ZalviBex
                 dTCNum *= 100;
                 if (stypetc.Equals("" + getData.InkOriginal_InkType_DefaultDilute))
                 {
-                    graynum1 = dTCNum;
+                    fillerPercentB = dTCNum;
                     graynum1Index = i;
                     graynumS = inkId;
                 }
@@ -135,7 +135,7 @@ namespace ZalviBex
 
             // This is B minus A in percent; a positive value means B carries more of that ink than
             // A.
-            double graynumsub = graynum1 - graynum0;
+            double fillerDiff = fillerPercentB - fillerPercentA;
             double blacknumsub = blacknum1 - blacknum0;
 
             double yizitc = 1;
@@ -144,42 +144,42 @@ namespace ZalviBex
 
             // The range labels passed below must match the stored setting text exactly, including
             // the full-width comma.
-            if (graynumsub < 0)
+            if (fillerDiff < 0)
             {
                 //黑墨数更多
                 yizitc = 1;
             }
-            else if (graynumsub < 30)
+            else if (fillerDiff < 30)
             {
                 yizitc = 1;
                 yizitc = getTheYinZiValueByRand(SystemSetDataProperty.YZ_RESULT_TC, "<30");
             }
-            else if (graynumsub >= 30 && graynumsub < 40)
+            else if (fillerDiff >= 30 && fillerDiff < 40)
             {
                 yizitc = 1.2;
                 yizitc = getTheYinZiValueByRand(SystemSetDataProperty.YZ_RESULT_TC, ">=30，<40");
             }
-            else if (graynumsub >= 40 && graynumsub < 50)
+            else if (fillerDiff >= 40 && fillerDiff < 50)
             {
                 yizitc = 1.2;
                 yizitc = getTheYinZiValueByRand(SystemSetDataProperty.YZ_RESULT_TC, ">=40，<50");
             }
-            else if (graynumsub >= 50 && graynumsub < 60)
+            else if (fillerDiff >= 50 && fillerDiff < 60)
             {
                 yizitc = 1.2;
                 yizitc = getTheYinZiValueByRand(SystemSetDataProperty.YZ_RESULT_TC, ">=50，<60");
             }
-            else if (graynumsub >= 60 && graynumsub < 70)
+            else if (fillerDiff >= 60 && fillerDiff < 70)
             {
                 yizitc = 1.4;
                 yizitc = getTheYinZiValueByRand(SystemSetDataProperty.YZ_RESULT_TC, ">=60，<70");
             }
-            else if (graynumsub >= 70 && graynumsub < 80)
+            else if (fillerDiff >= 70 && fillerDiff < 80)
             {
                 yizitc = 1.6;
                 yizitc = getTheYinZiValueByRand(SystemSetDataProperty.YZ_RESULT_TC, ">=70，<80");
             }
-            else if (graynumsub >= 80 && graynumsub < 90)
+            else if (fillerDiff >= 80 && fillerDiff < 90)
             {
                 yizitc = 1.8;
                 yizitc = getTheYinZiValueByRand(SystemSetDataProperty.YZ_RESULT_TC, ">=80，<90");
@@ -278,14 +278,14 @@ namespace ZalviBex
 
             // Both factors come from the same call, and its table is chosen by the larger of the
             // two differences. R's own filler and black shares, in percent, pick the bucket.
-            yizitc = getResultTZYinZi(graynumsub, blacknumsub,
+            yizitc = getResultTZYinZi(fillerDiff, blacknumsub,
                 tIDDiVal * 100, blackIDDiVal * 100);
-            yizitch = getResultTZYinZi(graynumsub, blacknumsub,
+            yizitch = getResultTZYinZi(fillerDiff, blacknumsub,
                 tIDDiVal * 100, blackIDDiVal * 100);
 
 
             // A difference of zero or less means no increase, so the factor is reset to 1.
-            if (graynumsub <= 0) yizitc = 1;
+            if (fillerDiff <= 0) yizitc = 1;
             if (blacknumsub <= 0) yizitch = 1;
 
 
@@ -311,13 +311,13 @@ namespace ZalviBex
             }
             message += "　　T:" + ch.Round(tmpStr, 2);
 
-            string message2 = "" + "填充差:" + ch.Round(graynumsub, 2);
+            string message2 = "" + "填充差:" + ch.Round(fillerDiff, 2);
             message2 += ",　填充因数:" + ch.Round(yizitc, 2);
             message2 += ",　黑墨差:" + ch.Round(blacknumsub, 2);
             message2 += ",　黑墨因数:" + ch.Round(yizitch, 2);
 
             // If B has neither filler nor black ink, R is left unchanged.
-            if (graynum1 <= 0 && blacknum1 <= 0)
+            if (fillerPercentB <= 0 && blacknum1 <= 0)
             {
 
             }
@@ -328,7 +328,7 @@ namespace ZalviBex
                 double MinNumProportion = 0;
                 // The ink with the larger share in B is rescaled. With a share of 0.2 in R and a
                 // factor of 1.3 it becomes 0.26, and every other ink is multiplied by 0.74 / 0.8.
-                if (graynum1 > blacknum1)
+                if (fillerPercentB > blacknum1)
                 {
                     MinNumNum = tIDDiVal;
                     inkDataR = InitPointByOnePercent(inkDataR, graynumS, tIDDiVal, tIDDiVal * yizitc);
@@ -339,7 +339,7 @@ namespace ZalviBex
                     inkDataR = InitPointByOnePercent(inkDataR, blacknumS, blackIDDiVal, blackIDDiVal * yizitch);
                 }
             }
-            inkDataR = InitData.AddOrSetPointKeyValue(inkDataR, "eleSubTCC", graynumsub);
+            inkDataR = InitData.AddOrSetPointKeyValue(inkDataR, "eleSubTCC", fillerDiff);
             inkDataR = InitData.AddOrSetPointKeyValue(inkDataR, "eleResTCC", yizitc);
             inkDataR = InitData.AddOrSetPointKeyValue(inkDataR, "eleSubTCH", blacknumsub);
             inkDataR = InitData.AddOrSetPointKeyValue(inkDataR, "eleResTCH", yizitch);
