@@ -31,20 +31,20 @@ namespace ZalviBex
 
             String sourceMsgF = "";
             String cOneLAB = "";
-            String cTwoLAB = "";
-            String cOneLABTransparent = "";
-            String cTwoLABTransparent = "";
-            String cOneSpecNum = "";
-            String cTwoSpecNum = "";
+            String tchL = "";
+            String tccA = "";
+            String tchA = "";
+            String tccB = "";
+            String tchB = "";
 
             { //此处为本点的处理-始-
                 // These strings hold the L, A and B of inkDataTCC, then of inkDataTCH.
                 cOneLAB = Convert.ToString( inkDataTCC["L"]);
-                cOneLABTransparent = Convert.ToString( inkDataTCC["A"]);
-                cOneSpecNum = Convert.ToString( inkDataTCC["B"]);
-                cTwoLAB = Convert.ToString( inkDataTCH["L"]);
-                cTwoLABTransparent = Convert.ToString( inkDataTCH["A"]);
-                cTwoSpecNum = Convert.ToString( inkDataTCH["B"]);
+                tccA = Convert.ToString( inkDataTCC["A"]);
+                tccB = Convert.ToString( inkDataTCC["B"]);
+                tchL = Convert.ToString( inkDataTCH["L"]);
+                tchA = Convert.ToString( inkDataTCH["A"]);
+                tchB = Convert.ToString( inkDataTCH["B"]);
 
                 String linePntaLAB = Convert.ToString( inkAItem3["L"]);
                 String linePntaLABTransparent = Convert.ToString( inkAItem3["A"]);
@@ -59,12 +59,12 @@ namespace ZalviBex
 
                 Pvector vetcL1 = new Pvector();
                 vetcL1.SetL( Convert.ToDouble(cOneLAB));
-                vetcL1.SetA(Convert.ToDouble(cOneLABTransparent));
-                vetcL1.SetB(Convert.ToDouble(cOneSpecNum));
+                vetcL1.SetA(Convert.ToDouble(tccA));
+                vetcL1.SetB(Convert.ToDouble(tccB));
                 Pvector vetcL2 = new Pvector();
-                vetcL2.SetL( Convert.ToDouble(cTwoLAB));
-                vetcL2.SetA(Convert.ToDouble(cTwoLABTransparent));
-                vetcL2.SetB(Convert.ToDouble(cTwoSpecNum));
+                vetcL2.SetL( Convert.ToDouble(tchL));
+                vetcL2.SetA(Convert.ToDouble(tchA));
+                vetcL2.SetB(Convert.ToDouble(tchB));
 
                 Pvector vetcY1 = new Pvector();
                 vetcY1.SetL( Convert.ToDouble(linePntaLAB));
