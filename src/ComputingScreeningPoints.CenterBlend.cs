@@ -46,16 +46,16 @@ namespace ZalviBex
                 tchA = Convert.ToString( inkDataTCH["A"]);
                 tchB = Convert.ToString( inkDataTCH["B"]);
 
-                String linePntaLAB = Convert.ToString( inkAItem3["L"]);
-                String linePntaLABTransparent = Convert.ToString( inkAItem3["A"]);
-                String linePntaSpecNum = Convert.ToString( inkAItem3["B"]);
-                String linePntFourthNum = Convert.ToString( inkAItem3["C"]);
+                String item3L = Convert.ToString( inkAItem3["L"]);
+                String item3A = Convert.ToString( inkAItem3["A"]);
+                String item3B = Convert.ToString( inkAItem3["B"]);
+                String item3C = Convert.ToString( inkAItem3["C"]);
                 //第五个参数
-                String linePntFifthNum = Convert.ToString( inkAItem3["H"]);
+                String item3H = Convert.ToString( inkAItem3["H"]);
                 //中心点
-                String linePntengLAB = Convert.ToString( inkAItemCenter["L"]);
-                String linePntengLABTransparent = Convert.ToString( inkAItemCenter["A"]);
-                String linePntengSpecNum = Convert.ToString( inkAItemCenter["B"]);
+                String centerL = Convert.ToString( inkAItemCenter["L"]);
+                String centerA = Convert.ToString( inkAItemCenter["A"]);
+                String centerB = Convert.ToString( inkAItemCenter["B"]);
 
                 Pvector vetcL1 = new Pvector();
                 vetcL1.SetL( Convert.ToDouble(cOneLAB));
@@ -67,13 +67,13 @@ namespace ZalviBex
                 vetcL2.SetB(Convert.ToDouble(tchB));
 
                 Pvector vetcY1 = new Pvector();
-                vetcY1.SetL( Convert.ToDouble(linePntaLAB));
-                vetcY1.SetA(Convert.ToDouble(linePntaLABTransparent));
-                vetcY1.SetB( Convert.ToDouble(linePntaSpecNum));
+                vetcY1.SetL( Convert.ToDouble(item3L));
+                vetcY1.SetA(Convert.ToDouble(item3A));
+                vetcY1.SetB( Convert.ToDouble(item3B));
                 Pvector vetcY2 = new Pvector();
-                vetcY2.SetL(Convert.ToDouble(linePntengLAB));
-                vetcY2.SetA(Convert.ToDouble(linePntengLABTransparent));
-                vetcY2.SetB(Convert.ToDouble(linePntengSpecNum));
+                vetcY2.SetL(Convert.ToDouble(centerL));
+                vetcY2.SetA(Convert.ToDouble(centerA));
+                vetcY2.SetB(Convert.ToDouble(centerB));
 
                 //根据获取的两条线上三维点距离最近的坐标线原理计算系数
                 ComputeCenterHelper computeCenterHelper = new ComputeCenterHelper();
@@ -275,7 +275,7 @@ namespace ZalviBex
                 sourceMsgF += "　　tzP-H:0";
                 sourceMsgF += "\r\n";
 
-                sourceMsgF += "\r\nC1:" + Convert.ToString(computeCenterHelper.Round(Convert.ToDouble(linePntaLAB), 2)) + "　　" + Convert.ToString(computeCenterHelper.Round(Convert.ToDouble(linePntaLABTransparent), 2)) + "　　" + Convert.ToString(computeCenterHelper.Round(Convert.ToDouble(linePntaSpecNum), 2)); ;
+                sourceMsgF += "\r\nC1:" + Convert.ToString(computeCenterHelper.Round(Convert.ToDouble(item3L), 2)) + "　　" + Convert.ToString(computeCenterHelper.Round(Convert.ToDouble(item3A), 2)) + "　　" + Convert.ToString(computeCenterHelper.Round(Convert.ToDouble(item3B), 2)); ;
                 sourceMsgF += "　　" + TC3NumAndNameSourceStr;
                 sourceMsgF += "　　" + Convert.ToString(computeCenterHelper.Round(Convert.ToDouble(inkAItem3["zml"]), 0));//质量（g）
                 sourceMsgF += "　　E:" + Convert.ToString(computeCenterHelper.Round(Convert.ToDouble(inkAItem3["JDC"]), 2));//L*A*B*距离（标准点距离）
