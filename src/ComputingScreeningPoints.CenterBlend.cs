@@ -30,7 +30,7 @@ namespace ZalviBex
             labDb.Add("B", Convert.ToDouble(currentDataArr[2]));
 
             String sourceMsgF = "";
-            String cOneLAB = "";
+            String tccL = "";
             String tchL = "";
             String tccA = "";
             String tchA = "";
@@ -39,7 +39,7 @@ namespace ZalviBex
 
             { //此处为本点的处理-始-
                 // These strings hold the L, A and B of inkDataTCC, then of inkDataTCH.
-                cOneLAB = Convert.ToString( inkDataTCC["L"]);
+                tccL = Convert.ToString( inkDataTCC["L"]);
                 tccA = Convert.ToString( inkDataTCC["A"]);
                 tccB = Convert.ToString( inkDataTCC["B"]);
                 tchL = Convert.ToString( inkDataTCH["L"]);
@@ -58,7 +58,7 @@ namespace ZalviBex
                 String centerB = Convert.ToString( inkAItemCenter["B"]);
 
                 Pvector vetcL1 = new Pvector();
-                vetcL1.SetL( Convert.ToDouble(cOneLAB));
+                vetcL1.SetL( Convert.ToDouble(tccL));
                 vetcL1.SetA(Convert.ToDouble(tccA));
                 vetcL1.SetB(Convert.ToDouble(tccB));
                 Pvector vetcL2 = new Pvector();
