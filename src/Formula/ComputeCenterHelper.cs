@@ -250,11 +250,11 @@ namespace ZalviBex.Formula
         public double GetLineLineDistance(Pvector pointa1, Pvector pointa2, Pvector pointb1, Pvector pointb2)
         {
             double result = 0;
-            LineToLineComputeIn3D lifkj = new LineToLineComputeIn3D();
-            lifkj.SetLineA(pointa1.GetX(), pointa1.GetY(), pointa1.GetZ(), pointa2.GetX(), pointa2.GetY(), pointa2.GetZ());
-            lifkj.SetLineB(pointb1.GetX(), pointb1.GetY(), pointb1.GetZ(), pointb2.GetX(), pointb2.GetY(), pointb2.GetZ());
-            lifkj.StartCompute();
-            result = lifkj.GetTwoLineDistance();
+            LineToLineComputeIn3D lineToLine = new LineToLineComputeIn3D();
+            lineToLine.SetLineA(pointa1.GetX(), pointa1.GetY(), pointa1.GetZ(), pointa2.GetX(), pointa2.GetY(), pointa2.GetZ());
+            lineToLine.SetLineB(pointb1.GetX(), pointb1.GetY(), pointb1.GetZ(), pointb2.GetX(), pointb2.GetY(), pointb2.GetZ());
+            lineToLine.StartCompute();
+            result = lineToLine.GetTwoLineDistance();
             return result;
         }
 
@@ -269,14 +269,14 @@ namespace ZalviBex.Formula
         public Pvector[] GetLineLineMinDistancePoints(Pvector pointa1, Pvector pointa2, Pvector pointb1, Pvector pointb2)
         {
             Pvector[] result = new Pvector[2];
-            LineToLineComputeIn3D lifkj=new LineToLineComputeIn3D();
-            lifkj.SetLineA(pointa1.GetX(), pointa1.GetY(), pointa1.GetZ(), pointa2.GetX(), pointa2.GetY(), pointa2.GetZ());
-            lifkj.SetLineB(pointb1.GetX(), pointb1.GetY(), pointb1.GetZ(), pointb2.GetX(), pointb2.GetY(), pointb2.GetZ());
-            lifkj.StartCompute();
+            LineToLineComputeIn3D lineToLine=new LineToLineComputeIn3D();
+            lineToLine.SetLineA(pointa1.GetX(), pointa1.GetY(), pointa1.GetZ(), pointa2.GetX(), pointa2.GetY(), pointa2.GetZ());
+            lineToLine.SetLineB(pointb1.GetX(), pointb1.GetY(), pointb1.GetZ(), pointb2.GetX(), pointb2.GetY(), pointb2.GetZ());
+            lineToLine.StartCompute();
             Pvector p1 = new Pvector();
             Pvector p2 = new Pvector();
-            double[] resultA1=lifkj.GetThePointInLineA();
-            double[] resultA2=lifkj.GetThePointInLineB();
+            double[] resultA1=lineToLine.GetThePointInLineA();
+            double[] resultA2=lineToLine.GetThePointInLineB();
             // Array slots 0, 1 and 2 are stored as A, B and L, matching the order in which the X,
             // Y and Z getters fed the solver.
             p1.SetL(resultA1[2]);
