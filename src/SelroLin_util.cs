@@ -1252,10 +1252,10 @@ namespace ZalviBex
             while (j < list.Count)
             {
                 List<Dictionary<string, double>> numb = (List<Dictionary<string, double>>)list[j]["ListNameIDNum"];
-                int INllkmL = PublicInfo.peiFangMoZHongLiangTMP;
+                int maxInkCount = PublicInfo.peiFangMoZHongLiangTMP;
                 // Points with more inks than peiFangMoZHongLiangTMP are skipped before any other
                 // test.
-                if (numb.Count > INllkmL)
+                if (numb.Count > maxInkCount)
                 {
                     j += 1;
                     continue;
@@ -2014,8 +2014,8 @@ namespace ZalviBex
             while (i < list.Count)
             {
                 List<Dictionary<string, double>> numb = (List<Dictionary<string, double>>)list[i]["ListNameIDNum"];
-                int INllkmL = PublicInfo.peiFangMoZHongLiangTMP;
-                if (numb.Count > INllkmL)
+                int maxInkCount = PublicInfo.peiFangMoZHongLiangTMP;
+                if (numb.Count > maxInkCount)
                 {
                     i += 1;
                     continue;
@@ -2116,8 +2116,8 @@ namespace ZalviBex
             while (i < list.Count)
             {
                 List<Dictionary<string, double>> numb = (List<Dictionary<string, double>>)list[i]["ListNameIDNum"];
-                int INllkmL = PublicInfo.peiFangMoZHongLiangTMP;
-                if (numb.Count > INllkmL)
+                int maxInkCount = PublicInfo.peiFangMoZHongLiangTMP;
+                if (numb.Count > maxInkCount)
                 {
                     i += 1;
                     continue;
