@@ -723,20 +723,20 @@ namespace ZalviBex
                  }
                 // If no wavelength gives a usable t, PiPeiLv is 0. PiPeiLv1 and PiPeiLv2 score
                 // each input curve unmixed.
-                double ppffff = max_PiPeiLv;
+                double matchRate = max_PiPeiLv;
 
 
-                double ppffff0 = GongShi.compSampleRemissionPiPeiLv(remission0);
-                double ppffff1 = GongShi.compSampleRemissionPiPeiLv(remission1);
+                double matchRate1 = GongShi.compSampleRemissionPiPeiLv(remission0);
+                double matchRate2 = GongShi.compSampleRemissionPiPeiLv(remission1);
 
                 Dictionary<string, double> tempDic1 = new Dictionary<string, double>();
 
-                tempDic1.Add("PiPeiLv", ppffff);
-                tempDic1.Add("PiPeiLv1", ppffff0);
-                tempDic1.Add("PiPeiLv2", ppffff1);
+                tempDic1.Add("PiPeiLv", matchRate);
+                tempDic1.Add("PiPeiLv1", matchRate1);
+                tempDic1.Add("PiPeiLv2", matchRate2);
                 tempDic1.Add("Index0", (double)p_index0);
                 tempDic1.Add("Index1", (double)p_index1);
-                tempDic1.Add("PiPeiLvSum", ppffff0 + ppffff1);
+                tempDic1.Add("PiPeiLvSum", matchRate1 + matchRate2);
                 return tempDic1;
         }
         
