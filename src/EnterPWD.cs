@@ -20,8 +20,6 @@ namespace ZalviBex
 
         public string strFormName = "";
 
-        public static string lastInput = "";
-
         public EnterPWD()
         {
             InitializeComponent();
@@ -47,7 +45,6 @@ namespace ZalviBex
         {
 
 
-            lastInput = this.textBox_pwd.Text;
             if (this.textBox_pwd.Text.Equals(""))
             {
                 MessageBox.Show(LangugeText.otherForm_str41);
