@@ -55,17 +55,17 @@ namespace ZalviBex
             Bitmap bmap = new Bitmap((int)(XLong +  Cx + Crt), (int)(YLong + Cy + Cbt));
             Graphics g = Graphics.FromImage(bmap);
 
-            g.DrawLine(new Pen(Color.Black, 1), (float)Cx, (float)Cy, (float)Cx, (float)YLong + Cy);
-            g.DrawLine(new Pen(Color.Black, 1), (float)Cx, (float)YLong + Cy, (float)Cx + XLong, (float)YLong + Cy);
+            g.DrawLine(new Pen(Color.Black, 1), Cx, Cy, Cx, YLong + Cy);
+            g.DrawLine(new Pen(Color.Black, 1), Cx, YLong + Cy, Cx + XLong, YLong + Cy);
 
-            g.DrawLine(new Pen(Color.Black, 1), (float)Cx + XLong, (float)YLong + Cy, (float)Cx + XLong, (float)Cy);
-            g.DrawLine(new Pen(Color.Black, 1), (float)Cx + XLong, (float)Cy, (float)Cx, (float)Cy);
+            g.DrawLine(new Pen(Color.Black, 1), Cx + XLong, YLong + Cy, Cx + XLong, Cy);
+            g.DrawLine(new Pen(Color.Black, 1), Cx + XLong, Cy, Cx, Cy);
 
 
             //Y = c
             for (int i = 0; i <= showYScaleCount; i++)
             {
-                g.DrawLine(Pens.Black, (float)Cx, (float)i * yLong + Cy, Cx + 7, (float)i * yLong + Cy);
+                g.DrawLine(Pens.Black, Cx, (float)i * yLong + Cy, Cx + 7, (float)i * yLong + Cy);
                 // Labels run top to bottom as (showYScaleCount - i) * showYScale, so a step of 5
                 // gives 30, 25 … 0. Cx - 25 puts them at the left edge, and -5 centres them on the
                 // tick.
@@ -336,7 +336,7 @@ namespace ZalviBex
                     // Integer division snaps to the 10 nm step below, so 655 gives 25.
                     int zxPointCountNum = (zhiXianRemissionNum - 400) / 10;
                     // XLong / 30 per step is the 31-point spacing, used for 36-point curves too.
-                    int zxPointX = (int)(Cx + 1 + ((float)XLong / 30) * zxPointCountNum);
+                    int zxPointX = (int)(Cx + 1 + (XLong / 30) * zxPointCountNum);
                     // Sixteen dashes, each yline - 3 px long with a 3 px gap. YLong 134 gives
                     // yline 8 and 5 px dashes.
                     int yline = ((int)(YLong / 15));
