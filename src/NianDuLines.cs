@@ -130,7 +130,7 @@ namespace ZalviBex {
                 // DrawLines needs at least two points.
                 if (A.Count >= 2) {
                     try {
-                        g.DrawLines(new Pen(Color.Red, (float)2), lines);
+                        g.DrawLines(new Pen(Color.Red, 2), lines);
                     }catch (Exception) {
                     }
                 }
@@ -211,7 +211,7 @@ namespace ZalviBex {
                 }
                 if (miduArr.Count >= 2) {
                     try {
-                        g.DrawLines(new Pen(Color.Black, (float)2), lines);
+                        g.DrawLines(new Pen(Color.Black, 2), lines);
                     } catch (Exception) {
                     }
                 }
