@@ -389,8 +389,8 @@ namespace ZalviBex
             currentPageIsShouDongShuRuPeiFang = false;
 
             //读取的标准
-            pictureBox_color_difference1.Image = (Image)new CircleProjects.ColorDiff().DrawingImg_rectangular(resources.GetObject("pictureBox_color_difference1.Image"), pictureBox_color_difference1.Width, pictureBox_color_difference1.Height);
-            pictureBox_color_difference_round.Image = (Image)new CircleProjects.ColorDiff().DrawingImg_round(pictureBox_color_difference_round.Width / 2);
+            pictureBox_color_difference1.Image = new CircleProjects.ColorDiff().DrawingImg_rectangular(resources.GetObject("pictureBox_color_difference1.Image"), pictureBox_color_difference1.Width, pictureBox_color_difference1.Height);
+            pictureBox_color_difference_round.Image = new CircleProjects.ColorDiff().DrawingImg_round(pictureBox_color_difference_round.Width / 2);
 
             dateTextBox.Text = "";
 
@@ -399,7 +399,7 @@ namespace ZalviBex
             Fslbc.showYScaleNum = 30;
             Fslbc.showYScaleCount = 6;
             Fslbc.showYScale = 5;
-            pictureBox_fsl.Image = (Image)new Fslbc().DrawingImg(pictureBox_fsl.Width, pictureBox_fsl.Height);
+            pictureBox_fsl.Image = new Fslbc().DrawingImg(pictureBox_fsl.Width, pictureBox_fsl.Height);
 
             // Rows are cleared before Rows.Add(10) and Rows.Add(5), so every reset leaves exactly
             // 10 and 5 rows. Later code addresses cells by these row indexes.
@@ -644,9 +644,9 @@ namespace ZalviBex
             PublicInfo.currentSampleIndex = 0;
             sample_pageInfo.Text = 0 + "/" + 0;
             CircleProjects.CIESpace cieSpace = new CircleProjects.CIESpace();
-            pictureBox_color_difference1.Image = (Image)new CircleProjects.ColorDiff().DrawingImg_rectangular(resources.GetObject("pictureBox_color_difference1.Image"), pictureBox_color_difference1.Width, pictureBox_color_difference1.Height);
-            pictureBox_color_difference_round.Image = (Image)new CircleProjects.ColorDiff().DrawingImg_round(pictureBox_color_difference_round.Width / 2);
-            pictureBox_fsl.Image = (Image)new Fslbc().DrawingImg(pictureBox_fsl.Width, pictureBox_fsl.Height);
+            pictureBox_color_difference1.Image = new CircleProjects.ColorDiff().DrawingImg_rectangular(resources.GetObject("pictureBox_color_difference1.Image"), pictureBox_color_difference1.Width, pictureBox_color_difference1.Height);
+            pictureBox_color_difference_round.Image = new CircleProjects.ColorDiff().DrawingImg_round(pictureBox_color_difference_round.Width / 2);
+            pictureBox_fsl.Image = new Fslbc().DrawingImg(pictureBox_fsl.Width, pictureBox_fsl.Height);
             density_sample_color.BackColor = System.Drawing.Color.FromKnownColor(KnownColor.Control);
 
             //显示获取到的样片LAB
