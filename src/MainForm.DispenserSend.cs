@@ -191,7 +191,7 @@ namespace ZalviBex
                 li.Add(tLen);
             }
             //添加交换码
-            li.Add(""+((int)Peifang1Peiliao2));
+            li.Add(""+Peifang1Peiliao2);
             // Each field is written separately with a 100 ms pause on the UI thread. That is at
             // least 19 writes, so about 1.9 s during which the form does not respond.
             for (int i = 0; i < li.Count; i++)
