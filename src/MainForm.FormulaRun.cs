@@ -878,7 +878,7 @@ namespace ZalviBex
                 }
 
                 // xiuZhengPiZhong receives the same parsed gross weight as xiuZhengMaoZhong.
-                xiuZhengPiZhong = (double)xiuzhengmaozhong;
+                xiuZhengPiZhong = xiuzhengmaozhong;
             }
             catch (Exception ee)
             {
