@@ -158,7 +158,7 @@ namespace ZalviBex
 
         public void reSetMainFormPeiFangProcess()
         {
-            loadingProgressDoWork_ReSetValue((int)(ComputingScreeningPoints.threadTotalRunCount % (getProgressMaxNum() + 1)));
+            loadingProgressDoWork_ReSetValue(ComputingScreeningPoints.threadTotalRunCount % (getProgressMaxNum() + 1));
             progressBar1280X800.Refresh();
         }
 
