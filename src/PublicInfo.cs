@@ -540,8 +540,7 @@ namespace ZalviBex
             try
             {
                 // A missing entry or a non-string value gives an empty string.
-                var str = (String)samples_data_list[readSampleIndex()][sample_data_key_SampleCreateDate];
-                return str;
+                return (String)samples_data_list[readSampleIndex()][sample_data_key_SampleCreateDate];
             }
             catch (Exception ex)
             {
@@ -562,8 +561,7 @@ namespace ZalviBex
                     return PublicInfo.mainForm.sampleDicReadStrValue["SampleRemission"].ToString();
                 }
 
-                var str = (samples_data_list[readSampleIndex()][sample_data_key_SampleReadData] as Dictionary<String, Object>)["SampleRemission"].ToString();
-                return str;
+                return (samples_data_list[readSampleIndex()][sample_data_key_SampleReadData] as Dictionary<String, Object>)["SampleRemission"].ToString();
             }
             catch (Exception ex)
             {
@@ -584,8 +582,7 @@ namespace ZalviBex
                 {
                     return PublicInfo.mainForm.sampleDicReadStrValue["SampleLab"].ToString();
                 }
-                var str = (samples_data_list[readSampleIndex()][sample_data_key_SampleReadData] as Dictionary<String, Object>)["SampleLab"].ToString();
-                return str;
+                return (samples_data_list[readSampleIndex()][sample_data_key_SampleReadData] as Dictionary<String, Object>)["SampleLab"].ToString();
             }
             catch (Exception ex)
             {
@@ -606,8 +603,7 @@ namespace ZalviBex
                 {
                     return PublicInfo.mainForm.sampleDicReadStrValue["SampleLChab"].ToString();
                 }
-                var str = (samples_data_list[readSampleIndex()][sample_data_key_SampleReadData] as Dictionary<String, Object>)["SampleLChab"].ToString();
-                return str;
+                return (samples_data_list[readSampleIndex()][sample_data_key_SampleReadData] as Dictionary<String, Object>)["SampleLChab"].ToString();
             }
             catch (Exception ex)
             {
@@ -636,8 +632,7 @@ namespace ZalviBex
                 {
                     return PublicInfo.mainForm.sampleDicReadStrValue["SampleCMYK"].ToString();
                 }
-                var str = (samples_data_list[readSampleIndex()][sample_data_key_SampleReadData] as Dictionary<String, Object>)["SampleCMYK"].ToString();
-                return str;
+                return (samples_data_list[readSampleIndex()][sample_data_key_SampleReadData] as Dictionary<String, Object>)["SampleCMYK"].ToString();
             }
             catch (Exception ex)
             {
