@@ -57,8 +57,7 @@ namespace CircleProjects
 
         public Bitmap DrawingImg_round_default(Object imgObj)
         {
-            Bitmap bmpRound = DrawingImg_round(imgObj);
-            return bmpRound;
+            return DrawingImg_round(imgObj);
         }
 
         //油墨印刷样张参照定位点
