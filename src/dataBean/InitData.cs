@@ -719,7 +719,7 @@ namespace ZalviBex.dataBean
             dictionaryRY.add("Name", "溶液");
             dictionaryRY.add("Price", 0);
             dictionaryRY.add("InkID", rongyeFormulaInkId);
-            dictionaryRY.add("InkType", 0);
+            dictionaryRY.add("InkType", getData.InkOriginal_InkType_Common);
             dictionaryRY.add("TransparentNum1", 0);
             dictionaryRY.add("TransparentNum2", 0);
             dictionaryRY.add("TransparentNum3", 0);
