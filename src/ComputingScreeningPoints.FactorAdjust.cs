@@ -32,12 +32,12 @@ namespace ZalviBex
             double blacknum0 = 0;
             double blacknum1 = 0;
 
-            int graynum0Index = -1;
-            int graynum1Index = -1;
+            int fillerIndexA = -1;
+            int fillerIndexB = -1;
             int blacknum0Index = -1;
             int blacknum1Index = -1;
 
-            string graynumS = "";
+            string fillerId = "";
             string blacknumS = "";
 
             List<string> keyList1 = InitData.getTheDataBaseInkIDList(inkDataA);
@@ -62,8 +62,8 @@ namespace ZalviBex
                 if (stypetc.Equals("" + getData.InkOriginal_InkType_DefaultDilute))
                 {
                     fillerPercentA = dTCNum;
-                    graynum0Index = i;
-                    graynumS = inkId;
+                    fillerIndexA = i;
+                    fillerId = inkId;
                 }
 
                 // An ink of the black type always wins. A name containing "黑" or "black" (any
@@ -90,7 +90,7 @@ namespace ZalviBex
 
             }
 
-            // graynumS and blacknumS are shared with the loop over A, so an ID found in B replaces
+            // fillerId and blacknumS are shared with the loop over A, so an ID found in B replaces
             // one found in A, and that ID is later looked up in R. When several entries match, the
             // last one wins.
             for (int i = 0; i < keyList2.Count; i++)
@@ -109,8 +109,8 @@ namespace ZalviBex
                 if (stypetc.Equals("" + getData.InkOriginal_InkType_DefaultDilute))
                 {
                     fillerPercentB = dTCNum;
-                    graynum1Index = i;
-                    graynumS = inkId;
+                    fillerIndexB = i;
+                    fillerId = inkId;
                 }
                 if (stypetc.Equals("" + getData.InkOriginal_InkType_IsBlack))
                 {
@@ -249,11 +249,11 @@ namespace ZalviBex
 
             // tIDDiVal and blackIDDiVal stay 0 when R does not hold that ink. Like Num, they are
             // fractions.
-            if (graynumS.Length > 0)
+            if (fillerId.Length > 0)
             {
                 for (int i = 0; i < keyListX.Count; i++)
                 {
-                    if (graynumS.Equals(keyListX[i]))
+                    if (fillerId.Equals(keyListX[i]))
                     {
                         tIDDiVal = Convert.ToDouble(getTheDataBaseInkInfo(inkDataR, keyListX[i], "Num"));
                         break;
@@ -331,7 +331,7 @@ namespace ZalviBex
                 if (fillerPercentB > blacknum1)
                 {
                     MinNumNum = tIDDiVal;
-                    inkDataR = InitPointByOnePercent(inkDataR, graynumS, tIDDiVal, tIDDiVal * yizitc);
+                    inkDataR = InitPointByOnePercent(inkDataR, fillerId, tIDDiVal, tIDDiVal * yizitc);
                 }
                 else
                 {
