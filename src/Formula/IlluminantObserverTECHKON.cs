@@ -6,7 +6,7 @@ namespace ZalviBex.Formula
 {
     /// <summary>
     /// Illuminant and observer names, and CIELAB from a remission curve. The names are the ones
-    /// GxGydicValuetionary builds its table names from.
+    /// XYZWeightingTables builds its table names from.
     /// </summary>
     public class IlluminantObserverTECHKON
     {
@@ -27,7 +27,7 @@ namespace ZalviBex.Formula
         /// </summary>
         public ColorLABBean computingLAB(string illuminant, string observer, Dictionary<int, double> remission)
         {
-            GxGydicValuetionary tables = new GxGydicValuetionary();
+            XYZWeightingTables tables = new XYZWeightingTables();
             Dictionary<int, double> wx = tables.getNumDic(illuminant, observer, "Gx");
             Dictionary<int, double> wy = tables.getNumDic(illuminant, observer, "Gy");
             Dictionary<int, double> wz = tables.getNumDic(illuminant, observer, "Gz");

@@ -8,7 +8,7 @@ namespace ZalviBex.Formula
     /// get_{light source}_{observer}_{component}. getNumDic finds a table by building that name, so
     /// renaming a method or changing its case breaks lookups at run time, not at compile time.
     /// </summary>
-    class GxGydicValuetionary
+    class XYZWeightingTables
     {
 		
 		/// <summary>
