@@ -8,6 +8,7 @@ using Xunit;
 using ZalviBex;
 using ZalviBex.dataBean;
 using ZalviBex.Formula;
+using ZalviBex.OperationForm;
 using ZalviBex.Util;
 
 /// <summary>
@@ -189,6 +190,18 @@ public class ComputeTests
         Dictionary<double, double> shares = Shares(PublicInfo.CurrentShowFormulat);
         Assert.Equal(new[] { (double)Cyan, Extender }, shares.Keys.OrderBy(k => k));
         Assert.InRange(shares[Extender], 0.1, 0.9);
+
+        // Amended again through the chooser, on the reflectance at one typed wavelength.
+        InitData.systemSetData[SystemSetDataProperty.mianForm_xiuzhengFangshiToolStripMenuItem] = "1";
+        Run(() => form.button_xiuzheng_Click(null, EventArgs.Empty));
+        amendmentChoose chooser = Application.OpenForms.OfType<amendmentChoose>().Single();
+        Func<string, object> part = name => typeof(amendmentChoose).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(chooser);
+        ((RadioButton)part("rbRow3")).Checked = true;
+        ((RadioButton)part("cbR3C_FSL_input")).Checked = true;
+        ((TextBox)part("tb_FangSeLv")).Text = "550";
+        Run(() => Call(chooser, "buttonOK_Click"));
+        Assert.Equal(550, PublicInfo.amend_FSLInp_value);
+        Assert.True(PublicInfo.amendWayChooseItem[PublicInfo.amend_choose_FSLInp]);
     }
 
     [Fact]

@@ -148,7 +148,7 @@ namespace ZalviBex.OperationForm
                         MessageBox.Show(LangugeText.amendmentChoose_inputTip);
                         return;
                     }
-                    PublicInfo.amend_choose_FSLInp = FSVInpNum;
+                    PublicInfo.amend_FSLInp_value = FSVInpNum;
                 }
                 float newZhuMoLiang = float.Parse(this.textBoxZML.Text.Trim());
                 PublicInfo.amend_ZhuMoLiang_value = newZhuMoLiang;
