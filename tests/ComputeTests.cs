@@ -205,6 +205,26 @@ public class ComputeTests
     }
 
     [Fact]
+    public void SimulatedAmendmentSetsBackAnAddedInkPastTheLimit()
+    {
+        MainForm form = Open();
+        Read(form, true, 1, Cyan, Cyan);
+        Run(() => Compute(form));
+        Read(form, false, 2, Cyan, Cyan);
+        InitData.systemSetData[SystemSetDataProperty.txbAddLessMaxNum] = "5";
+        MoNiXiuZhengForm moni = new MoNiXiuZhengForm();
+        DataGridView grid = moni.dataGridView_formulaInfo;
+        Call(moni, "btnAddInk_Click");
+        int row = grid.Rows.Count - 2;
+        grid.Rows[row].Cells["NameID"].Value = Yellow;
+        grid.Rows[row].Cells["HL"].Value = "30";
+
+        Assert.Equal(1, Run(() => typeof(MoNiXiuZhengForm).GetMethod("dataGridView_formulaInfo_CellEndEdit", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(moni, new object[] { null, new DataGridViewCellEventArgs(grid.Columns["HL"].Index, row) })));
+        Assert.Equal("0", grid.Rows[row].Cells["HL"].Value + "");
+        moni.Dispose();
+    }
+
+    [Fact]
     public void StandardOutOfReachOfTheMeasuredInksGivesNoFormula()
     {
         MainForm form = Open();

@@ -1698,9 +1698,9 @@ namespace ZalviBex.OperationForm
         /// </summary>
         public double checkChangeNumIsAllow(int nameID, double num)
         {
-            // Returns 0 when the new HL is allowed. Otherwise it shows a message and returns the
+            // Returns -1 when the new HL is allowed. Otherwise it shows a message and returns the
             // last accepted HL for that ink (3 decimals), or 0 when that ink is not in
-            // lastListNameId. Callers treat 0 as allowed.
+            // lastListNameId. Callers treat a negative value as allowed.
             bool isAllowNum = true;
             bool isExist = true;
 
@@ -1740,7 +1740,7 @@ namespace ZalviBex.OperationForm
 
             if (isAllowNum)
             {
-                return 0;
+                return -1;
             }
             else
             {
@@ -1894,7 +1894,7 @@ namespace ZalviBex.OperationForm
 
                     double getVal = checkChangeNumIsAllow(nameId, val);
 
-                    if (getVal == 0)
+                    if (getVal < 0)
                     {
                         reComputeByChangeHL(nameId);
                     }
@@ -1912,7 +1912,7 @@ namespace ZalviBex.OperationForm
                     }
                     this.dataGridView_formulaInfo.Rows[e.RowIndex].Cells["HL"].Value = val.ToString("f3");
                     double getVal = checkChangeNumIsAllow(nameId, val);
-                    if (getVal == 0)
+                    if (getVal < 0)
                     {
                         reComputeByChangeHL(nameId);
                     }
@@ -1971,7 +1971,7 @@ namespace ZalviBex.OperationForm
                 lastSetNameId = nameId;
                 double getVal = checkChangeNumIsAllow(int.Parse(nameId), changeNum);
 
-                if (getVal == 0)
+                if (getVal < 0)
                 {
                     timer1.Start();
                 }
