@@ -26,6 +26,7 @@ namespace ZalviBex
 
         public Bitmap DrawingLABLinesImg(string[] LStr, string[] AStr, string[] BStr)
         {
+            defaultImg = null;
             try
             {
                 List<float> L = new List<float>(LStr.Length);

@@ -28,10 +28,10 @@ namespace ZalviBex {
 
         /// <summary>
         /// AStr and BStr are paired by index, so BStr must be at least as long as AStr. Blank
-        /// entries count as 0. A non-numeric entry throws and returns defaultImg, which is null on
-        /// the first call.
+        /// entries count as 0. A non-numeric entry throws and returns null.
         /// </summary>
         public Bitmap DrawinginesImg(string[] AStr, string[] BStr) {
+            defaultImg = null;
             try {
                 List<float> A = new List<float>(AStr.Length);
                 List<float> B = new List<float>(AStr.Length);

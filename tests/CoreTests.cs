@@ -77,6 +77,17 @@ namespace ZalviBex.Tests
         }
 
         [Fact]
+        public void ChartOfAValueThatIsNotANumberIsNotTheEarlierChart()
+        {
+            LABLines lab = new LABLines();
+            Assert.NotNull(lab.DrawingLABLinesImg(new[] { "50", "60" }, new[] { "1", "2" }, new[] { "3", "4" }));
+            Assert.Null(lab.DrawingLABLinesImg(new[] { "50", "x" }, new[] { "1", "2" }, new[] { "3", "4" }));
+            NianDuLines nianDu = new NianDuLines();
+            Assert.NotNull(nianDu.DrawinginesImg(new[] { "10", "20" }, new[] { "30", "40" }));
+            Assert.Null(nianDu.DrawinginesImg(new[] { "10", "x" }, new[] { "30", "40" }));
+        }
+
+        [Fact]
         public void DeltaE2000GivesThePublishedValue()
         {
             Assert.Equal(2.04, new DTEFormula().getFormulaDTE(getData.DTEFormla_DTE2000, 50, 2.6772, -79.7751, 50, 0, -82.7485));
