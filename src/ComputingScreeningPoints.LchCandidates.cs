@@ -288,6 +288,7 @@ namespace ZalviBex {
                             standardLabSimpleDic.Add("H", standardLabCHSimple[4]);
                             Console.WriteLine("样品标准比例：" + standardLabSimpleDic["L"] + " " + standardLabSimpleDic["A"] + " " + standardLabSimpleDic["B"] + " " + standardLabSimpleDic["C"] + " " + standardLabSimpleDic["H"]);
                             List<Dictionary<string, Object>> returnPointList = new List<Dictionary<string, Object>>();
+                            int listCountTMP = list.Count;//修正前已有的结果数
                             // The ratio runs from 0.99 down to about 0.50: at zcyl 49 it is 0.99 -
                             // 0.49.
                             for (int zcyl = 0; zcyl < 50; zcyl++) {//样墨比例从0.99起每次减0.01，共50次
@@ -397,10 +398,9 @@ namespace ZalviBex {
                                         }
                                     }
                                 }
-                                // The ratio sweep stops at the first ratio that leaves any point
-                                // in list. This includes single-ink points added earlier, so if
-                                // any of those exist the sweep stops after 0.99.
-                                if (list.Count > 0) {
+                                // The ratio sweep stops at the first ratio that adds an amended
+                                // point for this pair.
+                                if (list.Count > listCountTMP) {
                                     break;
                                 }
                             }

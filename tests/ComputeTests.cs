@@ -18,7 +18,7 @@ using ZalviBex.Util;
 [Collection("MainWindow")]
 public class ComputeTests
 {
-    const int Cyan = 1, Yellow = 3, Extender = 5;
+    const int Cyan = 1, Magenta = 2, Yellow = 3, Extender = 5;
 
     static MainForm Open()
     {
@@ -222,6 +222,56 @@ public class ComputeTests
         Assert.Equal(1, Run(() => typeof(MoNiXiuZhengForm).GetMethod("dataGridView_formulaInfo_CellEndEdit", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(moni, new object[] { null, new DataGridViewCellEventArgs(grid.Columns["HL"].Index, row) })));
         Assert.Equal("0", grid.Rows[row].Cells["HL"].Value + "");
         moni.Dispose();
+    }
+
+    // A library mix of up to four inks, given as ID, percent, ...; printed as the blend of their prints.
+    static void AddMix(string name, params double[] inkShare)
+    {
+        MySqlCommand add = new MySqlCommand("insert into ink_store(Name,InkID,Ink1,Num1,Ink2,Num2,Ink3,Num3,Ink4,Num4,Remission1,Remission2,Remission3,Remission4) values(@Name,1,@Ink1,@Num1,@Ink2,@Num2,@Ink3,@Num3,@Ink4,@Num4,@R1,@R2,@R3,@R4)", SQLManage.getConnection());
+        add.Parameters.AddWithValue("@Name", name);
+        for (int k = 0; k < 4; k++)
+        {
+            add.Parameters.AddWithValue("@Ink" + (k + 1), 2 * k < inkShare.Length ? (int)inkShare[2 * k] : 0);
+            add.Parameters.AddWithValue("@Num" + (k + 1), 2 * k < inkShare.Length ? inkShare[2 * k + 1] : 0);
+        }
+        for (int zml = 1; zml <= 4; zml++)
+        {
+            int z = zml;
+            add.Parameters.AddWithValue("@R" + zml, DataFormat.parseRemissionToByteArray(Print(z, Cyan).ToDictionary(kv => kv.Key, kv => Enumerable.Range(0, inkShare.Length / 2).Sum(k => inkShare[2 * k + 1] / 100 * Print(z, (int)inkShare[2 * k])[kv.Key]))));
+        }
+        add.ExecuteNonQuery();
+        SQLManage.closeDB();
+    }
+
+    [Fact]
+    public void AmendingByLabGoesOnPastRatiosThatAmendNothing()
+    {
+        InitData.initAllStaticData();
+        AddMix("SweepCY", Cyan, 99, Yellow, 1);
+        AddMix("SweepCYE", Cyan, 40, Yellow, 40, Extender, 20);
+        // A four-ink mix that already matches the standard, so the result list is not empty.
+        AddMix("SweepCYME", Cyan, 99.7, Yellow, 0.1, Magenta, 0.1, Extender, 0.1);
+        try
+        {
+            MainForm form = Open();
+            Read(form, true, 1, Cyan, Cyan);
+            Read(form, false, 1, Cyan, Yellow, 0.998);
+            Credit("update client set nb=1 where code='demo'");
+            InitData.InitYouMoKuAllJiMo();
+            List<Dictionary<string, object>> amend = new List<Dictionary<string, object>> { InitData.GetInfoByPointsID(Cyan + "") };
+            List<Dictionary<string, object>> points = null;
+            Assert.Equal(0, Run(() => points = new ComputingScreeningPoints().ComputeByConduitByLch(amend)));
+            // The first ratios give back only the Cyan formula itself, which amends nothing; a later
+            // one reaches the 1% Yellow mix, which amends it.
+            Assert.Equal(2, points.Count);
+        }
+        finally
+        {
+            Credit("update client set nb=0 where code='demo'");
+            new MySqlCommand("delete from ink_store where Name like 'Sweep%'", SQLManage.getConnection()).ExecuteNonQuery();
+            SQLManage.closeDB();
+            InitData.initAllStaticData();
+        }
     }
 
     [Fact]
