@@ -142,20 +142,30 @@ public class ComputeTests
         Assert.Empty(Application.OpenForms.OfType<amendmentMySelf>());
     }
 
+    // A library mix of up to four inks, given as ID, percent, ...; printed as the blend of their prints.
+    static void AddMix(string name, params double[] inkShare)
+    {
+        MySqlCommand add = new MySqlCommand("insert into ink_store(Name,InkID,Ink1,Num1,Ink2,Num2,Ink3,Num3,Ink4,Num4,Remission1,Remission2,Remission3,Remission4) values(@Name,1,@Ink1,@Num1,@Ink2,@Num2,@Ink3,@Num3,@Ink4,@Num4,@R1,@R2,@R3,@R4)", SQLManage.getConnection());
+        add.Parameters.AddWithValue("@Name", name);
+        for (int k = 0; k < 4; k++)
+        {
+            add.Parameters.AddWithValue("@Ink" + (k + 1), 2 * k < inkShare.Length ? (int)inkShare[2 * k] : 0);
+            add.Parameters.AddWithValue("@Num" + (k + 1), 2 * k < inkShare.Length ? inkShare[2 * k + 1] : 0);
+        }
+        for (int zml = 1; zml <= 4; zml++)
+        {
+            int z = zml;
+            add.Parameters.AddWithValue("@R" + zml, DataFormat.parseRemissionToByteArray(Print(z, Cyan).ToDictionary(kv => kv.Key, kv => Enumerable.Range(0, inkShare.Length / 2).Sum(k => inkShare[2 * k + 1] / 100 * Print(z, (int)inkShare[2 * k])[kv.Key]))));
+        }
+        add.ExecuteNonQuery();
+        SQLManage.closeDB();
+    }
+
     [Fact]
     public void TwoInkStandardIsBlendedFromAMixtureRowOfTheLibrary()
     {
         InitData.initAllStaticData();
-        MySqlCommand add = new MySqlCommand("insert into ink_store(Name,InkID,Ink1,Num1,Ink2,Num2,Remission1,Remission2,Remission3,Remission4) values(@Name,1,@Ink1,50,@Ink2,50,@R1,@R2,@R3,@R4)", SQLManage.getConnection());
-        add.Parameters.AddWithValue("@Name", "Cyan50Yellow50");
-        add.Parameters.AddWithValue("@Ink1", Cyan);
-        add.Parameters.AddWithValue("@Ink2", Yellow);
-        for (int zml = 1; zml <= 4; zml++)
-        {
-            add.Parameters.AddWithValue("@R" + zml, DataFormat.parseRemissionToByteArray(Print(zml, Cyan).ToDictionary(kv => kv.Key, kv => (kv.Value + Print(zml, Yellow)[kv.Key]) / 2)));
-        }
-        add.ExecuteNonQuery();
-        SQLManage.closeDB();
+        AddMix("Cyan50Yellow50", Cyan, 50, Yellow, 50);
         try
         {
             MainForm form = Open();
@@ -222,25 +232,6 @@ public class ComputeTests
         Assert.Equal(1, Run(() => typeof(MoNiXiuZhengForm).GetMethod("dataGridView_formulaInfo_CellEndEdit", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(moni, new object[] { null, new DataGridViewCellEventArgs(grid.Columns["HL"].Index, row) })));
         Assert.Equal("0", grid.Rows[row].Cells["HL"].Value + "");
         moni.Dispose();
-    }
-
-    // A library mix of up to four inks, given as ID, percent, ...; printed as the blend of their prints.
-    static void AddMix(string name, params double[] inkShare)
-    {
-        MySqlCommand add = new MySqlCommand("insert into ink_store(Name,InkID,Ink1,Num1,Ink2,Num2,Ink3,Num3,Ink4,Num4,Remission1,Remission2,Remission3,Remission4) values(@Name,1,@Ink1,@Num1,@Ink2,@Num2,@Ink3,@Num3,@Ink4,@Num4,@R1,@R2,@R3,@R4)", SQLManage.getConnection());
-        add.Parameters.AddWithValue("@Name", name);
-        for (int k = 0; k < 4; k++)
-        {
-            add.Parameters.AddWithValue("@Ink" + (k + 1), 2 * k < inkShare.Length ? (int)inkShare[2 * k] : 0);
-            add.Parameters.AddWithValue("@Num" + (k + 1), 2 * k < inkShare.Length ? inkShare[2 * k + 1] : 0);
-        }
-        for (int zml = 1; zml <= 4; zml++)
-        {
-            int z = zml;
-            add.Parameters.AddWithValue("@R" + zml, DataFormat.parseRemissionToByteArray(Print(z, Cyan).ToDictionary(kv => kv.Key, kv => Enumerable.Range(0, inkShare.Length / 2).Sum(k => inkShare[2 * k + 1] / 100 * Print(z, (int)inkShare[2 * k])[kv.Key]))));
-        }
-        add.ExecuteNonQuery();
-        SQLManage.closeDB();
     }
 
     [Fact]
