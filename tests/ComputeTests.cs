@@ -319,4 +319,18 @@ public class ComputeTests
             Assert.InRange(double.Parse(got[k]), want[k] - 0.0003, want[k] + 0.0003);
         }
     }
+
+    // A reading's four bytes, low first, whose code lies past 1.0 in its table, where each entry
+    // is 0.0039 above the one before.
+    [Theory]
+    [InlineData("00F0863F", 1.027)]
+    public void SpectroEyeReadingAboveOneKeepsItsTablesStep(string hex, double want)
+    {
+        Dictionary<int, string> read = new Dictionary<int, string>();
+        for (int k = 0; k < 36; k++)
+        {
+            read[380 + 10 * k] = string.Join(" ", hex.Select(c => ((int)c).ToString()));
+        }
+        Assert.Equal(want, double.Parse(new SpectroEyeOperate().getCompResultStr(read).Split('\n')[0]), 4);
+    }
 }
