@@ -324,6 +324,8 @@ public class ComputeTests
     // is 0.0039 above the one before.
     [Theory]
     [InlineData("00F0863F", 1.027)]
+    [InlineData("004E803F", 1.9995)]
+    [InlineData("0040903F", 1.0632)]
     public void SpectroEyeReadingAboveOneKeepsItsTablesStep(string hex, double want)
     {
         Dictionary<int, string> read = new Dictionary<int, string>();
