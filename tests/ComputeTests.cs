@@ -326,6 +326,9 @@ public class ComputeTests
     [InlineData("00F0863F", 1.027)]
     [InlineData("004E803F", 1.9995)]
     [InlineData("0040903F", 1.0632)]
+    [InlineData("009A843F", 2.0161)]
+    [InlineData("0092863F", 2.0239)]
+    [InlineData("009C863F", 1.0256)]
     public void SpectroEyeReadingAboveOneKeepsItsTablesStep(string hex, double want)
     {
         Dictionary<int, string> read = new Dictionary<int, string>();
