@@ -305,15 +305,8 @@ public class ComputeTests
     [Fact]
     public void SpectroEyeReadingDecodesThroughTheTables()
     {
-        Dictionary<int, string> read = new Dictionary<int, string>();
-        float[] want = new float[36];
-        for (int k = 0; k < 36; k++)
-        {
-            want[k] = (800 + 445 * k) / 16384f;
-            string hex = string.Concat(BitConverter.GetBytes(want[k]).Select(b => b.ToString("X2")));
-            read[380 + 10 * k] = string.Join(" ", hex.Select(c => ((int)c).ToString()));
-        }
-        string[] got = new SpectroEyeOperate().getCompResultStr(read).Split('\n');
+        float[] want = Enumerable.Range(0, 36).Select(k => (800 + 445 * k) / 16384f).ToArray();
+        string[] got = DecodeSpectroEye(k => string.Concat(BitConverter.GetBytes(want[k]).Select(b => b.ToString("X2"))));
         for (int k = 0; k < 36; k++)
         {
             Assert.InRange(double.Parse(got[k]), want[k] - 0.0003, want[k] + 0.0003);
@@ -331,11 +324,18 @@ public class ComputeTests
     [InlineData("009C863F", 1.0256)]
     public void SpectroEyeReadingAboveOneKeepsItsTablesStep(string hex, double want)
     {
+        Assert.Equal(want, double.Parse(DecodeSpectroEye(k => hex)[0]), 4);
+    }
+
+    // The decoded values of a reading whose k-th wavelength (380 + 10k nm) the instrument sends as
+    // the hex text hexAt(k), one character code per character.
+    static string[] DecodeSpectroEye(Func<int, string> hexAt)
+    {
         Dictionary<int, string> read = new Dictionary<int, string>();
         for (int k = 0; k < 36; k++)
         {
-            read[380 + 10 * k] = string.Join(" ", hex.Select(c => ((int)c).ToString()));
+            read[380 + 10 * k] = string.Join(" ", hexAt(k).Select(c => ((int)c).ToString()));
         }
-        Assert.Equal(want, double.Parse(new SpectroEyeOperate().getCompResultStr(read).Split('\n')[0]), 4);
+        return new SpectroEyeOperate().getCompResultStr(read).Split('\n');
     }
 }
