@@ -154,8 +154,7 @@ public class ComputeTests
         }
         for (int zml = 1; zml <= 4; zml++)
         {
-            int z = zml;
-            add.Parameters.AddWithValue("@R" + zml, DataFormat.parseRemissionToByteArray(Print(z, Cyan).ToDictionary(kv => kv.Key, kv => Enumerable.Range(0, inkShare.Length / 2).Sum(k => inkShare[2 * k + 1] / 100 * Print(z, (int)inkShare[2 * k])[kv.Key]))));
+            add.Parameters.AddWithValue("@R" + zml, DataFormat.parseRemissionToByteArray(Print(zml, Cyan).ToDictionary(kv => kv.Key, kv => Enumerable.Range(0, inkShare.Length / 2).Sum(k => inkShare[2 * k + 1] / 100 * Print(zml, (int)inkShare[2 * k])[kv.Key]))));
         }
         add.ExecuteNonQuery();
         SQLManage.closeDB();
